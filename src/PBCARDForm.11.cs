@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
-using D3DES;
-using A;
 // Pour le scripting.
 using System.CodeDom;
 using System.CodeDom.Compiler;

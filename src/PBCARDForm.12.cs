@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.IO;
-using TorteRix.ApduCommands;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using System.Windows.Forms;

@@ -7,7 +7,6 @@ using System.Xml;
 using System.Xml.XPath;
 using System.Globalization;
 using System.Collections.Generic;
-using PdfSharp.Examples;
 namespace TorteRix
 {
     public partial class PBCARDForm : System.Windows.Forms.Form

@@ -56,7 +56,7 @@ namespace TorteRix
 			pictureBox_logo.Size=new System.Drawing.Size(120, 120);
 			pictureBox_logo.BackColor  =  System.Drawing.Color.Transparent;
 			
-			Image  imageFromFile = Image.FromFile(@".\icons\logo_MELNOVEL.png", true);
+			Image  imageFromFile = Image.FromFile(@"./icons/logo_MELNOVEL.png", true);
 			Bitmap resizedImage = new Bitmap(120, 120, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 			Graphics g = Graphics.FromImage(resizedImage);
 			g.DrawImage(imageFromFile, 0, 0, 120, 120);

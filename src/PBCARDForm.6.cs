@@ -12,7 +12,6 @@ using System.Runtime;
 using System.Data;
 using System.Data.OleDb;
 using System.Security.Cryptography;
-using TorteRix.Properties;
 
 namespace TorteRix
 {

@@ -236,7 +236,7 @@ namespace TorteRix
         {
             if (System.IO.File.Exists(".\\image\\logo.jpg"))
             {
-                System.Drawing.Image Image_logo_resize = System.Drawing.Image.FromFile(".\\image\\logo.jpg", true);
+                System.Drawing.Image Image_logo_resize = System.Drawing.Image.FromFile("./image/logo.jpg", true);
                 System.Drawing.Bitmap bmpout_feuille = new Bitmap(100, 100, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
                 Graphics g_feuille = Graphics.FromImage(bmpout_feuille);
                 g_feuille.DrawImage(Image_logo_resize, 0, 0, 100, 100);
@@ -245,7 +245,7 @@ namespace TorteRix
             }
             else
             {
-                Image Image_logo_fini_resize = Image.FromFile(".\\image\\logo_tempo.jpg", true);
+                Image Image_logo_fini_resize = Image.FromFile("./image/logo_tempo.jpg", true);
                 System.Drawing.Bitmap bmpout_feuille = new Bitmap(100, 100, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
                 Graphics g_feuille = Graphics.FromImage(bmpout_feuille);
                 g_feuille.DrawImage(Image_logo_fini_resize, 0, 0, 100, 100);

@@ -912,7 +912,7 @@ namespace TorteRix
             this.bouton_avancé.Size = new System.Drawing.Size(100,100);
             this.bouton_avancé.TabIndex = 60;
             this.bouton_avancé.Text = "avance";
-            Image myimage10 = Image.FromFile(@".\icons\avancer.png",true );
+            Image myimage10 = Image.FromFile(@"./icons/avancer.png",true );
             Bitmap myComboBitmap10 = new Bitmap(100,100, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             Graphics gr10 = Graphics.FromImage(myComboBitmap10);
             gr10.DrawImage(myimage10, 0, 0, 100,100);
@@ -929,7 +929,7 @@ namespace TorteRix
             this.bouton_info.Size = new System.Drawing.Size(100,100);
             this.bouton_info.TabIndex = 60;
             this.bouton_info.Text = "info";
-            Image myimage31 = Image.FromFile(@".\icons\info.png",true );
+            Image myimage31 = Image.FromFile(@"./icons/info.png",true );
             Bitmap myComboBitmap31 = new Bitmap(100,100, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             Graphics gr31 = Graphics.FromImage(myComboBitmap31);
             gr31.DrawImage(myimage31, 0, 0, 100,100);
@@ -1182,9 +1182,78 @@ namespace TorteRix
             this.splitContainer1.Panel1.Controls.Add(this.dataGrid_base);
             this.splitContainer1.Panel1.Controls.Add(this.Nombre_Contact);
             this.splitContainer1.Panel1.Controls.Add(this.Heure_reel);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.tabControlApdu);
             this.splitContainer1.Size = new System.Drawing.Size(3000, 200);
-            this.splitContainer1.SplitterDistance = 10000;
+            this.splitContainer1.SplitterDistance = 1450;
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainer1.TabIndex = 9;
+            // 
+            // tabControlApdu
+            // 
+            this.tabControlApdu.Controls.Add(this.tabPage2);
+            this.tabControlApdu.Controls.Add(this.tabPage3);
+            this.tabControlApdu.Controls.Add(this.tabPage4);
+            this.tabControlApdu.Controls.Add(this.tabPage5);
+            this.tabControlApdu.Controls.Add(this.tabPage6);
+            this.tabControlApdu.Controls.Add(this.tabPage7);
+            this.tabControlApdu.Controls.Add(this.tabPage8);
+            this.tabControlApdu.Controls.Add(this.tabPage9);
+            this.tabControlApdu.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControlApdu.Location = new System.Drawing.Point(0, 0);
+            this.tabControlApdu.Name = "tabControlApdu";
+            this.tabControlApdu.SelectedIndex = 0;
+            this.tabControlApdu.TabIndex = 10;
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Text = "Card";
+            this.tabPage2.UseVisualStyleBackColor = true;
+            // 
+            // tabPage3
+            // 
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.Text = "Terminal";
+            this.tabPage3.UseVisualStyleBackColor = true;
+            // 
+            // tabPage4
+            // 
+            this.tabPage4.Name = "tabPage4";
+            this.tabPage4.Text = "CVM / AIP / AUC";
+            this.tabPage4.UseVisualStyleBackColor = true;
+            // 
+            // tabPage5
+            // 
+            this.tabPage5.Name = "tabPage5";
+            this.tabPage5.Text = "IAC";
+            this.tabPage5.UseVisualStyleBackColor = true;
+            // 
+            // tabPage6
+            // 
+            this.tabPage6.Name = "tabPage6";
+            this.tabPage6.Text = "TAC / TVR";
+            this.tabPage6.UseVisualStyleBackColor = true;
+            // 
+            // tabPage7
+            // 
+            this.tabPage7.Name = "tabPage7";
+            this.tabPage7.Text = "Contacts";
+            this.tabPage7.UseVisualStyleBackColor = true;
+            // 
+            // tabPage8
+            // 
+            this.tabPage8.Name = "tabPage8";
+            this.tabPage8.Text = "SMS / Mail";
+            this.tabPage8.UseVisualStyleBackColor = true;
+            // 
+            // tabPage9
+            // 
+            this.tabPage9.Name = "tabPage9";
+            this.tabPage9.Text = "Historique";
+            this.tabPage9.UseVisualStyleBackColor = true;
             // 
             // RawApduTextBox
             // 
@@ -1267,12 +1336,14 @@ namespace TorteRix
             
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoSize = true;
+            this.AutoSize = false;
             this.ClientSize = new System.Drawing.Size(1000, 600);
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.menuStrip1);
+            this.Controls.Add(this.statusStrip1);
             PictureToIcon (@".\icons\logo.png",@".\icons\logo.ico",32);
-            System.Drawing.Icon icon8 = new System.Drawing.Icon(@".\icons\logo.ico");
+            System.Drawing.Icon icon8 = new System.Drawing.Icon(@"./icons/logo.ico");
             this.Icon = icon8;
             this.KeyPreview = true;
             this.MainMenuStrip = this.menuStrip1;
