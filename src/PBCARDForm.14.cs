@@ -372,4 +372,16 @@ namespace TorteRix
 			Tempo = true;
 		}
 	}
+
+	/// <summary>
+	/// Port serie dont ReadExisting rend ce qui est deja recu, sans attendre :
+	/// sous Mono, SerialPort.ReadExisting attend une donnee quand rien n'est arrive.
+	/// </summary>
+	class PortSerie : System.IO.Ports.SerialPort
+	{
+		public new string ReadExisting()
+		{
+			return BytesToRead > 0 ? base.ReadExisting() : "";
+		}
+	}
 }

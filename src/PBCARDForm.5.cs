@@ -141,7 +141,7 @@ namespace TorteRix
 			}
 			
 			string[] param= File.ReadAllLines(@".\configtxt\port_param.txt");
-			SerialPort B_serialPort = new SerialPort();
+			PortSerie B_serialPort = new PortSerie();
 			
 			B_serialPort.Parity =Parity.None;
 			B_serialPort.DataBits =8;
@@ -301,7 +301,7 @@ namespace TorteRix
 				countline+=5;
 			}
 			
-			string pdfFilename = ".\\config\\commandes_journalieres.pdf";
+			string pdfFilename = "./config/commandes_journalieres.pdf";
 			document.Save(pdfFilename);
 			reader.Close();
 			reader = null;

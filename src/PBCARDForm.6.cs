@@ -118,7 +118,7 @@ namespace TorteRix
 			int save_compte_caractere=0;
 			
 			string[] ports = SerialPort.GetPortNames();
-			SerialPort port = new SerialPort();
+			PortSerie port = new PortSerie();
 
 			configuration_du_port  = System.IO.File.ReadAllLines(@".\configtxt\port_param.txt");
 			for(int i=0;i< configuration_du_port.Length;i++)
@@ -243,6 +243,11 @@ namespace TorteRix
 						{
 							index_message++;
 						}
+						if(index_message==41)
+						{
+							
+							index_message=0;
+						}
 						lecture_sms="-_-_-_-_-_-";
 						if(Entrée_message_sms.Length>10 && !Entrée_message_sms.Contains("ERROR"))
 						{
@@ -308,11 +313,6 @@ namespace TorteRix
 									port.ReadExisting();
 									port.ReadExisting();
 									index_message++;
-								}
-								if(index_message==41)
-								{
-									
-									index_message=0;
 								}
 								
 								

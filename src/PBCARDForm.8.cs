@@ -256,7 +256,7 @@ namespace TorteRix
 
         void pictureBox_logo_Click(object sender, System.EventArgs e)
 		{
-            Image Image_logo_fini_resize = Image.FromFile(".\\image\\logo_tempo.jpg", true);
+            Image Image_logo_fini_resize = Image.FromFile("./image/logo_tempo.jpg", true);
             System.Drawing.Bitmap bmpout_feuille = new Bitmap(100, 100, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             Graphics g_feuille = Graphics.FromImage(bmpout_feuille);
             g_feuille.DrawImage(Image_logo_fini_resize, 0, 0, 100, 100);
@@ -264,7 +264,7 @@ namespace TorteRix
 
 
             openConfigDialog.Filter = "Image Files(*.jpg;*.jpeg;*.png)|*.JPG;*.JPEG;*.PNG";
-			OpenFileDialog openFileDialog1 = new OpenFileDialog();
+			OpenFileDialog openFileDialog1 = openConfigDialog;
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 String sPath = openFileDialog1.FileName;
@@ -275,7 +275,7 @@ namespace TorteRix
                 System.IO.File.Copy(sPath, ".\\image\\logo.jpg");
             }
 
-            System.Drawing.Image Image_logo_nouvelle = System.Drawing.Image.FromFile(".\\image\\logo.jpg", true);
+            System.Drawing.Image Image_logo_nouvelle = System.Drawing.Image.FromFile("./image/logo.jpg", true);
             System.Drawing.Bitmap bmpout_nouvelle = new Bitmap(100, 100, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
             Graphics g_logo = Graphics.FromImage(bmpout_nouvelle);
             g_logo.DrawImage(Image_logo_nouvelle, 0, 0, 100, 100);
