@@ -114,7 +114,8 @@ namespace TorteRix
 
 		void minuterie_action()
 		{
-			if (Convert.ToInt16(choix_intervalle.Text)<3)
+			short secondes;
+			if (!Int16.TryParse(choix_intervalle.Text, out secondes) || secondes<3)
 			{
 				choix_intervalle.Text="3";
 			}

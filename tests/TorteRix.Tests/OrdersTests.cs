@@ -111,7 +111,7 @@ namespace TorteRix.Tests
         {
             FormHelper.Run(form =>
             {
-                FormHelper.Field<TextBox>(form, "choix_intervalle").Text = "1";
+                FormHelper.Field<TextBox>(form, "choix_intervalle").Text = "";
                 FormHelper.Call(form, "active_manuel_click");
                 Timer timer = FormHelper.Field<Timer>(form, "timer1");
                 Assert.Equal("3", FormHelper.Field<TextBox>(form, "choix_intervalle").Text);
