@@ -22,7 +22,7 @@ namespace TorteRix
 		    this.code=RandomNumber(0, 9);
 		
 		    int first=Convert.ToInt32(new String(this.code[0],1));
-		    this.resultat+=first;
+		    this.resultat=""+first;
 		    //---------------------------------------
 		    switch (first) {
 			case 0:
@@ -89,8 +89,8 @@ namespace TorteRix
 				break;
 			case 8:
 				this.resultat+= odd(Convert.ToInt32(new String(this.code[1],1)));
-				this.resultat+= odd(Convert.ToInt32(new String(this.code[2],1)));
-				this.resultat+= even(Convert.ToInt32(new String(this.code[3],1)));
+				this.resultat+= even(Convert.ToInt32(new String(this.code[2],1)));
+				this.resultat+= odd(Convert.ToInt32(new String(this.code[3],1)));
 				this.resultat+= even(Convert.ToInt32(new String(this.code[4],1)));
 				this.resultat+= even(Convert.ToInt32(new String(this.code[5],1)));
 				this.resultat+= odd(Convert.ToInt32(new String(this.code[6],1)));

@@ -216,6 +216,8 @@ namespace TorteRix
 			{
 				Enregistrement_commande();
 				commandes_a_afficher.Enqueue(lecture_sms);
+				if (act_des_imprimante == 1)
+					imprime_commande();
 			}
 		}
 

@@ -1218,6 +1218,257 @@ namespace TorteRix
             this.tabPage3.Name = "tabPage3";
             this.tabPage3.Text = "Terminal";
             this.tabPage3.UseVisualStyleBackColor = true;
+            this.tabPage3.Controls.Add(this.ToucheStop);
+            this.tabPage3.Controls.Add(this.labelTotal);
+            this.tabPage3.Controls.Add(this.Total_billet);
+            this.tabPage3.Controls.Add(this.L10000_FCFA);
+            this.tabPage3.Controls.Add(this.Del_10000);
+            this.tabPage3.Controls.Add(this.LN10000_FCFA);
+            this.tabPage3.Controls.Add(this.Add_10000);
+            this.tabPage3.Controls.Add(this.L5000_FCFA);
+            this.tabPage3.Controls.Add(this.Del_5000);
+            this.tabPage3.Controls.Add(this.LN5000_FCFA);
+            this.tabPage3.Controls.Add(this.Add_5000);
+            this.tabPage3.Controls.Add(this.L2500_FCFA);
+            this.tabPage3.Controls.Add(this.Del_2500);
+            this.tabPage3.Controls.Add(this.LN2500_FCFA);
+            this.tabPage3.Controls.Add(this.Add_2500);
+            this.tabPage3.Controls.Add(this.L2000_FCFA);
+            this.tabPage3.Controls.Add(this.Del_2000);
+            this.tabPage3.Controls.Add(this.LN2000_FCFA);
+            this.tabPage3.Controls.Add(this.Add_2000);
+            this.tabPage3.Controls.Add(this.L1000_FCFA);
+            this.tabPage3.Controls.Add(this.Del_1000);
+            this.tabPage3.Controls.Add(this.LN1000_FCFA);
+            this.tabPage3.Controls.Add(this.Add_1000);
+            this.tabPage3.Controls.Add(this.L500_FCFA);
+            this.tabPage3.Controls.Add(this.Del_500);
+            this.tabPage3.Controls.Add(this.LN500_FCFA);
+            this.tabPage3.Controls.Add(this.Add_500);
+            // 
+            // ToucheStop
+            // 
+            this.ToucheStop.Location = new System.Drawing.Point(200, 230);
+            this.ToucheStop.Name = "ToucheStop";
+            this.ToucheStop.Size = new System.Drawing.Size(90, 40);
+            this.ToucheStop.Text = "STOP";
+            this.ToucheStop.BackColor = System.Drawing.Color.GreenYellow;
+            this.ToucheStop.Font = new Font ("Bodonit",12,FontStyle.Bold);
+            this.ToucheStop.Click += new System.EventHandler(this.ToucheStop_Click);
+            // 
+            // L10000_FCFA
+            // 
+            this.L10000_FCFA.Location = new System.Drawing.Point(10, 330);
+            this.L10000_FCFA.Name = "L10000_FCFA";
+            this.L10000_FCFA.Size = new System.Drawing.Size(60, 25);
+            this.L10000_FCFA.Text = "10000";
+            this.L10000_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Del_10000
+            // 
+            this.Del_10000.Location = new System.Drawing.Point(80, 330);
+            this.Del_10000.Name = "Del_10000";
+            this.Del_10000.Size = new System.Drawing.Size(30, 25);
+            this.Del_10000.Text = "-";
+            this.Del_10000.Click += new System.EventHandler(this.Del_10000_click);
+            // 
+            // LN10000_FCFA
+            // 
+            this.LN10000_FCFA.Location = new System.Drawing.Point(115, 330);
+            this.LN10000_FCFA.Name = "LN10000_FCFA";
+            this.LN10000_FCFA.Size = new System.Drawing.Size(40, 25);
+            this.LN10000_FCFA.Text = "0";
+            this.LN10000_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LN10000_FCFA.BorderStyle = BorderStyle.Fixed3D;
+            // 
+            // Add_10000
+            // 
+            this.Add_10000.Location = new System.Drawing.Point(160, 330);
+            this.Add_10000.Name = "Add_10000";
+            this.Add_10000.Size = new System.Drawing.Size(30, 25);
+            this.Add_10000.Text = "+";
+            this.Add_10000.Click += new System.EventHandler(this.Add_10000_click);
+            // 
+            // L5000_FCFA
+            // 
+            this.L5000_FCFA.Location = new System.Drawing.Point(10, 360);
+            this.L5000_FCFA.Name = "L5000_FCFA";
+            this.L5000_FCFA.Size = new System.Drawing.Size(60, 25);
+            this.L5000_FCFA.Text = "5000";
+            this.L5000_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Del_5000
+            // 
+            this.Del_5000.Location = new System.Drawing.Point(80, 360);
+            this.Del_5000.Name = "Del_5000";
+            this.Del_5000.Size = new System.Drawing.Size(30, 25);
+            this.Del_5000.Text = "-";
+            this.Del_5000.Click += new System.EventHandler(this.Del_5000_click);
+            // 
+            // LN5000_FCFA
+            // 
+            this.LN5000_FCFA.Location = new System.Drawing.Point(115, 360);
+            this.LN5000_FCFA.Name = "LN5000_FCFA";
+            this.LN5000_FCFA.Size = new System.Drawing.Size(40, 25);
+            this.LN5000_FCFA.Text = "0";
+            this.LN5000_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LN5000_FCFA.BorderStyle = BorderStyle.Fixed3D;
+            // 
+            // Add_5000
+            // 
+            this.Add_5000.Location = new System.Drawing.Point(160, 360);
+            this.Add_5000.Name = "Add_5000";
+            this.Add_5000.Size = new System.Drawing.Size(30, 25);
+            this.Add_5000.Text = "+";
+            this.Add_5000.Click += new System.EventHandler(this.Add_5000_click);
+            // 
+            // L2500_FCFA
+            // 
+            this.L2500_FCFA.Location = new System.Drawing.Point(10, 390);
+            this.L2500_FCFA.Name = "L2500_FCFA";
+            this.L2500_FCFA.Size = new System.Drawing.Size(60, 25);
+            this.L2500_FCFA.Text = "2500";
+            this.L2500_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Del_2500
+            // 
+            this.Del_2500.Location = new System.Drawing.Point(80, 390);
+            this.Del_2500.Name = "Del_2500";
+            this.Del_2500.Size = new System.Drawing.Size(30, 25);
+            this.Del_2500.Text = "-";
+            this.Del_2500.Click += new System.EventHandler(this.Del_2500_click);
+            // 
+            // LN2500_FCFA
+            // 
+            this.LN2500_FCFA.Location = new System.Drawing.Point(115, 390);
+            this.LN2500_FCFA.Name = "LN2500_FCFA";
+            this.LN2500_FCFA.Size = new System.Drawing.Size(40, 25);
+            this.LN2500_FCFA.Text = "0";
+            this.LN2500_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LN2500_FCFA.BorderStyle = BorderStyle.Fixed3D;
+            // 
+            // Add_2500
+            // 
+            this.Add_2500.Location = new System.Drawing.Point(160, 390);
+            this.Add_2500.Name = "Add_2500";
+            this.Add_2500.Size = new System.Drawing.Size(30, 25);
+            this.Add_2500.Text = "+";
+            this.Add_2500.Click += new System.EventHandler(this.Add_2500_click);
+            // 
+            // L2000_FCFA
+            // 
+            this.L2000_FCFA.Location = new System.Drawing.Point(10, 420);
+            this.L2000_FCFA.Name = "L2000_FCFA";
+            this.L2000_FCFA.Size = new System.Drawing.Size(60, 25);
+            this.L2000_FCFA.Text = "2000";
+            this.L2000_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Del_2000
+            // 
+            this.Del_2000.Location = new System.Drawing.Point(80, 420);
+            this.Del_2000.Name = "Del_2000";
+            this.Del_2000.Size = new System.Drawing.Size(30, 25);
+            this.Del_2000.Text = "-";
+            this.Del_2000.Click += new System.EventHandler(this.Del_2000_click);
+            // 
+            // LN2000_FCFA
+            // 
+            this.LN2000_FCFA.Location = new System.Drawing.Point(115, 420);
+            this.LN2000_FCFA.Name = "LN2000_FCFA";
+            this.LN2000_FCFA.Size = new System.Drawing.Size(40, 25);
+            this.LN2000_FCFA.Text = "0";
+            this.LN2000_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LN2000_FCFA.BorderStyle = BorderStyle.Fixed3D;
+            // 
+            // Add_2000
+            // 
+            this.Add_2000.Location = new System.Drawing.Point(160, 420);
+            this.Add_2000.Name = "Add_2000";
+            this.Add_2000.Size = new System.Drawing.Size(30, 25);
+            this.Add_2000.Text = "+";
+            this.Add_2000.Click += new System.EventHandler(this.Add_2000_click);
+            // 
+            // L1000_FCFA
+            // 
+            this.L1000_FCFA.Location = new System.Drawing.Point(10, 450);
+            this.L1000_FCFA.Name = "L1000_FCFA";
+            this.L1000_FCFA.Size = new System.Drawing.Size(60, 25);
+            this.L1000_FCFA.Text = "1000";
+            this.L1000_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Del_1000
+            // 
+            this.Del_1000.Location = new System.Drawing.Point(80, 450);
+            this.Del_1000.Name = "Del_1000";
+            this.Del_1000.Size = new System.Drawing.Size(30, 25);
+            this.Del_1000.Text = "-";
+            this.Del_1000.Click += new System.EventHandler(this.Del_1000_click);
+            // 
+            // LN1000_FCFA
+            // 
+            this.LN1000_FCFA.Location = new System.Drawing.Point(115, 450);
+            this.LN1000_FCFA.Name = "LN1000_FCFA";
+            this.LN1000_FCFA.Size = new System.Drawing.Size(40, 25);
+            this.LN1000_FCFA.Text = "0";
+            this.LN1000_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LN1000_FCFA.BorderStyle = BorderStyle.Fixed3D;
+            // 
+            // Add_1000
+            // 
+            this.Add_1000.Location = new System.Drawing.Point(160, 450);
+            this.Add_1000.Name = "Add_1000";
+            this.Add_1000.Size = new System.Drawing.Size(30, 25);
+            this.Add_1000.Text = "+";
+            this.Add_1000.Click += new System.EventHandler(this.Add_1000_click);
+            // 
+            // L500_FCFA
+            // 
+            this.L500_FCFA.Location = new System.Drawing.Point(10, 480);
+            this.L500_FCFA.Name = "L500_FCFA";
+            this.L500_FCFA.Size = new System.Drawing.Size(60, 25);
+            this.L500_FCFA.Text = "500";
+            this.L500_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Del_500
+            // 
+            this.Del_500.Location = new System.Drawing.Point(80, 480);
+            this.Del_500.Name = "Del_500";
+            this.Del_500.Size = new System.Drawing.Size(30, 25);
+            this.Del_500.Text = "-";
+            this.Del_500.Click += new System.EventHandler(this.Del_500_click);
+            // 
+            // LN500_FCFA
+            // 
+            this.LN500_FCFA.Location = new System.Drawing.Point(115, 480);
+            this.LN500_FCFA.Name = "LN500_FCFA";
+            this.LN500_FCFA.Size = new System.Drawing.Size(40, 25);
+            this.LN500_FCFA.Text = "0";
+            this.LN500_FCFA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.LN500_FCFA.BorderStyle = BorderStyle.Fixed3D;
+            // 
+            // Add_500
+            // 
+            this.Add_500.Location = new System.Drawing.Point(160, 480);
+            this.Add_500.Name = "Add_500";
+            this.Add_500.Size = new System.Drawing.Size(30, 25);
+            this.Add_500.Text = "+";
+            this.Add_500.Click += new System.EventHandler(this.Add_500_click);
+            // 
+            // labelTotal
+            // 
+            this.labelTotal.Location = new System.Drawing.Point(10, 515);
+            this.labelTotal.Name = "labelTotal";
+            this.labelTotal.Size = new System.Drawing.Size(60, 25);
+            this.labelTotal.Text = "TOTAL";
+            this.labelTotal.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // Total_billet
+            // 
+            this.Total_billet.Location = new System.Drawing.Point(80, 515);
+            this.Total_billet.Name = "Total_billet";
+            this.Total_billet.ReadOnly = true;
+            this.Total_billet.Size = new System.Drawing.Size(110, 25);
+            this.Total_billet.Text = "0";
             // 
             // tabPage4
             // 

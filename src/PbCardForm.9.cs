@@ -315,7 +315,7 @@ namespace TorteRix
 		private void somme_billet()
 		{
 			int Ajout;
-Ajout = Convert.ToInt16(LN10000_FCFA.Text) * Convert.ToInt16(Description1.Text) + Convert.ToInt16(LN5000_FCFA.Text) * Convert.ToInt16(Description2.Text) + Convert.ToInt16(LN2500_FCFA.Text) * Convert.ToInt16(Description3.Text) + Convert.ToInt16(LN2000_FCFA.Text) * Convert.ToInt16(Description4.Text) + Convert.ToInt16(LN1000_FCFA.Text) * Convert.ToInt16(Description5.Text) + Convert.ToInt16(LN500_FCFA.Text) * Convert.ToInt16(Description6.Text) ;
+Ajout = Convert.ToInt16(LN10000_FCFA.Text) * Convert.ToInt16(L10000_FCFA.Text) + Convert.ToInt16(LN5000_FCFA.Text) * Convert.ToInt16(L5000_FCFA.Text) + Convert.ToInt16(LN2500_FCFA.Text) * Convert.ToInt16(L2500_FCFA.Text) + Convert.ToInt16(LN2000_FCFA.Text) * Convert.ToInt16(L2000_FCFA.Text) + Convert.ToInt16(LN1000_FCFA.Text) * Convert.ToInt16(L1000_FCFA.Text) + Convert.ToInt16(LN500_FCFA.Text) * Convert.ToInt16(L500_FCFA.Text) ;
 Total_billet.Text =Ajout.ToString();
 
 		}
@@ -582,6 +582,8 @@ active_bouton();
 }
 private void imprime_commande()
 {
+textbox_commade8.Text = lecture_sms;
+print();
 }
 
 public void print() {;
@@ -617,7 +619,7 @@ int startX = 15;
 int startY = 10;
 int Offset = 20;
 PictureToIcon(@".\icons\logo.png", @".\icons\logo.ico", 65);
-using (System.Drawing.Image image = System.Drawing.Image.FromFile(@".\icons\logo.ico"))
+using (System.Drawing.Image image = System.Drawing.Image.FromFile(@"./icons/logo.ico"))
 {
 e.Graphics.DrawImage(image, new System.Drawing.Point(20, 20));
 }

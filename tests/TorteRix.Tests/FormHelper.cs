@@ -19,7 +19,7 @@ namespace TorteRix.Tests
     /// </summary>
     public static class FormHelper
     {
-        static readonly string[] dataFolders = { "icons", "image", "config", "configtxt", "Base_de_donnee" };
+        static readonly string[] dataFolders = { "icons", "image", "config", "configtxt", "Base_de_donnee", "archive" };
 
         [ThreadStatic] public static Func<Form, bool> OnDialog;
         [ThreadStatic] public static List<string> Dialogs;
@@ -52,6 +52,8 @@ namespace TorteRix.Tests
                 try
                 {
                     Directory.SetCurrentDirectory(NewProgramFolder());
+                    // the program was written for a French desktop (dates as dd/MM/yyyy)
+                    Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
                     Dialogs = new List<string>();
                     seen = new HashSet<Form>();
                     watcher.Interval = 200;
@@ -105,12 +107,22 @@ namespace TorteRix.Tests
         }
 
         /// <summary>Clicks the button of that text in a modal window; false when it has none.</summary>
-        public static bool Click(Form window, string text)
+        public static bool Click(Control window, string text)
         {
-            Button button = window.Controls.OfType<Button>().FirstOrDefault(b => b.Text == text);
+            Button button = Controls(window).OfType<Button>().FirstOrDefault(b => b.Text == text);
             if (button != null)
                 button.PerformClick();
             return button != null;
+        }
+
+        public static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in Controls(child))
+                    yield return grandChild;
+            }
         }
 
         /// <summary>Lets the window's timers run for a while.</summary>
