@@ -62,6 +62,7 @@ namespace TorteRix
 		public PBCARDForm()
 		{
 			InitializeComponent_();
+			remplissage_combobox_equipe();
 		}
 
 		/**

@@ -1493,6 +1493,491 @@ namespace TorteRix
             this.tabPage7.Name = "tabPage7";
             this.tabPage7.Text = "Contacts";
             this.tabPage7.UseVisualStyleBackColor = true;
+            this.tabPage7.Controls.Add(this.Nom);
+            this.tabPage7.Controls.Add(this.Nom_box);
+            this.tabPage7.Controls.Add(this.PreNom);
+            this.tabPage7.Controls.Add(this.PreNom_box);
+            this.tabPage7.Controls.Add(this.Matricule);
+            this.tabPage7.Controls.Add(this.Matricule_box);
+            this.tabPage7.Controls.Add(this.Profession);
+            this.tabPage7.Controls.Add(this.Profession_box);
+            this.tabPage7.Controls.Add(this.choix_equipe);
+            this.tabPage7.Controls.Add(this.choix_equipe_combo);
+            this.tabPage7.Controls.Add(this.telephone);
+            this.tabPage7.Controls.Add(this.telephone_box);
+            this.tabPage7.Controls.Add(this.Mail);
+            this.tabPage7.Controls.Add(this.Mail_box);
+            this.tabPage7.Controls.Add(this.Emplacement_parking);
+            this.tabPage7.Controls.Add(this.Emplacement_parking_box);
+            this.tabPage7.Controls.Add(this.Batiment);
+            this.tabPage7.Controls.Add(this.Batiment_box);
+            this.tabPage7.Controls.Add(this.Ajout_Resident);
+            this.tabPage7.Controls.Add(this.ANNULER_ENRE);
+            this.tabPage7.Controls.Add(this.import_excel);
+            this.tabPage7.Controls.Add(this.ajout_excel_access);
+            this.tabPage7.Controls.Add(this.Ajouter_une_equipe);
+            this.tabPage7.Controls.Add(this.Ajouter_une_equipe_box);
+            this.tabPage7.Controls.Add(this.Ajout_equipe_click);
+            this.tabPage7.Controls.Add(this.Supprimer_une_equipe);
+            this.tabPage7.Controls.Add(this.Supprimer_une_equipe_box);
+            this.tabPage7.Controls.Add(this.Supprimer_equipe_click);
+            this.tabPage7.Controls.Add(this.AFFICHE_EQUIPE);
+            this.tabPage7.Controls.Add(this.AFFICHE_EQUIPE_BUTTON);
+            this.tabPage7.Controls.Add(this.Choix_recherche);
+            this.tabPage7.Controls.Add(this.Recherche_box);
+            this.tabPage7.Controls.Add(this.Recherche_resident);
+            this.tabPage7.Controls.Add(this.Nombre_Contact);
+            this.tabPage7.Controls.Add(this.dataGrid_base);
+            this.tabPage7.Controls.Add(this.telephone_mod);
+            this.tabPage7.Controls.Add(this.telephone_box_mod);
+            this.tabPage7.Controls.Add(this.Rech_Mod_Resident);
+            this.tabPage7.Controls.Add(this.Nom_mod);
+            this.tabPage7.Controls.Add(this.Nom_box_mod);
+            this.tabPage7.Controls.Add(this.PreNom_mod);
+            this.tabPage7.Controls.Add(this.PreNom_box_mod);
+            this.tabPage7.Controls.Add(this.Matricule_mod);
+            this.tabPage7.Controls.Add(this.Matricule_box_mod);
+            this.tabPage7.Controls.Add(this.Profession_mod);
+            this.tabPage7.Controls.Add(this.Profession_box_mod);
+            this.tabPage7.Controls.Add(this.choix_equipe_mod);
+            this.tabPage7.Controls.Add(this.choix_equipe_combo_box_mod);
+            this.tabPage7.Controls.Add(this.Mail_mod);
+            this.tabPage7.Controls.Add(this.Mail_box_mod);
+            this.tabPage7.Controls.Add(this.Emplacement_parking_mod);
+            this.tabPage7.Controls.Add(this.Emplacement_parking_box_mod);
+            this.tabPage7.Controls.Add(this.Batiment_mod);
+            this.tabPage7.Controls.Add(this.Batiment_box_mod);
+            this.tabPage7.Controls.Add(this.Mod_Resident);
+            this.tabPage7.AutoScroll = true;
+            // 
+            // Nom
+            // 
+            this.Nom.Location = new System.Drawing.Point(10, 10);
+            this.Nom.Name = "Nom";
+            this.Nom.Size = new System.Drawing.Size(110, 24);
+            this.Nom.Text = "NOM";
+            this.Nom.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Nom_box
+            // 
+            this.Nom_box.Location = new System.Drawing.Point(125, 10);
+            this.Nom_box.Name = "Nom_box";
+            this.Nom_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // PreNom
+            // 
+            this.PreNom.Location = new System.Drawing.Point(10, 38);
+            this.PreNom.Name = "PreNom";
+            this.PreNom.Size = new System.Drawing.Size(110, 24);
+            this.PreNom.Text = "PRENOM";
+            this.PreNom.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // PreNom_box
+            // 
+            this.PreNom_box.Location = new System.Drawing.Point(125, 38);
+            this.PreNom_box.Name = "PreNom_box";
+            this.PreNom_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Matricule
+            // 
+            this.Matricule.Location = new System.Drawing.Point(10, 66);
+            this.Matricule.Name = "Matricule";
+            this.Matricule.Size = new System.Drawing.Size(110, 24);
+            this.Matricule.Text = "MATRICULE";
+            this.Matricule.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Matricule_box
+            // 
+            this.Matricule_box.Location = new System.Drawing.Point(125, 66);
+            this.Matricule_box.Name = "Matricule_box";
+            this.Matricule_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Profession
+            // 
+            this.Profession.Location = new System.Drawing.Point(10, 94);
+            this.Profession.Name = "Profession";
+            this.Profession.Size = new System.Drawing.Size(110, 24);
+            this.Profession.Text = "PROFESSION";
+            this.Profession.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Profession_box
+            // 
+            this.Profession_box.Location = new System.Drawing.Point(125, 94);
+            this.Profession_box.Name = "Profession_box";
+            this.Profession_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // choix_equipe
+            // 
+            this.choix_equipe.Location = new System.Drawing.Point(10, 122);
+            this.choix_equipe.Name = "choix_equipe";
+            this.choix_equipe.Size = new System.Drawing.Size(110, 24);
+            this.choix_equipe.Text = "EQUIPE / CLASSE";
+            this.choix_equipe.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // choix_equipe_combo
+            // 
+            this.choix_equipe_combo.Location = new System.Drawing.Point(125, 122);
+            this.choix_equipe_combo.Name = "choix_equipe_combo";
+            this.choix_equipe_combo.Size = new System.Drawing.Size(200, 24);
+            this.choix_equipe_combo.SelectedIndexChanged += new System.EventHandler(this.Valeur_combo_sms);
+            // 
+            // telephone
+            // 
+            this.telephone.Location = new System.Drawing.Point(10, 150);
+            this.telephone.Name = "telephone";
+            this.telephone.Size = new System.Drawing.Size(110, 24);
+            this.telephone.Text = "TELEPHONE";
+            this.telephone.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // telephone_box
+            // 
+            this.telephone_box.Location = new System.Drawing.Point(125, 150);
+            this.telephone_box.Name = "telephone_box";
+            this.telephone_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Mail
+            // 
+            this.Mail.Location = new System.Drawing.Point(10, 178);
+            this.Mail.Name = "Mail";
+            this.Mail.Size = new System.Drawing.Size(110, 24);
+            this.Mail.Text = "MAIL";
+            this.Mail.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Mail_box
+            // 
+            this.Mail_box.Location = new System.Drawing.Point(125, 178);
+            this.Mail_box.Name = "Mail_box";
+            this.Mail_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Emplacement_parking
+            // 
+            this.Emplacement_parking.Location = new System.Drawing.Point(10, 206);
+            this.Emplacement_parking.Name = "Emplacement_parking";
+            this.Emplacement_parking.Size = new System.Drawing.Size(110, 24);
+            this.Emplacement_parking.Text = "ADRESSE";
+            this.Emplacement_parking.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Emplacement_parking_box
+            // 
+            this.Emplacement_parking_box.Location = new System.Drawing.Point(125, 206);
+            this.Emplacement_parking_box.Name = "Emplacement_parking_box";
+            this.Emplacement_parking_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Batiment
+            // 
+            this.Batiment.Location = new System.Drawing.Point(10, 234);
+            this.Batiment.Name = "Batiment";
+            this.Batiment.Size = new System.Drawing.Size(110, 24);
+            this.Batiment.Text = "BATIMENT";
+            this.Batiment.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Batiment_box
+            // 
+            this.Batiment_box.Location = new System.Drawing.Point(125, 234);
+            this.Batiment_box.Name = "Batiment_box";
+            this.Batiment_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Ajout_Resident
+            // 
+            this.Ajout_Resident.Location = new System.Drawing.Point(335, 10);
+            this.Ajout_Resident.Name = "Ajout_Resident";
+            this.Ajout_Resident.Size = new System.Drawing.Size(50, 50);
+            this.Ajout_Resident.BackColor = System.Drawing.Color.ForestGreen;
+            this.Ajout_Resident.BorderStyle = BorderStyle.Fixed3D;
+            this.Ajout_Resident.Cursor = Cursors.Hand;
+            this.Ajout_Resident.Click += new System.EventHandler(this.sauvegarder_nouveau_resident);
+            // 
+            // ANNULER_ENRE
+            // 
+            this.ANNULER_ENRE.Location = new System.Drawing.Point(335, 70);
+            this.ANNULER_ENRE.Name = "ANNULER_ENRE";
+            this.ANNULER_ENRE.Size = new System.Drawing.Size(50, 50);
+            this.ANNULER_ENRE.BackColor = System.Drawing.Color.Orange;
+            this.ANNULER_ENRE.BorderStyle = BorderStyle.Fixed3D;
+            this.ANNULER_ENRE.Cursor = Cursors.Hand;
+            this.ANNULER_ENRE.Click += new System.EventHandler(this.Annuler_nouveau_resident);
+            // 
+            // import_excel
+            // 
+            this.import_excel.Location = new System.Drawing.Point(335, 130);
+            this.import_excel.Name = "import_excel";
+            this.import_excel.Size = new System.Drawing.Size(120, 40);
+            this.import_excel.Text = "IMPORTER EXCEL";
+            this.import_excel.UseVisualStyleBackColor = true;
+            this.import_excel.Click += new System.EventHandler(this.import_contact);
+            // 
+            // ajout_excel_access
+            // 
+            this.ajout_excel_access.Location = new System.Drawing.Point(335, 175);
+            this.ajout_excel_access.Name = "ajout_excel_access";
+            this.ajout_excel_access.Size = new System.Drawing.Size(120, 40);
+            this.ajout_excel_access.Text = "AJOUTER LES LIGNES EXCEL";
+            this.ajout_excel_access.UseVisualStyleBackColor = true;
+            this.ajout_excel_access.Click += new System.EventHandler(this.ajout_lignes_excel);
+            // 
+            // Ajouter_une_equipe
+            // 
+            this.Ajouter_une_equipe.Location = new System.Drawing.Point(10, 270);
+            this.Ajouter_une_equipe.Name = "Ajouter_une_equipe";
+            this.Ajouter_une_equipe.Size = new System.Drawing.Size(110, 24);
+            this.Ajouter_une_equipe.Text = "NOUVELLE EQUIPE";
+            this.Ajouter_une_equipe.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Ajouter_une_equipe_box
+            // 
+            this.Ajouter_une_equipe_box.Location = new System.Drawing.Point(125, 270);
+            this.Ajouter_une_equipe_box.Name = "Ajouter_une_equipe_box";
+            this.Ajouter_une_equipe_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Ajout_equipe_click
+            // 
+            this.Ajout_equipe_click.Location = new System.Drawing.Point(335, 269);
+            this.Ajout_equipe_click.Name = "Ajout_equipe_click";
+            this.Ajout_equipe_click.Size = new System.Drawing.Size(110, 26);
+            this.Ajout_equipe_click.Text = "CREER";
+            this.Ajout_equipe_click.UseVisualStyleBackColor = true;
+            this.Ajout_equipe_click.Click += new System.EventHandler(this.CREER_EQUIPE);
+            // 
+            // Supprimer_une_equipe
+            // 
+            this.Supprimer_une_equipe.Location = new System.Drawing.Point(10, 300);
+            this.Supprimer_une_equipe.Name = "Supprimer_une_equipe";
+            this.Supprimer_une_equipe.Size = new System.Drawing.Size(110, 24);
+            this.Supprimer_une_equipe.Text = "SUPPRIMER EQUIPE";
+            this.Supprimer_une_equipe.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // Supprimer_une_equipe_box
+            // 
+            this.Supprimer_une_equipe_box.Location = new System.Drawing.Point(125, 300);
+            this.Supprimer_une_equipe_box.Name = "Supprimer_une_equipe_box";
+            this.Supprimer_une_equipe_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Supprimer_equipe_click
+            // 
+            this.Supprimer_equipe_click.Location = new System.Drawing.Point(335, 299);
+            this.Supprimer_equipe_click.Name = "Supprimer_equipe_click";
+            this.Supprimer_equipe_click.Size = new System.Drawing.Size(110, 26);
+            this.Supprimer_equipe_click.Text = "SUPPRIMER";
+            this.Supprimer_equipe_click.UseVisualStyleBackColor = true;
+            this.Supprimer_equipe_click.Click += new System.EventHandler(this.SUPPRIMER_EQUIPE);
+            // 
+            // AFFICHE_EQUIPE
+            // 
+            this.AFFICHE_EQUIPE.Location = new System.Drawing.Point(125, 330);
+            this.AFFICHE_EQUIPE.Name = "AFFICHE_EQUIPE";
+            this.AFFICHE_EQUIPE.Size = new System.Drawing.Size(200, 24);
+            this.AFFICHE_EQUIPE.SelectedIndexChanged += new System.EventHandler(this.AFFICHE_EQUIPE_AFF);
+            // 
+            // AFFICHE_EQUIPE_BUTTON
+            // 
+            this.AFFICHE_EQUIPE_BUTTON.Location = new System.Drawing.Point(335, 329);
+            this.AFFICHE_EQUIPE_BUTTON.Name = "AFFICHE_EQUIPE_BUTTON";
+            this.AFFICHE_EQUIPE_BUTTON.Size = new System.Drawing.Size(110, 26);
+            this.AFFICHE_EQUIPE_BUTTON.Text = "AFFICHER";
+            this.AFFICHE_EQUIPE_BUTTON.UseVisualStyleBackColor = true;
+            this.AFFICHE_EQUIPE_BUTTON.Click += new System.EventHandler(this.Affiche_une_partie_table);
+            // 
+            // Choix_recherche
+            // 
+            this.Choix_recherche.Location = new System.Drawing.Point(10, 365);
+            this.Choix_recherche.Name = "Choix_recherche";
+            this.Choix_recherche.Size = new System.Drawing.Size(110, 24);
+            this.Choix_recherche.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.Choix_recherche.Items.AddRange(new object[] {
+            "NOM",
+            "TELEPHONE",
+            "PROFESSION",
+            "TOUT LE MONDE"});
+            this.Choix_recherche.SelectedIndexChanged += new System.EventHandler(this.SelectChoix_recherche);
+            // 
+            // Recherche_box
+            // 
+            this.Recherche_box.Location = new System.Drawing.Point(125, 365);
+            this.Recherche_box.Name = "Recherche_box";
+            this.Recherche_box.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Recherche_resident
+            // 
+            this.Recherche_resident.Location = new System.Drawing.Point(335, 360);
+            this.Recherche_resident.Name = "Recherche_resident";
+            this.Recherche_resident.Size = new System.Drawing.Size(35, 35);
+            this.Recherche_resident.BackColor = System.Drawing.Color.RoyalBlue;
+            this.Recherche_resident.BorderStyle = BorderStyle.Fixed3D;
+            this.Recherche_resident.Cursor = Cursors.Hand;
+            this.Recherche_resident.Click += new System.EventHandler(this.recherche_personne_click);
+            // 
+            // Nombre_Contact
+            // 
+            this.Nombre_Contact.Location = new System.Drawing.Point(10, 400);
+            // 
+            // dataGrid_base
+            // 
+            this.dataGrid_base.Location = new System.Drawing.Point(10, 430);
+            this.dataGrid_base.Size = new System.Drawing.Size(440, 250);
+            this.dataGrid_base.Visible = true;
+            // 
+            // telephone_mod
+            // 
+            this.telephone_mod.Location = new System.Drawing.Point(10, 690);
+            this.telephone_mod.Name = "telephone_mod";
+            this.telephone_mod.Size = new System.Drawing.Size(110, 24);
+            this.telephone_mod.Text = "TELEPHONE";
+            this.telephone_mod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // telephone_box_mod
+            // 
+            this.telephone_box_mod.Location = new System.Drawing.Point(125, 690);
+            this.telephone_box_mod.Name = "telephone_box_mod";
+            this.telephone_box_mod.Size = new System.Drawing.Size(200, 24);
+            // 
+            // Rech_Mod_Resident
+            // 
+            this.Rech_Mod_Resident.Location = new System.Drawing.Point(335, 689);
+            this.Rech_Mod_Resident.Name = "Rech_Mod_Resident";
+            this.Rech_Mod_Resident.Size = new System.Drawing.Size(110, 26);
+            this.Rech_Mod_Resident.Text = "RECHERCHER";
+            this.Rech_Mod_Resident.UseVisualStyleBackColor = true;
+            this.Rech_Mod_Resident.Click += new System.EventHandler(this.Recherche_suppression);
+            // 
+            // Nom_mod
+            // 
+            this.Nom_mod.Location = new System.Drawing.Point(10, 718);
+            this.Nom_mod.Name = "Nom_mod";
+            this.Nom_mod.Size = new System.Drawing.Size(110, 24);
+            this.Nom_mod.Text = "NOM";
+            this.Nom_mod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Nom_mod.Visible = false;
+            // 
+            // Nom_box_mod
+            // 
+            this.Nom_box_mod.Location = new System.Drawing.Point(125, 718);
+            this.Nom_box_mod.Name = "Nom_box_mod";
+            this.Nom_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Nom_box_mod.Visible = false;
+            // 
+            // PreNom_mod
+            // 
+            this.PreNom_mod.Location = new System.Drawing.Point(10, 746);
+            this.PreNom_mod.Name = "PreNom_mod";
+            this.PreNom_mod.Size = new System.Drawing.Size(110, 24);
+            this.PreNom_mod.Text = "PRENOM";
+            this.PreNom_mod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.PreNom_mod.Visible = false;
+            // 
+            // PreNom_box_mod
+            // 
+            this.PreNom_box_mod.Location = new System.Drawing.Point(125, 746);
+            this.PreNom_box_mod.Name = "PreNom_box_mod";
+            this.PreNom_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.PreNom_box_mod.Visible = false;
+            // 
+            // Matricule_mod
+            // 
+            this.Matricule_mod.Location = new System.Drawing.Point(10, 774);
+            this.Matricule_mod.Name = "Matricule_mod";
+            this.Matricule_mod.Size = new System.Drawing.Size(110, 24);
+            this.Matricule_mod.Text = "MATRICULE";
+            this.Matricule_mod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Matricule_mod.Visible = false;
+            // 
+            // Matricule_box_mod
+            // 
+            this.Matricule_box_mod.Location = new System.Drawing.Point(125, 774);
+            this.Matricule_box_mod.Name = "Matricule_box_mod";
+            this.Matricule_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Matricule_box_mod.Visible = false;
+            // 
+            // Profession_mod
+            // 
+            this.Profession_mod.Location = new System.Drawing.Point(10, 802);
+            this.Profession_mod.Name = "Profession_mod";
+            this.Profession_mod.Size = new System.Drawing.Size(110, 24);
+            this.Profession_mod.Text = "PROFESSION";
+            this.Profession_mod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Profession_mod.Visible = false;
+            // 
+            // Profession_box_mod
+            // 
+            this.Profession_box_mod.Location = new System.Drawing.Point(125, 802);
+            this.Profession_box_mod.Name = "Profession_box_mod";
+            this.Profession_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Profession_box_mod.Visible = false;
+            // 
+            // choix_equipe_mod
+            // 
+            this.choix_equipe_mod.Location = new System.Drawing.Point(10, 830);
+            this.choix_equipe_mod.Name = "choix_equipe_mod";
+            this.choix_equipe_mod.Size = new System.Drawing.Size(110, 24);
+            this.choix_equipe_mod.Text = "EQUIPE / CLASSE";
+            this.choix_equipe_mod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.choix_equipe_mod.Visible = false;
+            // 
+            // choix_equipe_combo_box_mod
+            // 
+            this.choix_equipe_combo_box_mod.Location = new System.Drawing.Point(125, 830);
+            this.choix_equipe_combo_box_mod.Name = "choix_equipe_combo_box_mod";
+            this.choix_equipe_combo_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.choix_equipe_combo_box_mod.Visible = false;
+            this.choix_equipe_combo_box_mod.SelectedIndexChanged += new System.EventHandler(this.Valeur_combo_mod);
+            // 
+            // Mail_mod
+            // 
+            this.Mail_mod.Location = new System.Drawing.Point(10, 858);
+            this.Mail_mod.Name = "Mail_mod";
+            this.Mail_mod.Size = new System.Drawing.Size(110, 24);
+            this.Mail_mod.Text = "MAIL";
+            this.Mail_mod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Mail_mod.Visible = false;
+            // 
+            // Mail_box_mod
+            // 
+            this.Mail_box_mod.Location = new System.Drawing.Point(125, 858);
+            this.Mail_box_mod.Name = "Mail_box_mod";
+            this.Mail_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Mail_box_mod.Visible = false;
+            // 
+            // Emplacement_parking_mod
+            // 
+            this.Emplacement_parking_mod.Location = new System.Drawing.Point(10, 886);
+            this.Emplacement_parking_mod.Name = "Emplacement_parking_mod";
+            this.Emplacement_parking_mod.Size = new System.Drawing.Size(110, 24);
+            this.Emplacement_parking_mod.Text = "ADRESSE";
+            this.Emplacement_parking_mod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Emplacement_parking_mod.Visible = false;
+            // 
+            // Emplacement_parking_box_mod
+            // 
+            this.Emplacement_parking_box_mod.Location = new System.Drawing.Point(125, 886);
+            this.Emplacement_parking_box_mod.Name = "Emplacement_parking_box_mod";
+            this.Emplacement_parking_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Emplacement_parking_box_mod.Visible = false;
+            // 
+            // Batiment_mod
+            // 
+            this.Batiment_mod.Location = new System.Drawing.Point(10, 914);
+            this.Batiment_mod.Name = "Batiment_mod";
+            this.Batiment_mod.Size = new System.Drawing.Size(110, 24);
+            this.Batiment_mod.Text = "BATIMENT";
+            this.Batiment_mod.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.Batiment_mod.Visible = false;
+            // 
+            // Batiment_box_mod
+            // 
+            this.Batiment_box_mod.Location = new System.Drawing.Point(125, 914);
+            this.Batiment_box_mod.Name = "Batiment_box_mod";
+            this.Batiment_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Batiment_box_mod.Visible = false;
+            // 
+            // Mod_Resident
+            // 
+            this.Mod_Resident.Location = new System.Drawing.Point(335, 718);
+            this.Mod_Resident.Name = "Mod_Resident";
+            this.Mod_Resident.Size = new System.Drawing.Size(50, 50);
+            this.Mod_Resident.BackColor = System.Drawing.Color.ForestGreen;
+            this.Mod_Resident.BorderStyle = BorderStyle.Fixed3D;
+            this.Mod_Resident.Cursor = Cursors.Hand;
+            this.Mod_Resident.Visible = false;
+            this.Mod_Resident.Click += new System.EventHandler(this.Modifier_resident);
             // 
             // tabPage8
             // 

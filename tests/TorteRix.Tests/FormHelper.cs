@@ -39,6 +39,7 @@ namespace TorteRix.Tests
                 foreach (string file in Directory.GetFiles(Path.Combine(ProgramFolder, data)))
                     File.Copy(file, Path.Combine(folder, data, Path.GetFileName(file)));
             }
+            File.Copy(Path.Combine(ProgramFolder, "tester_template.xlsx"), Path.Combine(folder, "tester_template.xlsx"));
             return folder;
         }
 
@@ -52,6 +53,8 @@ namespace TorteRix.Tests
                 try
                 {
                     Directory.SetCurrentDirectory(NewProgramFolder());
+                    // no terminal: the team lists wait for a line on the console
+                    Console.SetIn(TextReader.Null);
                     // the program was written for a French desktop (dates as dd/MM/yyyy)
                     Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
                     Dialogs = new List<string>();
