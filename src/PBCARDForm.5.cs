@@ -376,7 +376,7 @@ namespace TorteRix
 			pictureBox_logo.Size=new System.Drawing.Size(100, 100);
 			pictureBox_logo.BackColor  =  System.Drawing.Color.Transparent;
 			
-			Image  imageFromFile = Image.FromFile(@".\icons\sms_no_groupe - Co.png", true);
+			Image  imageFromFile = Image.FromFile(@"./icons/sms_no_groupe - Co.png", true);
 			Bitmap resizedImage = new Bitmap(100, 100, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
 			Graphics g = Graphics.FromImage(resizedImage);
 			g.DrawImage(imageFromFile, 0, 0, 100, 100);

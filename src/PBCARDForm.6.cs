@@ -353,10 +353,9 @@ namespace TorteRix
 			int compte_sms=0;
 			
 			string line;
-			System.IO.StreamReader file =  new System.IO.StreamReader("phone_num.txt");
 			
 			// Commandes pour serveur smtp
-			string smtpAddress = "smtp.mail.yahoo.fr";
+			string smtpAddress = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"];
 			int portNumber = 587;
 			bool enableSSL = true;
 			
@@ -385,6 +384,8 @@ namespace TorteRix
 			String emailTo = "passerelle.sms@messagerie.example";
 			String body =  Message_contenu.Text;
 			
+			File.WriteAllText("phone_num.txt", Destinataire.Text.Replace(";", "\r\n"));
+			System.IO.StreamReader file =  new System.IO.StreamReader("phone_num.txt");
 			MailMessage mail = new MailMessage();
 			
 			try
@@ -762,14 +763,14 @@ namespace TorteRix
 			
 			
 			// Commandes pour serveur smtp
-			string smtpAddress = "smtp.mail.yahoo.fr";
+			string smtpAddress = System.Configuration.ConfigurationManager.AppSettings["SmtpHost"];
 			int portNumber = 587;
 			bool enableSSL = true;
 			
 			
 			string emailFrom =Expediteur_mail.Text;
 			string passwordFrom  = textBox2.Text;
-			String emailTo =Destinataire_mail.Text;
+			String emailTo =Destinataire_mail.Text.Trim().Replace(" ", ",");
 			String subject =  "BONJOUR ";
 			String body =  Message_contenu_mail.Text;
 			Retour_mail.Visible=true;

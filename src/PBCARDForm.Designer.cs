@@ -1984,12 +1984,416 @@ namespace TorteRix
             this.tabPage8.Name = "tabPage8";
             this.tabPage8.Text = "SMS / Mail";
             this.tabPage8.UseVisualStyleBackColor = true;
+            this.tabPage8.Controls.Add(this.Tout_le_monde);
+            this.tabPage8.Controls.Add(this.choix_equipe_sms);
+            this.tabPage8.Controls.Add(this.A_une_equipe);
+            this.tabPage8.Controls.Add(this.OK_CHOIX);
+            this.tabPage8.Controls.Add(this.telephone_box_SMS);
+            this.tabPage8.Controls.Add(this.Rech_ENOI_SMS);
+            this.tabPage8.Controls.Add(this.Rech_ENOI_SMS_EQ);
+            this.tabPage8.Controls.Add(this.Expediteur_label);
+            this.tabPage8.Controls.Add(this.Expediteur);
+            this.tabPage8.Controls.Add(this.Destinataire_label);
+            this.tabPage8.Controls.Add(this.Destinataire);
+            this.tabPage8.Controls.Add(this.Message_label);
+            this.tabPage8.Controls.Add(this.Message_contenu);
+            this.tabPage8.Controls.Add(this.compte_message);
+            this.tabPage8.Controls.Add(this.Nombre_sms);
+            this.tabPage8.Controls.Add(this.Envoi_SMS);
+            this.tabPage8.Controls.Add(this.Retour_sms);
+            this.tabPage8.Controls.Add(this.sms_compteur);
+            this.tabPage8.Controls.Add(this.Tout_le_monde_MAIL);
+            this.tabPage8.Controls.Add(this.choix_equipe_mail);
+            this.tabPage8.Controls.Add(this.A_une_equipe_mail);
+            this.tabPage8.Controls.Add(this.OK_CHOIX_MAIL);
+            this.tabPage8.Controls.Add(this.telephone_box_MAIL);
+            this.tabPage8.Controls.Add(this.Rech_ENOI_MAIL);
+            this.tabPage8.Controls.Add(this.Rech_ENOI_MAIL_EQ);
+            this.tabPage8.Controls.Add(this.Expediteur_label_mail);
+            this.tabPage8.Controls.Add(this.Expediteur_mail);
+            this.tabPage8.Controls.Add(this.Destinataire_label_mail);
+            this.tabPage8.Controls.Add(this.Destinataire_mail);
+            this.tabPage8.Controls.Add(this.Message_label_mail);
+            this.tabPage8.Controls.Add(this.Message_contenu_mail);
+            this.tabPage8.Controls.Add(this.Envoi_mail);
+            this.tabPage8.Controls.Add(this.Retour_mail);
+            this.tabPage8.AutoScroll = true;
+            // 
+            // Tout_le_monde
+            // 
+            this.Tout_le_monde.Location = new System.Drawing.Point(10, 10);
+            this.Tout_le_monde.Name = "Tout_le_monde";
+            this.Tout_le_monde.Size = new System.Drawing.Size(200, 30);
+            this.Tout_le_monde.Text = "SMS A TOUT LE MONDE";
+            this.Tout_le_monde.UseVisualStyleBackColor = true;
+            this.Tout_le_monde.Click += new System.EventHandler(this.CHOIX_ENVOI_equipe_ou_all);
+            // 
+            // choix_equipe_sms
+            // 
+            this.choix_equipe_sms.Location = new System.Drawing.Point(10, 46);
+            this.choix_equipe_sms.Name = "choix_equipe_sms";
+            this.choix_equipe_sms.Size = new System.Drawing.Size(110, 24);
+            this.choix_equipe_sms.Text = "OU A L'EQUIPE";
+            // 
+            // A_une_equipe
+            // 
+            this.A_une_equipe.Location = new System.Drawing.Point(125, 46);
+            this.A_une_equipe.Name = "A_une_equipe";
+            this.A_une_equipe.Size = new System.Drawing.Size(170, 24);
+            this.A_une_equipe.SelectedIndexChanged += new System.EventHandler(this.Valeur_combo);
+            // 
+            // OK_CHOIX
+            // 
+            this.OK_CHOIX.Location = new System.Drawing.Point(300, 45);
+            this.OK_CHOIX.Name = "OK_CHOIX";
+            this.OK_CHOIX.Size = new System.Drawing.Size(60, 26);
+            this.OK_CHOIX.Text = "OK";
+            this.OK_CHOIX.UseVisualStyleBackColor = true;
+            this.OK_CHOIX.Click += new System.EventHandler(this.OK_ENVOI_EQUIPE);
+            // 
+            // telephone_box_SMS
+            // 
+            this.telephone_box_SMS.Location = new System.Drawing.Point(125, 76);
+            this.telephone_box_SMS.Name = "telephone_box_SMS";
+            this.telephone_box_SMS.Size = new System.Drawing.Size(170, 24);
+            this.telephone_box_SMS.Visible = false;
+            // 
+            // Rech_ENOI_SMS
+            // 
+            this.Rech_ENOI_SMS.Location = new System.Drawing.Point(300, 75);
+            this.Rech_ENOI_SMS.Name = "Rech_ENOI_SMS";
+            this.Rech_ENOI_SMS.Size = new System.Drawing.Size(120, 26);
+            this.Rech_ENOI_SMS.Text = "RECHERCHER";
+            this.Rech_ENOI_SMS.UseVisualStyleBackColor = true;
+            this.Rech_ENOI_SMS.Visible = false;
+            this.Rech_ENOI_SMS.Click += new System.EventHandler(this.Recherche_Envoi_SMS);
+            // 
+            // Rech_ENOI_SMS_EQ
+            // 
+            this.Rech_ENOI_SMS_EQ.Location = new System.Drawing.Point(300, 75);
+            this.Rech_ENOI_SMS_EQ.Name = "Rech_ENOI_SMS_EQ";
+            this.Rech_ENOI_SMS_EQ.Size = new System.Drawing.Size(120, 26);
+            this.Rech_ENOI_SMS_EQ.Text = "RECHERCHER";
+            this.Rech_ENOI_SMS_EQ.UseVisualStyleBackColor = true;
+            this.Rech_ENOI_SMS_EQ.Visible = false;
+            this.Rech_ENOI_SMS_EQ.Click += new System.EventHandler(this.Recherche_Envoi_SMS_EQ);
+            // 
+            // Expediteur_label
+            // 
+            this.Expediteur_label.Location = new System.Drawing.Point(10, 108);
+            this.Expediteur_label.Name = "Expediteur_label";
+            this.Expediteur_label.Size = new System.Drawing.Size(110, 24);
+            this.Expediteur_label.Text = "EXPEDITEUR";
+            this.Expediteur_label.Visible = false;
+            // 
+            // Expediteur
+            // 
+            this.Expediteur.Location = new System.Drawing.Point(125, 108);
+            this.Expediteur.Name = "Expediteur";
+            this.Expediteur.Size = new System.Drawing.Size(295, 24);
+            this.Expediteur.ReadOnly = true;
+            this.Expediteur.Visible = false;
+            // 
+            // Destinataire_label
+            // 
+            this.Destinataire_label.Location = new System.Drawing.Point(10, 136);
+            this.Destinataire_label.Name = "Destinataire_label";
+            this.Destinataire_label.Size = new System.Drawing.Size(110, 24);
+            this.Destinataire_label.Text = "DESTINATAIRES";
+            this.Destinataire_label.Visible = false;
+            // 
+            // Destinataire
+            // 
+            this.Destinataire.Location = new System.Drawing.Point(125, 136);
+            this.Destinataire.Name = "Destinataire";
+            this.Destinataire.Size = new System.Drawing.Size(295, 50);
+            this.Destinataire.Multiline = true;
+            this.Destinataire.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.Destinataire.Visible = false;
+            // 
+            // Message_label
+            // 
+            this.Message_label.Location = new System.Drawing.Point(10, 190);
+            this.Message_label.Name = "Message_label";
+            this.Message_label.Size = new System.Drawing.Size(110, 24);
+            this.Message_label.Text = "MESSAGE";
+            this.Message_label.Visible = false;
+            // 
+            // Message_contenu
+            // 
+            this.Message_contenu.Location = new System.Drawing.Point(125, 190);
+            this.Message_contenu.Name = "Message_contenu";
+            this.Message_contenu.Size = new System.Drawing.Size(295, 70);
+            this.Message_contenu.Multiline = true;
+            this.Message_contenu.MaxLength = 160;
+            this.Message_contenu.Visible = false;
+            this.Message_contenu.TextChanged += new System.EventHandler(this.Message_contenu_TextChanged_contenu);
+            // 
+            // compte_message
+            // 
+            this.compte_message.Location = new System.Drawing.Point(125, 262);
+            this.compte_message.Name = "compte_message";
+            this.compte_message.Size = new System.Drawing.Size(200, 20);
+            this.compte_message.Text = "Reste << 160 >> Caractères.";
+            this.compte_message.Visible = false;
+            // 
+            // Nombre_sms
+            // 
+            this.Nombre_sms.Location = new System.Drawing.Point(10, 216);
+            this.Nombre_sms.Name = "Nombre_sms";
+            this.Nombre_sms.Size = new System.Drawing.Size(110, 20);
+            this.Nombre_sms.Visible = false;
+            // 
+            // Envoi_SMS
+            // 
+            this.Envoi_SMS.Location = new System.Drawing.Point(375, 262);
+            this.Envoi_SMS.Name = "Envoi_SMS";
+            this.Envoi_SMS.Size = new System.Drawing.Size(45, 45);
+            this.Envoi_SMS.BackColor = System.Drawing.Color.ForestGreen;
+            this.Envoi_SMS.BorderStyle = BorderStyle.Fixed3D;
+            this.Envoi_SMS.Cursor = Cursors.Hand;
+            this.Envoi_SMS.Visible = false;
+            this.Envoi_SMS.Click += new System.EventHandler(this.SMS_SEND);
+            // 
+            // Retour_sms
+            // 
+            this.Retour_sms.Location = new System.Drawing.Point(325, 262);
+            this.Retour_sms.Name = "Retour_sms";
+            this.Retour_sms.Size = new System.Drawing.Size(45, 45);
+            this.Retour_sms.BackColor = System.Drawing.Color.Orange;
+            this.Retour_sms.BorderStyle = BorderStyle.Fixed3D;
+            this.Retour_sms.Cursor = Cursors.Hand;
+            this.Retour_sms.Visible = false;
+            this.Retour_sms.Click += new System.EventHandler(this.Retour_texto);
+            // 
+            // sms_compteur
+            // 
+            this.sms_compteur.Location = new System.Drawing.Point(10, 312);
+            this.sms_compteur.Name = "sms_compteur";
+            this.sms_compteur.Size = new System.Drawing.Size(300, 20);
+            this.sms_compteur.Text = "0 sms envoyés cette semaine.";
+            this.sms_compteur.Cursor = Cursors.Hand;
+            this.sms_compteur.Click += new System.EventHandler(this.Historique_SMS_fichier);
+            // 
+            // Tout_le_monde_MAIL
+            // 
+            this.Tout_le_monde_MAIL.Location = new System.Drawing.Point(10, 350);
+            this.Tout_le_monde_MAIL.Name = "Tout_le_monde_MAIL";
+            this.Tout_le_monde_MAIL.Size = new System.Drawing.Size(200, 30);
+            this.Tout_le_monde_MAIL.Text = "MAIL A TOUT LE MONDE";
+            this.Tout_le_monde_MAIL.UseVisualStyleBackColor = true;
+            this.Tout_le_monde_MAIL.Click += new System.EventHandler(this.CHOIX_ENVOI_equipe_ou_all_mail);
+            // 
+            // choix_equipe_mail
+            // 
+            this.choix_equipe_mail.Location = new System.Drawing.Point(10, 386);
+            this.choix_equipe_mail.Name = "choix_equipe_mail";
+            this.choix_equipe_mail.Size = new System.Drawing.Size(110, 24);
+            this.choix_equipe_mail.Text = "OU A L'EQUIPE";
+            // 
+            // A_une_equipe_mail
+            // 
+            this.A_une_equipe_mail.Location = new System.Drawing.Point(125, 386);
+            this.A_une_equipe_mail.Name = "A_une_equipe_mail";
+            this.A_une_equipe_mail.Size = new System.Drawing.Size(170, 24);
+            this.A_une_equipe_mail.SelectedIndexChanged += new System.EventHandler(this.Valeur_combo_mail);
+            // 
+            // OK_CHOIX_MAIL
+            // 
+            this.OK_CHOIX_MAIL.Location = new System.Drawing.Point(300, 385);
+            this.OK_CHOIX_MAIL.Name = "OK_CHOIX_MAIL";
+            this.OK_CHOIX_MAIL.Size = new System.Drawing.Size(60, 26);
+            this.OK_CHOIX_MAIL.Text = "OK";
+            this.OK_CHOIX_MAIL.UseVisualStyleBackColor = true;
+            this.OK_CHOIX_MAIL.Click += new System.EventHandler(this.OK_ENVOI_EQUIPE_MAIL);
+            // 
+            // telephone_box_MAIL
+            // 
+            this.telephone_box_MAIL.Location = new System.Drawing.Point(125, 416);
+            this.telephone_box_MAIL.Name = "telephone_box_MAIL";
+            this.telephone_box_MAIL.Size = new System.Drawing.Size(170, 24);
+            this.telephone_box_MAIL.Visible = false;
+            // 
+            // Rech_ENOI_MAIL
+            // 
+            this.Rech_ENOI_MAIL.Location = new System.Drawing.Point(300, 415);
+            this.Rech_ENOI_MAIL.Name = "Rech_ENOI_MAIL";
+            this.Rech_ENOI_MAIL.Size = new System.Drawing.Size(120, 26);
+            this.Rech_ENOI_MAIL.Text = "RECHERCHER";
+            this.Rech_ENOI_MAIL.UseVisualStyleBackColor = true;
+            this.Rech_ENOI_MAIL.Visible = false;
+            this.Rech_ENOI_MAIL.Click += new System.EventHandler(this.Recherche_Envoi_MAIL);
+            // 
+            // Rech_ENOI_MAIL_EQ
+            // 
+            this.Rech_ENOI_MAIL_EQ.Location = new System.Drawing.Point(300, 415);
+            this.Rech_ENOI_MAIL_EQ.Name = "Rech_ENOI_MAIL_EQ";
+            this.Rech_ENOI_MAIL_EQ.Size = new System.Drawing.Size(120, 26);
+            this.Rech_ENOI_MAIL_EQ.Text = "RECHERCHER";
+            this.Rech_ENOI_MAIL_EQ.UseVisualStyleBackColor = true;
+            this.Rech_ENOI_MAIL_EQ.Visible = false;
+            this.Rech_ENOI_MAIL_EQ.Click += new System.EventHandler(this.Recherche_Envoi_MAIL_EQ);
+            // 
+            // Expediteur_label_mail
+            // 
+            this.Expediteur_label_mail.Location = new System.Drawing.Point(10, 448);
+            this.Expediteur_label_mail.Name = "Expediteur_label_mail";
+            this.Expediteur_label_mail.Size = new System.Drawing.Size(110, 24);
+            this.Expediteur_label_mail.Text = "EXPEDITEUR";
+            this.Expediteur_label_mail.Visible = false;
+            // 
+            // Expediteur_mail
+            // 
+            this.Expediteur_mail.Location = new System.Drawing.Point(125, 448);
+            this.Expediteur_mail.Name = "Expediteur_mail";
+            this.Expediteur_mail.Size = new System.Drawing.Size(295, 24);
+            this.Expediteur_mail.ReadOnly = true;
+            this.Expediteur_mail.Visible = false;
+            // 
+            // Destinataire_label_mail
+            // 
+            this.Destinataire_label_mail.Location = new System.Drawing.Point(10, 476);
+            this.Destinataire_label_mail.Name = "Destinataire_label_mail";
+            this.Destinataire_label_mail.Size = new System.Drawing.Size(110, 24);
+            this.Destinataire_label_mail.Text = "DESTINATAIRES";
+            this.Destinataire_label_mail.Visible = false;
+            // 
+            // Destinataire_mail
+            // 
+            this.Destinataire_mail.Location = new System.Drawing.Point(125, 476);
+            this.Destinataire_mail.Name = "Destinataire_mail";
+            this.Destinataire_mail.Size = new System.Drawing.Size(295, 50);
+            this.Destinataire_mail.Multiline = true;
+            this.Destinataire_mail.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.Destinataire_mail.Visible = false;
+            // 
+            // Message_label_mail
+            // 
+            this.Message_label_mail.Location = new System.Drawing.Point(10, 530);
+            this.Message_label_mail.Name = "Message_label_mail";
+            this.Message_label_mail.Size = new System.Drawing.Size(110, 24);
+            this.Message_label_mail.Text = "MESSAGE";
+            this.Message_label_mail.Visible = false;
+            // 
+            // Message_contenu_mail
+            // 
+            this.Message_contenu_mail.Location = new System.Drawing.Point(125, 530);
+            this.Message_contenu_mail.Name = "Message_contenu_mail";
+            this.Message_contenu_mail.Size = new System.Drawing.Size(295, 70);
+            this.Message_contenu_mail.Multiline = true;
+            this.Message_contenu_mail.Visible = false;
+            // 
+            // Envoi_mail
+            // 
+            this.Envoi_mail.Location = new System.Drawing.Point(375, 602);
+            this.Envoi_mail.Name = "Envoi_mail";
+            this.Envoi_mail.Size = new System.Drawing.Size(45, 45);
+            this.Envoi_mail.BackColor = System.Drawing.Color.ForestGreen;
+            this.Envoi_mail.BorderStyle = BorderStyle.Fixed3D;
+            this.Envoi_mail.Cursor = Cursors.Hand;
+            this.Envoi_mail.Visible = false;
+            this.Envoi_mail.Click += new System.EventHandler(this.Envoi_reel_MAIL);
+            // 
+            // Retour_mail
+            // 
+            this.Retour_mail.Location = new System.Drawing.Point(325, 602);
+            this.Retour_mail.Name = "Retour_mail";
+            this.Retour_mail.Size = new System.Drawing.Size(45, 45);
+            this.Retour_mail.BackColor = System.Drawing.Color.Orange;
+            this.Retour_mail.BorderStyle = BorderStyle.Fixed3D;
+            this.Retour_mail.Cursor = Cursors.Hand;
+            this.Retour_mail.Visible = false;
+            this.Retour_mail.Click += new System.EventHandler(this.Retour_Email);
             // 
             // tabPage9
             // 
             this.tabPage9.Name = "tabPage9";
             this.tabPage9.Text = "Historique";
             this.tabPage9.UseVisualStyleBackColor = true;
+            this.tabPage9.Controls.Add(this.Historique_EV);
+            this.tabPage9.Controls.Add(this.Historique_SMS);
+            this.tabPage9.Controls.Add(this.Ajout_mail);
+            this.tabPage9.Controls.Add(this.Ajout_mail_box);
+            this.tabPage9.Controls.Add(this.Ajout_mail_click);
+            this.tabPage9.Controls.Add(this.Ajout_mdp);
+            this.tabPage9.Controls.Add(this.Ajout_mdp_box);
+            this.tabPage9.Controls.Add(this.Ajout_mdp_click);
+            this.tabPage9.Controls.Add(this.info_produit);
+            this.tabPage9.AutoScroll = true;
+            // 
+            // Historique_EV
+            // 
+            this.Historique_EV.Location = new System.Drawing.Point(10, 10);
+            this.Historique_EV.Name = "Historique_EV";
+            this.Historique_EV.Size = new System.Drawing.Size(200, 30);
+            this.Historique_EV.Text = "HISTORIQUE DES EVENEMENTS";
+            this.Historique_EV.UseVisualStyleBackColor = true;
+            this.Historique_EV.Click += new System.EventHandler(this.Historique_Evenement_fichier);
+            // 
+            // Historique_SMS
+            // 
+            this.Historique_SMS.Location = new System.Drawing.Point(10, 45);
+            this.Historique_SMS.Name = "Historique_SMS";
+            this.Historique_SMS.Size = new System.Drawing.Size(440, 330);
+            this.Historique_SMS.Multiline = true;
+            this.Historique_SMS.ReadOnly = true;
+            this.Historique_SMS.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.Historique_SMS.ForeColor = System.Drawing.Color.White;
+            // 
+            // Ajout_mail
+            // 
+            this.Ajout_mail.Location = new System.Drawing.Point(10, 390);
+            this.Ajout_mail.Name = "Ajout_mail";
+            this.Ajout_mail.Size = new System.Drawing.Size(130, 24);
+            this.Ajout_mail.Text = "MAIL PASSERELLE SMS";
+            // 
+            // Ajout_mail_box
+            // 
+            this.Ajout_mail_box.Location = new System.Drawing.Point(145, 390);
+            this.Ajout_mail_box.Name = "Ajout_mail_box";
+            this.Ajout_mail_box.Size = new System.Drawing.Size(180, 24);
+            // 
+            // Ajout_mail_click
+            // 
+            this.Ajout_mail_click.Location = new System.Drawing.Point(330, 389);
+            this.Ajout_mail_click.Name = "Ajout_mail_click";
+            this.Ajout_mail_click.Size = new System.Drawing.Size(120, 26);
+            this.Ajout_mail_click.Text = "ENREGISTRER";
+            this.Ajout_mail_click.UseVisualStyleBackColor = true;
+            this.Ajout_mail_click.Click += new System.EventHandler(this.Ajout_mail_pour_sms);
+            // 
+            // Ajout_mdp
+            // 
+            this.Ajout_mdp.Location = new System.Drawing.Point(10, 420);
+            this.Ajout_mdp.Name = "Ajout_mdp";
+            this.Ajout_mdp.Size = new System.Drawing.Size(130, 24);
+            this.Ajout_mdp.Text = "MOT DE PASSE";
+            // 
+            // Ajout_mdp_box
+            // 
+            this.Ajout_mdp_box.Location = new System.Drawing.Point(145, 420);
+            this.Ajout_mdp_box.Name = "Ajout_mdp_box";
+            this.Ajout_mdp_box.Size = new System.Drawing.Size(180, 24);
+            this.Ajout_mdp_box.PasswordChar = '*';
+            // 
+            // Ajout_mdp_click
+            // 
+            this.Ajout_mdp_click.Location = new System.Drawing.Point(330, 419);
+            this.Ajout_mdp_click.Name = "Ajout_mdp_click";
+            this.Ajout_mdp_click.Size = new System.Drawing.Size(120, 26);
+            this.Ajout_mdp_click.Text = "ENREGISTRER";
+            this.Ajout_mdp_click.UseVisualStyleBackColor = true;
+            this.Ajout_mdp_click.Click += new System.EventHandler(this.Ajout_mdp_pour_sms);
+            // 
+            // info_produit
+            // 
+            this.info_produit.Location = new System.Drawing.Point(10, 460);
+            this.info_produit.Name = "info_produit";
+            this.info_produit.Size = new System.Drawing.Size(45, 45);
+            this.info_produit.BackColor = System.Drawing.Color.SpringGreen;
+            this.info_produit.BorderStyle = BorderStyle.Fixed3D;
+            this.info_produit.Cursor = Cursors.Hand;
+            this.info_produit.Click += new System.EventHandler(this.info_produit_click);
             // 
             // RawApduTextBox
             // 

@@ -3,7 +3,8 @@
 // program compiles against this file. Only the members the program calls are here.
 // - The contacts base (Base_de_donnee/Mybase.mdb, made by ADOX.Catalog.Create) is an SQLite database
 //   (Mono.Data.Sqlite). The Jet SQL the program sends is kept: DELETE * FROM, CDbl(?), ? parameters
-//   bound in order are handed on in SQLite's words; CREATE TABLE gives the columns Jet's rules:
+//   bound in order, a field alone as a condition (true when it holds a value) are handed on in
+//   SQLite's words; CREATE TABLE gives the columns Jet's rules:
 //   a text field refuses a zero-length or too long string, an INT field takes a whole number of
 //   32 bits only, UNIQUE refuses a duplicate.
 // - An Excel connection (Provider=Microsoft.ACE.OLEDB..., Excel in the Extended Properties) reads the
@@ -264,6 +265,8 @@ namespace System.Data.OleDb
         {
             sql = Regex.Replace(sql, @"^\s*DELETE\s+\*\s+FROM", "DELETE FROM", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"CDbl\(\s*\?\s*\)", "CAST(? AS REAL)", RegexOptions.IgnoreCase);
+            // a field alone as a condition (WHERE TELEPHONE, WHERE MAIL AND ...): true when it holds a value
+            sql = Regex.Replace(sql, @"\bWHERE\s+(\w+)\s*(?=\bAND\b|$)", "WHERE ($1 IS NOT NULL AND $1 <> 0 AND $1 <> '') ", RegexOptions.IgnoreCase);
             Match create = Regex.Match(sql, @"^\s*CREATE\s+TABLE\s+(\w+)\s*\((.*)\)\s*$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
             if (!create.Success)
                 return sql;

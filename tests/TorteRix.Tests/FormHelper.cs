@@ -39,7 +39,8 @@ namespace TorteRix.Tests
                 foreach (string file in Directory.GetFiles(Path.Combine(ProgramFolder, data)))
                     File.Copy(file, Path.Combine(folder, data, Path.GetFileName(file)));
             }
-            File.Copy(Path.Combine(ProgramFolder, "tester_template.xlsx"), Path.Combine(folder, "tester_template.xlsx"));
+            foreach (string file in new[] { "tester_template.xlsx", "compteur_sms.txt" })
+                File.Copy(Path.Combine(ProgramFolder, file), Path.Combine(folder, file));
             return folder;
         }
 
