@@ -39,6 +39,9 @@ namespace TorteRix
 		private string[] TableauAID = new string[20];
 		private ReadRecordInst[] ReadRecordInstDarray = new ReadRecordInst[50];
 		private System.Windows.Forms.Timer timerCarte;
+		private ToolStripMenuItem runALoggedSessionToolStripMenuItem;
+		private ToolStripMenuItem testAllCLAToolStripMenuItem;
+		private ToolStripMenuItem enterANewDesfireKeyToolStripMenuItem;
 
 		// Journal des APDU
 		private string ScriptFileName = "";
@@ -369,7 +372,49 @@ namespace TorteRix
 			buttonConnect.Visible = true;
 		}
 
-		// Une touche du clavier libere l'etape suivante de la lecture de la carte
+		// Clavier du terminal : le montant, valide, puis le code PIN, valide (Verify)
+		private void Touche_Click(object sender, EventArgs e)
+		{
+			string touche = ((Button)sender).Text;
+			if (!Amount_Entered)
+			{
+				tag_montant += touche == "," ? "." : touche;
+				ValueAsciitextBox.Text = "MONTANT : " + tag_montant + "\r\n";
+				return;
+			}
+			foreach (char chiffre in touche)
+			{
+				Enregistrer_Code_PIN(chiffre);
+				ValueAsciitextBox.AppendText("*");
+			}
+		}
+
+		private void ToucheCorrige_Click(object sender, EventArgs e)
+		{
+			if (!Amount_Entered)
+			{
+				tag_montant = "";
+				ValueAsciitextBox.Text = "MONTANT : \r\n";
+			}
+			else
+			{
+				Code_Pin = "";
+				Pin_Counter = 0;
+			}
+		}
+
+		private void ToucheValid_Click(object sender, EventArgs e)
+		{
+			if (!Amount_Entered)
+			{
+				Amount_Entered = true;
+				ValueAsciitextBox.AppendText("MONTANT VALIDE\r\n");
+			}
+			else if (Code_Pin != null && Code_Pin.Length >= 4)
+				Verify();
+		}
+
+				// Une touche du clavier libere l'etape suivante de la lecture de la carte
 		private void TorteRixForm_KeyDown(object sender, KeyEventArgs e)
 		{
 			Tempo = true;

@@ -39,12 +39,12 @@ namespace TorteRix
            
             string sTempExtractTAG, sTrame;
             ImageList imglist = new ImageList();
-            imglist.Images.Add(Image.FromFile(".\\icons\\Folder-Blue-Misc.ico"));
-            imglist.Images.Add(Image.FromFile(".\\icons\\application.ico"));
-            imglist.Images.Add(Image.FromFile(".\\icons\\FCI.png"));
-            imglist.Images.Add(Image.FromFile(".\\icons\\Record.png"));
-            imglist.Images.Add(Image.FromFile(".\\icons\\EF-File.png"));
-            imglist.Images.Add(Image.FromFile(".\\icons\\Tag.png"));
+            imglist.Images.Add(Image.FromFile("./icons/Folder-Blue-Misc.ico"));
+            imglist.Images.Add(Image.FromFile("./icons/application.ico"));
+            imglist.Images.Add(Image.FromFile("./icons/FCI.png"));
+            imglist.Images.Add(Image.FromFile("./icons/Record.png"));
+            imglist.Images.Add(Image.FromFile("./icons/EF-File.png"));
+            imglist.Images.Add(Image.FromFile("./icons/Tag.png"));
             this.TreeView1.ImageList = imglist;
 
             if (ResponseAPDU==null)
@@ -175,7 +175,7 @@ namespace TorteRix
                     break;
                 case 6:
                     XmlDocument EMVAIDFile = new XmlDocument();
-                    EMVAIDFile.Load(".\\AIDList.xml");
+                    EMVAIDFile.Load("./AIDList.xml");
                     XPathNavigator nav = EMVAIDFile.CreateNavigator();
                     XPathNodeIterator _AID = nav.Select("/AIDList/Application");
                     aa = 0;
@@ -408,7 +408,7 @@ namespace TorteRix
             myTLV.sStringNonInterprete = "";
 
             XmlDocument EMVElementFile = new XmlDocument();
-            EMVElementFile.Load(".\\EMVElementList.xml");
+            EMVElementFile.Load("./EMVElementList.xml");
             XPathNavigator nav = EMVElementFile.CreateNavigator();
             CptDivStringTLV = 2;
             string str;

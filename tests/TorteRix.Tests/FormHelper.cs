@@ -19,7 +19,7 @@ namespace TorteRix.Tests
     /// </summary>
     public static class FormHelper
     {
-        static readonly string[] dataFolders = { "icons", "image", "config", "configtxt", "Base_de_donnee", "archive" };
+        static readonly string[] dataFolders = { "icons", "image", "config", "configtxt", "Base_de_donnee", "archive", "card" };
 
         [ThreadStatic] public static Func<Form, bool> OnDialog;
         [ThreadStatic] public static List<string> Dialogs;
@@ -39,7 +39,7 @@ namespace TorteRix.Tests
                 foreach (string file in Directory.GetFiles(Path.Combine(ProgramFolder, data)))
                     File.Copy(file, Path.Combine(folder, data, Path.GetFileName(file)));
             }
-            foreach (string file in new[] { "tester_template.xlsx", "compteur_sms.txt" })
+            foreach (string file in new[] { "tester_template.xlsx", "compteur_sms.txt", "AIDList.xml", "EMVElementList.xml", "ticket_Approuved.txt", "ticket_Abandon.txt" })
                 File.Copy(Path.Combine(ProgramFolder, file), Path.Combine(folder, file));
             return folder;
         }
