@@ -22,7 +22,7 @@ namespace TorteRix.Tests
             FormHelper.Field<Timer>(form, "timerCarte").Stop();
             for (int tick = 0; tick < 60 && !FormHelper.Field<TextBox>(form, "ValueAsciitextBox").Text.Contains("ENTER PIN"); tick++)
             {
-                FormHelper.Call(form, "TorteRixForm_KeyDown", form, new KeyEventArgs(Keys.Space));
+                FormHelper.Call(form, "TorteRixForm_KeyDown", form, new KeyEventArgs(System.Windows.Forms.Keys.Space));
                 FormHelper.Call(form, "TimerOntick", form, EventArgs.Empty);
             }
         }
@@ -45,6 +45,249 @@ namespace TorteRix.Tests
                 string log = FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text;
                 Assert.Contains("Sending : 00 A4 04 00 0E 31 50 41 59", log);
                 Assert.Contains("RETURN CODE : 9000", log);
+            });
+        }
+    
+        static void Type(PBCARDForm form, string keys)
+        {
+            foreach (char key in keys)
+            {
+                string name = key == ',' ? "Virgule" : "Touche" + key;
+                FormHelper.Call(form, "Touche_Click", FormHelper.Field<Button>(form, name), EventArgs.Empty);
+            }
+            FormHelper.Call(form, "ToucheValid_Click");
+        }
+
+        /// <summary>The amount and the PIN typed on the keypad; the next step gives the 1st GENERATE AC.</summary>
+        internal static void PayUpToFirstGenerateAc(PBCARDForm form, string amount, params string[] tacOnline)
+        {
+            ReadCard(form);
+            foreach (string box in tacOnline)
+                FormHelper.Field<CheckBox>(form, box).Checked = true;
+            Type(form, amount);
+            Type(form, "9232");
+            FormHelper.Call(form, "TorteRixForm_KeyDown", form, new KeyEventArgs(System.Windows.Forms.Keys.Space));
+            FormHelper.Call(form, "TimerOntick", form, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void AWrongPinIsRefusedWithTheTryCounterThenTheRightOneAccepted()
+        {
+            FormHelper.Run(form =>
+            {
+                ReadCard(form);
+                TextBox screen = FormHelper.Field<TextBox>(form, "ValueAsciitextBox");
+                Type(form, "12,50");
+                Assert.Equal("12.50", FormHelper.Field<string>(form, "tag_montant"));
+                Type(form, "1234");
+                Assert.Contains("INCORRECT PIN", screen.Text);
+                Assert.Contains("Sending : 80 CA 9F 17 04", FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text);
+                Type(form, "9232");
+                Assert.Contains("PIN OK", screen.Text);
+                Assert.Equal(1, FormHelper.Field<int>(form, "Step"));
+            });
+        }
+
+        [Fact]
+        public void WithNoTacTheTerminalAsksATcAndTheTicketIsApproved()
+        {
+            FormHelper.Run(form =>
+            {
+                PayUpToFirstGenerateAc(form, "12,50");
+                Assert.Equal(4, FormHelper.Field<TabControl>(form, "tabControlApdu").SelectedIndex);
+                Assert.Contains("1st GENERATE AC\r\n\r\nTC\r\n80 ", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
+                Assert.Contains("00 00 00 00 12 50", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
+                FormHelper.Field<ComboBox>(form, "comboBox_firstGenerate").SelectedItem = "TC";
+                string ticket = FormHelper.Field<TextBox>(form, "TicketTextBox").Text;
+                Assert.Contains("PAIEMENT ACCEPTE", ticket);
+                Assert.Contains("VISA CREDIT", ticket);
+                Assert.Contains("xxxxx", ticket);
+                Assert.Contains("12.50", ticket);
+            });
+        }
+
+        [Fact]
+        public void AnOnlineTacSetByTheIssuerAsksAnArqcThenTheServerDecides()
+        {
+            FormHelper.Run(form =>
+            {
+                // IAC online F040009800: bit 5 of byte 4 (transaction selected randomly for online) set
+                PayUpToFirstGenerateAc(form, "30", "TacOnline28");
+                Assert.True(FormHelper.Field<CheckBox>(form, "TVRterminal28").Checked);
+                Assert.Contains("ARQC", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
+                FormHelper.Field<ComboBox>(form, "comboBox_firstGenerate").SelectedItem = "ARQC";
+                FormHelper.Field<ComboBox>(form, "comboBox_Serveur").SelectedItem = "DENIED";
+                Assert.Contains("PAIEMENT REFUSE", FormHelper.Field<TextBox>(form, "TicketTextBox").Text);
+                Assert.Contains("2e GENERATE AC", FormHelper.Field<TextBox>(form, "Value2_Generate").Text);
+            });
+        }
+    
+        /// <summary>Picks a file in a file dialog of Mono, as a user types its name and confirms.</summary>
+        static bool PickFile(Form window, FileDialog dialog, string file)
+        {
+            if (!window.Text.StartsWith(dialog is SaveFileDialog ? "Save" : "Open"))
+                return FormHelper.Click(window, "OK");
+            FormHelper.Field<ComboBox>(dialog, "fileNameComboBox").Text = file;
+            FormHelper.Field<Button>(dialog, "openSaveButton").PerformClick();
+            return true;
+        }
+
+        [Fact]
+        public void ASavedSessionIsReplayedOnTheCard()
+        {
+            FormHelper.Run(form =>
+            {
+                ReadCard(form);
+                RichTextBox log = FormHelper.Field<RichTextBox>(form, "ResultTextBox");
+                string session = Path.GetFullPath("session.log");
+                FormHelper.OnDialog = window => PickFile(window, FormHelper.Field<SaveFileDialog>(form, "saveFileDialog"), session);
+                FormHelper.Call(form, "saveToolStripMenuItem_Click");
+                Assert.Contains("#Sending : ", File.ReadAllText(session));
+                Assert.Contains("80 A8 00 00 02 83 00", File.ReadAllText(session));
+                Assert.Contains("CARD", File.ReadAllText("LogArborescence.xml"));
+
+                log.Clear();
+                FormHelper.OnDialog = window => PickFile(window, FormHelper.Field<OpenFileDialog>(form, "openLogFileDialog"), session);
+                FormHelper.Call(form, "runALoggedSessionToolStripMenuItem_Click");
+                Assert.Contains("Sending : 80 A8 00 00 02 83 00\nReceived : 61 0C", log.Text);
+                Assert.Contains("Sending : 00 B2 02 14 1A\nReceived : 70 18 9F 0D", log.Text);
+            });
+        }
+
+        [Fact]
+        public void EveryClaIsTriedOnTheCard()
+        {
+            FormHelper.Run(form =>
+            {
+                FormHelper.Call(form, "buttonConnect_Click");
+                FormHelper.Field<Timer>(form, "timerCarte").Stop();
+                FormHelper.Field<RichTextBox>(form, "ResultTextBox").Clear();
+                FormHelper.Call(form, "testAllCLAToolStripMenuItem_Click");
+                string log = FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text;
+                Assert.Equal(255, log.Split(new[] { "Sending : " }, StringSplitOptions.None).Length - 1);
+                Assert.Contains("Sending : 00 FE 00 00 00", log);
+            });
+        }
+
+        [Fact]
+        public void TheDesfireKeyOfTheCardAuthenticatesAndAnotherDoesNot()
+        {
+            FormHelper.Run(form =>
+            {
+                FormHelper.Call(form, "buttonConnect_Click");
+                FormHelper.Field<Timer>(form, "timerCarte").Stop();
+                RichTextBox log = FormHelper.Field<RichTextBox>(form, "ResultTextBox");
+                string key = "00 11 22 33 44 55 66 77 88 99 AA BB CC DD EE FF";
+                FormHelper.Call(form, "enterANewDesfireKeyToolStripMenuItem_Click");
+                DesfKeyForm keyForm = Application.OpenForms.OfType<DesfKeyForm>().Single();
+                keyForm.Controls.OfType<TextBox>().Single().Text = key;
+                FormHelper.Click(keyForm, "Set and authenticate");
+                Assert.Contains("Desfire authenticate succeeded", log.Text);
+                form.setAuthDesfKey(key.Replace("00 11", "01 11"));
+                Assert.Contains("Desfire authenticate failed", log.Text);
+            });
+        }
+
+        [Fact]
+        public void TheCardIsDisconnectedAndANodeShowsItsValue()
+        {
+            FormHelper.Run(form =>
+            {
+                ReadCard(form);
+                TreeView tree = FormHelper.Field<TreeView>(form, "TreeView1");
+                tree.SelectedNode = tree.Nodes[0].Nodes[0].Nodes[0];
+                Assert.Equal("3B: Direct convention", FormHelper.Field<TextBox>(form, "LentextBox").Text);
+
+                FormHelper.OnDialog = window => FormHelper.Click(window, "OK");
+                FormHelper.Call(form, "buttonDisco_Click");
+                Assert.Equal("Card disconnected", FormHelper.Field<ToolStripStatusLabel>(form, "CardStatusLabel").Text);
+                FormHelper.Field<TabControl>(form, "tabControlApdu").SelectedIndex = 0;
+                Assert.True(FormHelper.Field<Button>(form, "buttonConnect").Visible);
+                FormHelper.Call(form, "RunApdu", "00 A4 04 00 00");
+                Assert.Contains("No card connected", FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text);
+            }, mainScreen: true);
+        }
+    
+        static object Tlv(PBCARDForm form, string hex, string field)
+        {
+            object tlv = FormHelper.Call(form, "GetTLVData", hex);
+            return tlv.GetType().GetField(field).GetValue(tlv);
+        }
+
+        [Fact]
+        public void TlvsWithOneAndTwoByteTagsAndLongLengthsAreCut()
+        {
+            FormHelper.Run(form =>
+            {
+                Assert.Equal("9F17", Tlv(form, "9F170102" + "5A01FF", "sTAG"));
+                Assert.Equal("5A01FF", Tlv(form, "9F170102" + "5A01FF", "sStringNonInterprete"));
+                Assert.Equal("50", Tlv(form, "5003414243", "sTAG"));
+                Assert.Equal("Application Label", Tlv(form, "5003414243", "sTAGdescription"));
+                string record = "70" + "8181" + string.Concat(Enumerable.Repeat("5A01FF", 43));
+                Assert.Equal(0x81, Tlv(form, record, "Longueur"));
+                Assert.Equal("", Tlv(form, "DF0101", "sTAG"));
+            });
+        }
+
+        [Fact]
+        public void AnAtrIsDecodedWithAndWithoutItsInterfaceBytes()
+        {
+            string profile = Path.GetTempFileName();
+            File.WriteAllText(profile, "ATR: 3B 00\n");
+            Environment.SetEnvironmentVariable("PCSC_CARD", profile);
+            try
+            {
+                FormHelper.Run(form =>
+                {
+                    FormHelper.Call(form, "buttonConnect_Click");
+                    FormHelper.Field<Timer>(form, "timerCarte").Stop();
+                    FormHelper.Call(form, "TimerOntick", form, EventArgs.Empty);
+                    string bare = Tree(FormHelper.Field<TreeView>(form, "TreeView1").Nodes);
+                    Assert.Contains("TA1 NOT present", bare);
+                    Assert.Contains("TD1 NOT present", bare);
+                    Assert.Contains("(0 bytes)", bare);
+                });
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PCSC_CARD", null);
+            }
+            FormHelper.Run(form =>
+            {
+                ReadCard(form);
+                string tree = Tree(FormHelper.Field<TreeView>(form, "TreeView1").Nodes);
+                Assert.Contains("TA1 NOT present", tree);
+                Assert.Contains("TB1:00", tree);
+                Assert.Contains("TC1:00", tree);
+                Assert.Contains("Historical bytes present: 9C11010103 (5 bytes)", tree);
+            });
+        }
+
+        [Fact]
+        public void ADenialTacOnAnIssuerDenialBitAsksAnAac()
+        {
+            FormHelper.Run(form =>
+            {
+                // IAC denial 0010000000: byte 2 bit 5 (requested service not allowed for card product)
+                PayUpToFirstGenerateAc(form, "5", "TacDenial12");
+                Assert.Contains("AAC", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
+            });
+        }
+
+        [Fact]
+        public void TheCardProfilesAreDecodedOnTheirPages()
+        {
+            FormHelper.Run(form =>
+            {
+                ReadCard(form);
+                Assert.Equal("42", FormHelper.Field<TextBox>(form, "CVM1").Text);
+                Assert.Equal("03", FormHelper.Field<TextBox>(form, "Cond1").Text);
+                Assert.Equal("011110: Plaintext PIN + Signature   '03': If terminal supports", FormHelper.Field<TextBox>(form, "CVM_Description2").Text);
+                Assert.Equal(Color.Yellow, FormHelper.Field<TextBox>(form, "AIP_Description2").BackColor);
+                Assert.NotEqual(Color.Yellow, FormHelper.Field<TextBox>(form, "AIP_Description3").BackColor);
+                Assert.Equal(Color.Yellow, FormHelper.Field<TextBox>(form, "AUC_Description8").BackColor);
+                Assert.True(FormHelper.Field<CheckBox>(form, "IacDenial12").Checked);
+                Assert.False(FormHelper.Field<CheckBox>(form, "IacDenial11").Checked);
             });
         }
     }
