@@ -116,6 +116,9 @@ namespace TorteRix.Tests
                 Assert.True(FormHelper.Field<CheckBox>(form, "TVRterminal28").Checked);
                 Assert.Contains("ARQC", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
                 FormHelper.Field<ComboBox>(form, "comboBox_firstGenerate").SelectedItem = "ARQC";
+                FormHelper.Field<ComboBox>(form, "comboBox_Serveur").SelectedItem = "ACCEPTED";
+                Assert.Contains("2e GENERATE AC\r\n80 ", FormHelper.Field<TextBox>(form, "Value2_Generate").Text);
+                Assert.Contains("SECOND GENERATE AC", FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text);
                 FormHelper.Field<ComboBox>(form, "comboBox_Serveur").SelectedItem = "DENIED";
                 Assert.Contains("PAIEMENT REFUSE", FormHelper.Field<TextBox>(form, "TicketTextBox").Text);
                 Assert.Contains("2e GENERATE AC", FormHelper.Field<TextBox>(form, "Value2_Generate").Text);
@@ -254,8 +257,10 @@ namespace TorteRix.Tests
             }
             FormHelper.Run(form =>
             {
+                FormHelper.Field<CheckBox>(form, "WarmReset").Checked = true;
                 ReadCard(form);
                 string tree = Tree(FormHelper.Field<TreeView>(form, "TreeView1").Nodes);
+                Assert.Contains("ATR < < WARM RESET > > : 3B65", tree);
                 Assert.Contains("TA1 NOT present", tree);
                 Assert.Contains("TB1:00", tree);
                 Assert.Contains("TC1:00", tree);
@@ -288,6 +293,21 @@ namespace TorteRix.Tests
                 Assert.Equal(Color.Yellow, FormHelper.Field<TextBox>(form, "AUC_Description8").BackColor);
                 Assert.True(FormHelper.Field<CheckBox>(form, "IacDenial12").Checked);
                 Assert.False(FormHelper.Field<CheckBox>(form, "IacDenial11").Checked);
+            });
+        }
+    
+        [Fact]
+        public void TheLogoDialogTakesPicturesOnly()
+        {
+            FormHelper.Run(form =>
+            {
+                File.WriteAllText("notes.txt", "pas une image");
+                OpenFileDialog dialog = FormHelper.Field<OpenFileDialog>(form, "openConfigDialog");
+                dialog.FileName = Path.GetFullPath("notes.txt");
+                System.ComponentModel.CancelEventArgs pick = new System.ComponentModel.CancelEventArgs();
+                FormHelper.Call(form, "ReadConfigFile", dialog, pick);
+                Assert.True(pick.Cancel);
+                Assert.Contains("pas une image valide", FormHelper.Dialogs.Last());
             });
         }
     }
