@@ -20,15 +20,7 @@ namespace TorteRix.Tests
             string folder = Path.GetFullPath(Path.Combine(FormHelper.ProgramFolder, "../../../../../stubs/smtp"));
             ProcessStartInfo start = new ProcessStartInfo("node", "server.js 587 \"" + spool + "\"");
             start.WorkingDirectory = folder;
-            start.UseShellExecute = false;
-            start.RedirectStandardOutput = true;
-            ManualResetEvent ready = new ManualResetEvent(false);
-            process = new Process();
-            process.StartInfo = start;
-            process.OutputDataReceived += (s, e) => ready.Set();
-            process.Start();
-            process.BeginOutputReadLine();
-            ready.WaitOne(10000);
+            process = Modem.StartReady(start);
         }
 
         /// <summary>The messages received: From, To, Subject and Body.</summary>

@@ -17,16 +17,22 @@ namespace TorteRix.Tests
             Folder = Path.Combine(Path.GetTempPath(), "modem-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
             Port = Path.Combine(Folder, "ttyGSM");
-            ProcessStartInfo start = new ProcessStartInfo(Path.Combine(FormHelper.ProgramFolder, "modem"), Port + " " + Folder);
+            process = StartReady(new ProcessStartInfo(Path.Combine(FormHelper.ProgramFolder, "modem"), Port + " " + Folder));
+        }
+
+        /// <summary>Starts a stand-in and waits for its first line, the one that says it is ready.</summary>
+        internal static Process StartReady(ProcessStartInfo start)
+        {
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
             ManualResetEvent ready = new ManualResetEvent(false);
-            process = new Process();
+            Process process = new Process();
             process.StartInfo = start;
             process.OutputDataReceived += (s, e) => ready.Set();
             process.Start();
             process.BeginOutputReadLine();
-            ready.WaitOne(5000);
+            ready.WaitOne(10000);
+            return process;
         }
 
         public void Receive(string sender, string text)
