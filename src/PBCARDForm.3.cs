@@ -658,7 +658,7 @@ namespace TorteRix
                         if ((ExtractTAG[CptDivStringTLV].sTAG).Substring(0, 4).Equals("9F07"))
                         {
                             Add_AUC_Node(tempTreeNode, ExtractTAG[CptDivStringTLV].sValue);
-                            AUC_Bin = Convert.ToString(Convert.ToInt64(ExtractTAG[CptDivStringTLV].sValue, 16), 2);
+                            AUC_Bin = Convert.ToString(Convert.ToInt64(ExtractTAG[CptDivStringTLV].sValue, 16), 2).PadLeft(16, '0');
 
                             Remplissage_AUC();
                         }

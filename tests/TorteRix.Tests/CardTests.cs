@@ -310,5 +310,19 @@ namespace TorteRix.Tests
                 Assert.Contains("pas une image valide", FormHelper.Dialogs.Last());
             });
         }
+    
+        [Fact]
+        public void AnAucWhoseFirstBitsAreZeroIsDecoded()
+        {
+            FormHelper.Run(form =>
+            {
+                TreeView tree = FormHelper.Field<TreeView>(form, "TreeView1");
+                tree.Nodes.Add("RECORD");
+                FormHelper.Call(form, "AddTAGAndNode", tree.Nodes[0], "9F07023F00");
+                Assert.NotEqual(Color.Yellow, FormHelper.Field<TextBox>(form, "AUC_Description1").BackColor);
+                Assert.Equal(Color.Yellow, FormHelper.Field<TextBox>(form, "AUC_Description3").BackColor);
+                Assert.Equal(Color.Yellow, FormHelper.Field<TextBox>(form, "AUC_Description8").BackColor);
+            });
+        }
     }
 }
