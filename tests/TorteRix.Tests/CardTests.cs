@@ -15,11 +15,17 @@ namespace TorteRix.Tests
             return string.Concat(nodes.Cast<TreeNode>().Select(n => n.Text + "\n" + Tree(n.Nodes)));
         }
 
-        /// <summary>Connects the card and runs the reading, a key pressed before each step, up to the PIN.</summary>
-        internal static void ReadCard(PBCARDForm form)
+        /// <summary>Connects the card; the test runs the reading's steps itself.</summary>
+        static void Connect(PBCARDForm form)
         {
             FormHelper.Call(form, "buttonConnect_Click");
             FormHelper.Field<Timer>(form, "timerCarte").Stop();
+        }
+
+        /// <summary>Connects the card and runs the reading, a key pressed before each step, up to the PIN.</summary>
+        internal static void ReadCard(PBCARDForm form)
+        {
+            Connect(form);
             for (int tick = 0; tick < 60 && !FormHelper.Field<TextBox>(form, "ValueAsciitextBox").Text.Contains("ENTER PIN"); tick++)
             {
                 FormHelper.Call(form, "TorteRixForm_KeyDown", form, new KeyEventArgs(System.Windows.Forms.Keys.Space));
@@ -162,8 +168,7 @@ namespace TorteRix.Tests
         {
             FormHelper.Run(form =>
             {
-                FormHelper.Call(form, "buttonConnect_Click");
-                FormHelper.Field<Timer>(form, "timerCarte").Stop();
+                Connect(form);
                 FormHelper.Field<RichTextBox>(form, "ResultTextBox").Clear();
                 FormHelper.Call(form, "testAllCLAToolStripMenuItem_Click");
                 string log = FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text;
@@ -177,8 +182,7 @@ namespace TorteRix.Tests
         {
             FormHelper.Run(form =>
             {
-                FormHelper.Call(form, "buttonConnect_Click");
-                FormHelper.Field<Timer>(form, "timerCarte").Stop();
+                Connect(form);
                 RichTextBox log = FormHelper.Field<RichTextBox>(form, "ResultTextBox");
                 string key = "00 11 22 33 44 55 66 77 88 99 AA BB CC DD EE FF";
                 FormHelper.Call(form, "enterANewDesfireKeyToolStripMenuItem_Click");
@@ -242,8 +246,7 @@ namespace TorteRix.Tests
             {
                 FormHelper.Run(form =>
                 {
-                    FormHelper.Call(form, "buttonConnect_Click");
-                    FormHelper.Field<Timer>(form, "timerCarte").Stop();
+                    Connect(form);
                     FormHelper.Call(form, "TimerOntick", form, EventArgs.Empty);
                     string bare = Tree(FormHelper.Field<TreeView>(form, "TreeView1").Nodes);
                     Assert.Contains("TA1 NOT present", bare);
