@@ -5,7 +5,8 @@
  *
  * Opens a pseudo-terminal and links it at PORT (the path to give as "PORT COM" in the program's
  * modem dialog), then answers the AT commands the program sends, in text mode, with no echo:
- *   AT, AT+CMGF=1, AT+CPMS="SM", AT+CMGR=n, AT+CMGS="number" then the text up to Ctrl-Z, AT+CMGD=n.
+ *   AT, AT+CMGF=1, AT+CMGF=?, AT+CSCA=number, AT+CPMS="SM", AT+CMGR=n, AT+CMGS="number" then the text
+ *   up to Ctrl-Z, AT+CMGD=n; any other command is answered ERROR.
  * The SIM holds 40 messages. FOLDER/inbox.txt is the SMS inbox the user writes, one SMS a line:
  *   +33612345678 text of the order
  * each new line is moved into the first free slot of the SIM (and out of inbox.txt).
@@ -94,7 +95,10 @@ static void command(char *cmd, char *pending_number)
     printf("<- %s\n", cmd);
     fflush(stdout);
     receive();
-    if (strcmp(cmd, "AT") == 0 || strncmp(cmd, "AT+CMGF=", 8) == 0 || strncmp(cmd, "ATE", 3) == 0) {
+    if (strcmp(cmd, "AT+CMGF=?") == 0) {
+        answer("\r\n+CMGF: (0,1)\r\n\r\nOK\r\n");
+    } else if (strcmp(cmd, "AT") == 0 || strncmp(cmd, "AT+CMGF=", 8) == 0 || strncmp(cmd, "ATE", 3) == 0 ||
+               strncmp(cmd, "AT+CSCA=", 8) == 0) {
         answer("\r\nOK\r\n");
     } else if (strncmp(cmd, "AT+CPMS", 7) == 0) {
         int n = 0;
@@ -191,7 +195,8 @@ int main(int argc, char **argv)
             command(cmd, number);
             if (strncmp(cmd, "AT+CMGS=", 8) == 0)
                 in_text = 1;
-        } else if (len < sizeof cmd - 1) {
+        } else if (len < sizeof cmd - 1 && (c != ' ' || memchr(cmd, '"', len))) {
+            /* spaces of a command line are ignored, except in its strings (V.250) */
             cmd[len++] = c;
         }
     }
