@@ -662,6 +662,7 @@ namespace TorteRix
             this.Destinataire_mail = new System.Windows.Forms.TextBox();
             this.Message_contenu_mail = new System.Windows.Forms.TextBox();
             this.Tout_le_monde = new System.Windows.Forms.Button();
+            this.Test_modem = new System.Windows.Forms.Button();
             this.Tout_le_monde_MAIL = new System.Windows.Forms.Button();
             this.A_une_equipe  = new System.Windows.Forms.ComboBox();
             this.A_une_equipe_mail  = new System.Windows.Forms.ComboBox();
@@ -5612,6 +5613,7 @@ namespace TorteRix
             this.tabPage8.Text = "SMS / Mail";
             this.tabPage8.UseVisualStyleBackColor = true;
             this.tabPage8.Controls.Add(this.Tout_le_monde);
+            this.tabPage8.Controls.Add(this.Test_modem);
             this.tabPage8.Controls.Add(this.choix_equipe_sms);
             this.tabPage8.Controls.Add(this.A_une_equipe);
             this.tabPage8.Controls.Add(this.OK_CHOIX);
@@ -5654,6 +5656,15 @@ namespace TorteRix
             this.Tout_le_monde.Text = "SMS A TOUT LE MONDE";
             this.Tout_le_monde.UseVisualStyleBackColor = true;
             this.Tout_le_monde.Click += new System.EventHandler(this.CHOIX_ENVOI_equipe_ou_all);
+            // 
+            // Test_modem
+            // 
+            this.Test_modem.Location = new System.Drawing.Point(220, 10);
+            this.Test_modem.Name = "Test_modem";
+            this.Test_modem.Size = new System.Drawing.Size(200, 30);
+            this.Test_modem.Text = "TESTER LE MODEM";
+            this.Test_modem.UseVisualStyleBackColor = true;
+            this.Test_modem.Click += new System.EventHandler(this.SMS_SEND1);
             // 
             // choix_equipe_sms
             // 

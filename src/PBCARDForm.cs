@@ -798,6 +798,7 @@ namespace TorteRix
         private Label choix_equipe;
         private TextBox Message_bienvenue;
         private Button Tout_le_monde;
+        private Button Test_modem;
         private Button Tout_le_monde_MAIL;
         private PictureBox ANNULER_ENRE;
         private Button OK_CHOIX;

@@ -115,6 +115,21 @@ namespace TorteRix.Tests
         }
 
         [Fact]
+        public void TheModemTestTalksToTheLastSerialPort()
+        {
+            // a USB modem, listed after the machine's own serial ports
+            using (new Modem("/dev/ttyUSBGSM"))
+                FormHelper.Run(form =>
+                {
+                    // any other port would not answer, and the test would wait for it
+                    Assert.Equal("/dev/ttyUSBGSM", System.IO.Ports.SerialPort.GetPortNames().Last());
+                    FormHelper.Call(FormHelper.Field<Button>(form, "Test_modem"), "OnClick", EventArgs.Empty);
+                    Assert.Contains("==>/dev/ttyUSBGSM ", FormHelper.Dialogs.Last(d => d.Contains("Port disponible")));
+                    Assert.Contains(FormHelper.Dialogs, d => d.Contains("+CMGF: (0,1)"));
+                });
+        }
+
+        [Fact]
         public void TheSmsRulesStopWhatCannotBeSent()
         {
             FormHelper.Run(form =>

@@ -12,11 +12,12 @@ namespace TorteRix.Tests
         public readonly string Folder;
         public readonly string Port;
 
-        public Modem()
+        /// <summary>The modem, linked at port (in its folder when none is given).</summary>
+        public Modem(string port = null)
         {
             Folder = Path.Combine(Path.GetTempPath(), "modem-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
-            Port = Path.Combine(Folder, "ttyGSM");
+            Port = port ?? Path.Combine(Folder, "ttyGSM");
             process = StartReady(new ProcessStartInfo(Path.Combine(FormHelper.ProgramFolder, "modem"), Port + " " + Folder));
         }
 
@@ -66,6 +67,7 @@ namespace TorteRix.Tests
         {
             process.Kill();
             process.WaitForExit();
+            File.Delete(Port);
         }
     }
 }
