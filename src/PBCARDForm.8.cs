@@ -275,12 +275,8 @@ namespace TorteRix
                 System.IO.File.Copy(sPath, ".\\image\\logo.jpg");
             }
 
-            System.Drawing.Image Image_logo_nouvelle = System.Drawing.Image.FromFile("./image/logo.jpg", true);
-            System.Drawing.Bitmap bmpout_nouvelle = new Bitmap(100, 100, System.Drawing.Imaging.PixelFormat.Format32bppArgb);
-            Graphics g_logo = Graphics.FromImage(bmpout_nouvelle);
-            g_logo.DrawImage(Image_logo_nouvelle, 0, 0, 100, 100);
-            this.choix_logo.Image = bmpout_nouvelle;
-            Image_logo_nouvelle.Dispose();
+            // le logo choisi, ou celui d'avant si le choix est annulé
+            appel_simple_logo();
         }
 
         void Recherche_suppression(object sender, System.EventArgs e)

@@ -88,6 +88,8 @@ namespace TorteRix.Tests
 
         static void HandleModalWindows()
         {
+            // a dialog shown again (a file dialog opened twice) is a new one
+            seen.RemoveWhere(window => !window.Modal);
             foreach (Form window in Application.OpenForms.Cast<Form>().ToList())
             {
                 if (!window.Modal || seen.Contains(window))

@@ -235,6 +235,33 @@ namespace TorteRix.Tests
         }
 
         [Fact]
+        public void ACancelledLogoDialogKeepsTheLogoShown()
+        {
+            FormHelper.Run(form =>
+            {
+                PictureBox logo = FormHelper.Field<PictureBox>(form, "choix_logo");
+                FormHelper.OnDialog = window =>
+                {
+                    FormHelper.Field<Button>(FormHelper.Field<OpenFileDialog>(form, "openConfigDialog"), "cancelButton").PerformClick();
+                    return true;
+                };
+                FormHelper.Call(form, "pictureBox_logo_Click");
+                Assert.False(File.Exists("image/logo.jpg"));
+                Assert.NotNull(logo.Image);
+                FormHelper.Pump(300);
+
+                using (Bitmap red = new Bitmap(20, 20))
+                {
+                    using (Graphics g = Graphics.FromImage(red))
+                        g.Clear(Color.Red);
+                    red.Save("image/logo.jpg");
+                }
+                FormHelper.Call(form, "pictureBox_logo_Click");
+                Assert.Equal(Color.Red.ToArgb(), ((Bitmap)logo.Image).GetPixel(50, 50).ToArgb());
+            });
+        }
+
+        [Fact]
         public void InfoAndAboutShowTheProductWindow()
         {
             FormHelper.Run(form =>
