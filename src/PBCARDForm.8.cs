@@ -56,6 +56,7 @@ namespace TorteRix
                 else
                 {
                     StreamReader lire_ligne_lst = new StreamReader("liste_equipe.txt");
+                    lire_ligne_lst.Close();
                 }
             }
         }

@@ -205,6 +205,19 @@ namespace TorteRix.Tests
         }
 
         [Fact]
+        public void ATeamIsCreatedAfterAnEmptyName()
+        {
+            FormHelper.Run(form =>
+            {
+                FormHelper.Call(form, "CREER_EQUIPE");
+                Assert.Contains("VEUILLEZ ENTRER UNE EQUIPE", FormHelper.Dialogs.Last());
+                Box(form, "Ajouter_une_equipe_box").Text = "PLONGE";
+                FormHelper.Call(form, "CREER_EQUIPE");
+                Assert.Contains("A ETE CREE", FormHelper.Dialogs.Last());
+            });
+        }
+
+        [Fact]
         public void ATeamIsCreatedOnceAndDeletedWithItsContacts()
         {
             FormHelper.Run(form =>
