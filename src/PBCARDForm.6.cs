@@ -411,7 +411,6 @@ namespace TorteRix
 							smtp.Send(mail);
 						}
 						
-						file.Close();
 						System.Windows.Forms.MessageBox.Show("LE SMS A ETE ENVOYE !!!","",MessageBoxButtons.OK,MessageBoxIcon.Information);
 						compte_sms=compte_sms+1;
 						
@@ -453,6 +452,7 @@ namespace TorteRix
 			}
 			finally
 			{
+				file.Close();
 				if (mail != null)
 				{
 					

@@ -115,6 +115,26 @@ namespace TorteRix.Tests
         }
 
         [Fact]
+        public void AnSmsIsSentAfterAFailedSend()
+        {
+            FormHelper.Run(form =>
+            {
+                ContactsTests.RegisterThree(form);
+                GatewayAccount();
+                Box(form, "Destinataire").Text = "0622222222;";
+                Box(form, "Message_contenu").Text = "Bonjour";
+                FormHelper.Call(form, "SMS_SEND");
+                Assert.Contains("could not be sent", FormHelper.Dialogs.Last());
+                using (Smtp smtp = new Smtp())
+                {
+                    FormHelper.Call(form, "SMS_SEND");
+                    Assert.Contains("LE SMS A ETE ENVOYE", FormHelper.Dialogs.Last());
+                    Assert.Equal(new[] { "0622222222" }, smtp.Messages.Select(m => m["Subject"]));
+                }
+            });
+        }
+
+        [Fact]
         public void TheModemTestTalksToTheLastSerialPort()
         {
             // a USB modem, listed after the machine's own serial ports
