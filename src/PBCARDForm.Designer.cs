@@ -1021,10 +1021,10 @@ namespace TorteRix
             // 
             // param
             // 
-            this.Heure_reel.AutoSize = true;
+            this.Heure_reel.AutoSize = false;
             this.Heure_reel.Location = new System.Drawing.Point(1120,60);
             this.Heure_reel.Name = "param";
-            this.Heure_reel.Size = new System.Drawing.Size(100, 100);
+            this.Heure_reel.Size = new System.Drawing.Size(120, 32);
             this.Heure_reel.Text = "Paramètres";
             this.Heure_reel.ForeColor = Color.Black ;
             this.Heure_reel.BackColor = Color.Transparent ;
