@@ -399,7 +399,8 @@ namespace TorteRix
 		    Value_Server.Clear();
 		    Value2_Generate.Clear();
 		    ValueFirst_Generate.Clear();
-		    if (Code_Pin.Equals("9232"))
+		    // la carte decide : 90 00 si le code PIN est le bon
+		    if ("90 00".Equals(ResponseAPDU))
 		    {
 			    this.ValueAsciitextBox.Text= this.ValueAsciitextBox.Text + "\r\n"+"PIN OK ..."+"\r\n";
 			    Step=1;

@@ -49,9 +49,9 @@ namespace TorteRix
             {
                 TVR_Temp = Convert.ToString(Convert.ToInt64( "1111" + TVRterminal1.TabIndex + TVRterminal2.TabIndex + TVRterminal3.TabIndex + TVRterminal4.TabIndex + TVRterminal5.TabIndex + TVRterminal6.TabIndex + TVRterminal7.TabIndex + TVRterminal8.TabIndex + TVRterminal9.TabIndex + TVRterminal10.TabIndex + TVRterminal11.TabIndex + TVRterminal12.TabIndex + TVRterminal13.TabIndex + TVRterminal14.TabIndex + TVRterminal15.TabIndex + TVRterminal16.TabIndex + TVRterminal17.TabIndex + TVRterminal18.TabIndex + TVRterminal19.TabIndex +TVRterminal20.TabIndex+TVRterminal21.TabIndex+TVRterminal22.TabIndex+TVRterminal23.TabIndex+TVRterminal24.TabIndex+TVRterminal25.TabIndex+TVRterminal26.TabIndex+TVRterminal27.TabIndex+TVRterminal28.TabIndex + TVRterminal29.TabIndex + TVRterminal30.TabIndex + TVRterminal31.TabIndex + TVRterminal32.TabIndex + TVRterminal33.TabIndex + TVRterminal34.TabIndex + TVRterminal35.TabIndex + TVRterminal36.TabIndex + TVRterminal37.TabIndex + TVRterminal38.TabIndex + TVRterminal39.TabIndex + TVRterminal40.TabIndex, 2), 16);
                 TVR_Temp = TVR_Temp.ToUpper();
-                TVR_Temp = TVR_Temp.Remove(0, 4);
+                TVR_Temp = TVR_Temp.Remove(0, 1);
 
-                if (TVR_Temp.Length <= 10)
+                if (TVR_Temp.Length < 10)
                     TVR_Temp = "0000000000";
                 TVR_Temp = TVR_Temp.Substring(0, 2) + " " + TVR_Temp.Substring(2, 2) + " " + TVR_Temp.Substring(4, 2) + " " + TVR_Temp.Substring(6, 2) + " " + TVR_Temp.Substring(8, 2) + " ";
                 Cdol1_Temp = Cdol1_Temp + TVR_Temp;
@@ -134,9 +134,9 @@ namespace TorteRix
             {
                 TVR_Temp = Convert.ToString(Convert.ToInt64("1111" + TVRterminal1.TabIndex + TVRterminal2.TabIndex + TVRterminal3.TabIndex + TVRterminal4.TabIndex + TVRterminal5.TabIndex + TVRterminal6.TabIndex + TVRterminal7.TabIndex + TVRterminal8.TabIndex + TVRterminal9.TabIndex + TVRterminal10.TabIndex + TVRterminal11.TabIndex + TVRterminal12.TabIndex + TVRterminal13.TabIndex + TVRterminal14.TabIndex + TVRterminal15.TabIndex + TVRterminal16.TabIndex + TVRterminal17.TabIndex + TVRterminal18.TabIndex + TVRterminal19.TabIndex + TVRterminal20.TabIndex + TVRterminal21.TabIndex + TVRterminal22.TabIndex + TVRterminal23.TabIndex + TVRterminal24.TabIndex + TVRterminal25.TabIndex + TVRterminal26.TabIndex + TVRterminal27.TabIndex + TVRterminal28.TabIndex + TVRterminal29.TabIndex + TVRterminal30.TabIndex + TVRterminal31.TabIndex + TVRterminal32.TabIndex + TVRterminal33.TabIndex + TVRterminal34.TabIndex + TVRterminal35.TabIndex + TVRterminal36.TabIndex + TVRterminal37.TabIndex + TVRterminal38.TabIndex + TVRterminal39.TabIndex + TVRterminal40.TabIndex, 2), 16);
                 TVR_Temp = TVR_Temp.ToUpper();
-                TVR_Temp = TVR_Temp.Remove(0, 4);
+                TVR_Temp = TVR_Temp.Remove(0, 1);
 
-                if (TVR_Temp.Length <= 10)
+                if (TVR_Temp.Length < 10)
                     TVR_Temp = "0000000000"; 
                 TVR_Temp = TVR_Temp.Substring(0, 2) + " " + TVR_Temp.Substring(2, 2) + " " + TVR_Temp.Substring(4, 2) + " " + TVR_Temp.Substring(6, 2) + " " + TVR_Temp.Substring(8, 2) + " ";
                 Cdol2_Temp = Cdol2_Temp + TVR_Temp;

@@ -680,6 +680,8 @@ namespace TorteRix
 
             }
 
+            // fin de la transaction : clavier eteint, STOP allume
+            desactive_bouton();
         }
 
         private void First_GenerateAC(int Type_Crypto)

@@ -365,6 +365,14 @@ namespace TorteRix
             CptNodeAID = 0;
             PSE_Exist = 0;
 
+            // nouvelle transaction : le montant et le code PIN sont a saisir
+            Amount_Entered = false;
+            tag_montant = "";
+            Code_Pin = "";
+            Pin_Counter = 0;
+            Step = 0;
+            count = 0;
+
             ReadRecordInstDarray.Initialize();
             TableauAID.Initialize();
         }

@@ -625,5 +625,30 @@ namespace TorteRix
                 comboBox_Serveur.BackColor       = Color.Red;				
             }			
         }
+        /// <sommary>
+        ///    Emul SecondGenerate
+        /// </sommary>
+        private void SelectSecondGenerate_Click(object sender, System.EventArgs e)
+        {
+            if (comboBox_SecondGenerate.SelectedItem.ToString() == "AAC")
+            {
+                ValueAsciitextBox.Text = ValueAsciitextBox.Text+"\r\nDECLINED ...\r\nREMOVED CARD...\r\n";
+
+                comboBox_SecondGenerate.BackColor = Color.DarkKhaki;
+                Affiche_Ticket(TICKET_CHOICE_DENIED);
+                buttonStepByStepNow.Text = "   FIN TRANSACTION   ";
+                buttonStepByStep.Text    = "      ";
+            }
+
+            if (comboBox_SecondGenerate.SelectedItem.ToString() == "TC")
+            {
+                ValueAsciitextBox.Text = ValueAsciitextBox.Text+"\r\nAPPROUVED ...\r\n";
+
+                comboBox_SecondGenerate.BackColor = Color.DarkKhaki;
+                Affiche_Ticket(TICKET_CHOICE_APPROUVED);
+                buttonStepByStepNow.Text = "   FIN TRANSACTION   ";
+                buttonStepByStep.Text    = "      ";
+            }
+        }
     }
 } 

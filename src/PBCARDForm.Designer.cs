@@ -2819,7 +2819,11 @@ namespace TorteRix
             // comboBox_SecondGenerate
             // 
             this.comboBox_SecondGenerate.Location = new System.Drawing.Point(340, 64);
+            this.comboBox_SecondGenerate.Items.AddRange(new object[] {
+            "TC",
+            "AAC"});
             this.comboBox_SecondGenerate.Size = new System.Drawing.Size(100, 22);
+            this.comboBox_SecondGenerate.SelectedIndexChanged += new System.EventHandler(this.SelectSecondGenerate_Click);
             // 
             // Value2_Generate
             // 

@@ -95,6 +95,51 @@ namespace TorteRix.Tests
         }
 
         [Fact]
+        public void ThePinVerdictIsTheCards()
+        {
+            FormHelper.Run(form =>
+            {
+                File.WriteAllText("card/sample_card.txt", File.ReadAllText("card/sample_card.txt")
+                    .Replace("24 92 32 FF FF FF FF FF = 90 00", "24 92 32 FF FF FF FF FF = 63 C1")
+                    .Replace("24 12 34 FF FF FF FF FF = 63 C2", "24 47 11 FF FF FF FF FF = 90 00"));
+                ReadCard(form);
+                TextBox screen = FormHelper.Field<TextBox>(form, "ValueAsciitextBox");
+                Type(form, "10");
+                Type(form, "9232");
+                Assert.Contains("INCORRECT PIN", screen.Text);
+                Type(form, "4711");
+                Assert.Contains("PIN OK", screen.Text);
+            });
+        }
+
+        [Fact]
+        public void TwoTransactionsInOneRunEachAskAmountAndPinAndEachStopKeepsItsTicket()
+        {
+            FormHelper.Run(form =>
+            {
+                Button stop = FormHelper.Field<Button>(form, "ToucheStop");
+                PayUpToFirstGenerateAc(form, "12");
+                FormHelper.Field<ComboBox>(form, "comboBox_firstGenerate").SelectedItem = "TC";
+                Assert.True(stop.Enabled);
+                FormHelper.Call(form, "ToucheStop_Click");
+                FormHelper.OnDialog = window => FormHelper.Click(window, "OK");
+                FormHelper.Call(form, "buttonDisco_Click");
+
+                PayUpToFirstGenerateAc(form, "7", "TacDenial12");
+                Assert.Equal("7", FormHelper.Field<string>(form, "tag_montant"));
+                Assert.Contains("PIN OK", FormHelper.Field<TextBox>(form, "ValueAsciitextBox").Text);
+                Assert.Contains("00 00 00 00 00 07", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
+                FormHelper.Field<ComboBox>(form, "comboBox_firstGenerate").SelectedItem = "AAC";
+                Assert.True(stop.Enabled);
+                Assert.False(FormHelper.Field<Button>(form, "Touche1").Enabled);
+                FormHelper.Call(form, "ToucheStop_Click");
+                string day = File.ReadAllText("Fichier_Transactions.txt");
+                Assert.Contains("PAIEMENT ACCEPTE", day);
+                Assert.Contains("PAIEMENT REFUSE", day);
+            });
+        }
+
+        [Fact]
         public void WithNoTacTheTerminalAsksATcAndTheTicketIsApproved()
         {
             FormHelper.Run(form =>
@@ -121,10 +166,17 @@ namespace TorteRix.Tests
                 PayUpToFirstGenerateAc(form, "30", "TacOnline28");
                 Assert.True(FormHelper.Field<CheckBox>(form, "TVRterminal28").Checked);
                 Assert.Contains("ARQC", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
+                // the TVR (95) in the data: bit 28 is byte 4, 10h
+                Assert.Contains("02 50 00 00 00 10 00 ", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
                 FormHelper.Field<ComboBox>(form, "comboBox_firstGenerate").SelectedItem = "ARQC";
                 FormHelper.Field<ComboBox>(form, "comboBox_Serveur").SelectedItem = "ACCEPTED";
                 Assert.Contains("2e GENERATE AC\r\n80 ", FormHelper.Field<TextBox>(form, "Value2_Generate").Text);
                 Assert.Contains("SECOND GENERATE AC", FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text);
+                TextBox ticket = FormHelper.Field<TextBox>(form, "TicketTextBox");
+                FormHelper.Field<ComboBox>(form, "comboBox_SecondGenerate").SelectedItem = "TC";
+                Assert.Contains("PAIEMENT ACCEPTE", ticket.Text);
+                FormHelper.Field<ComboBox>(form, "comboBox_SecondGenerate").SelectedItem = "AAC";
+                Assert.Contains("PAIEMENT REFUSE", ticket.Text);
                 FormHelper.Field<ComboBox>(form, "comboBox_Serveur").SelectedItem = "DENIED";
                 Assert.Contains("PAIEMENT REFUSE", FormHelper.Field<TextBox>(form, "TicketTextBox").Text);
                 Assert.Contains("2e GENERATE AC", FormHelper.Field<TextBox>(form, "Value2_Generate").Text);
