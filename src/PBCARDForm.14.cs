@@ -340,7 +340,8 @@ namespace TorteRix
 
 		private void buttonConnect_Click(object sender, EventArgs e)
 		{
-			reader = new SCardReader(SCardReader.Readers[0]);
+			if (reader == null)
+				reader = new SCardReader(SCardReader.Readers[0]);
 			scard = new SCardChannel(reader);
 			if (!scard.Connect())
 			{

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Diagnostics.Eventing.Reader;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
+using SpringCardPCSC;
 
 namespace TorteRix
 {
@@ -155,6 +156,21 @@ private void checkBoxAsc_CheckedChanged(object sender, EventArgs e)
 private void checkBoxAutoC_CheckedChanged(object sender, EventArgs e)
 {
 AutoConnect = checkBoxAutoC.Checked;
+if (AutoConnect && reader == null)
+{
+reader = new SCardReader(SCardReader.Readers[0]);
+reader.StartMonitor(new SCardReader.StatusChangeCallback(ReaderStatusChanged));
+}
+}
+
+// Le lecteur signale une carte inseree (sur un autre thread) : connexion automatique
+private void ReaderStatusChanged(uint ReaderState, CardBuffer CardAtr)
+{
+BeginInvoke((MethodInvoker)delegate
+{
+if (AutoConnect && CardAtr != null && scard == null)
+buttonConnect_Click(this, EventArgs.Empty);
+});
 }
 
 private void warmRest_CheckedChanged(object sender, EventArgs e)

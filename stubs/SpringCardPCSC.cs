@@ -93,8 +93,41 @@ namespace SpringCardPCSC
             get { return File.Exists(ProfilePath); }
         }
 
+        public delegate void StatusChangeCallback(uint ReaderState, CardBuffer CardAtr);
+
+        private System.Threading.Timer monitor;
+        private bool? present;
+
+        // The slot is watched on another thread: the callback hears of the card put in (PC/SC state
+        // PRESENT, with its ATR) or taken out (EMPTY, no ATR), and of the state found at the start.
+        public void StartMonitor(StatusChangeCallback callback)
+        {
+            monitor = new System.Threading.Timer(delegate
+            {
+                bool now = CardPresent;
+                if (present == now)
+                    return;
+                present = now;
+                callback(now ? 0x20u : 0x10u, now ? ProfileAtr() : null);
+            }, null, 0, 250);
+        }
+
         public void StopMonitor()
         {
+            if (monitor != null)
+                monitor.Dispose();
+            monitor = null;
+        }
+
+        private static CardBuffer ProfileAtr()
+        {
+            foreach (string raw in File.ReadAllLines(ProfilePath))
+            {
+                string line = raw.Split('#')[0].Trim();
+                if (line.StartsWith("ATR:", StringComparison.OrdinalIgnoreCase))
+                    return new CardBuffer(line.Substring(4));
+            }
+            return null;
         }
     }
 

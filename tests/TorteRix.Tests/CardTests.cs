@@ -140,6 +140,22 @@ namespace TorteRix.Tests
         }
 
         [Fact]
+        public void AutoConnectConnectsTheCardThatAppears()
+        {
+            FormHelper.Run(form =>
+            {
+                File.Move("card/sample_card.txt", "card.txt");
+                FormHelper.Field<CheckBox>(form, "checkBoxAutoC").Checked = true;
+                FormHelper.Pump(600);
+                Assert.Null(FormHelper.Field<object>(form, "scard"));
+                File.Move("card.txt", "card/sample_card.txt");
+                FormHelper.Pump(600);
+                Assert.StartsWith("Card connected, ATR 3B 65", FormHelper.Field<ToolStripStatusLabel>(form, "CardStatusLabel").Text);
+                form.Close();
+            }, mainScreen: true);
+        }
+
+        [Fact]
         public void WithNoTacTheTerminalAsksATcAndTheTicketIsApproved()
         {
             FormHelper.Run(form =>
