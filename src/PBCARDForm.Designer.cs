@@ -1254,45 +1254,45 @@ namespace TorteRix
             // checkBoxAutoC
             // 
             this.checkBoxAutoC.Location = new System.Drawing.Point(180, 10);
-            this.checkBoxAutoC.Size = new System.Drawing.Size(110, 22);
+            this.checkBoxAutoC.Size = new System.Drawing.Size(95, 22);
             this.checkBoxAutoC.Text = "Auto connect";
             this.checkBoxAutoC.CheckedChanged += new System.EventHandler(this.checkBoxAutoC_CheckedChanged);
             // 
             // WarmReset
             // 
-            this.WarmReset.Location = new System.Drawing.Point(295, 10);
-            this.WarmReset.Size = new System.Drawing.Size(110, 22);
+            this.WarmReset.Location = new System.Drawing.Point(280, 10);
+            this.WarmReset.Size = new System.Drawing.Size(95, 22);
             this.WarmReset.Text = "Warm reset";
             this.WarmReset.CheckedChanged += new System.EventHandler(this.warmRest_CheckedChanged);
             // 
             // buttonStepByStepNow
             // 
             this.buttonStepByStepNow.Location = new System.Drawing.Point(10, 40);
-            this.buttonStepByStepNow.Size = new System.Drawing.Size(215, 24);
+            this.buttonStepByStepNow.Size = new System.Drawing.Size(180, 24);
             this.buttonStepByStepNow.ReadOnly = true;
             // 
             // buttonStepByStep
             // 
-            this.buttonStepByStep.Location = new System.Drawing.Point(235, 40);
-            this.buttonStepByStep.Size = new System.Drawing.Size(215, 24);
+            this.buttonStepByStep.Location = new System.Drawing.Point(195, 40);
+            this.buttonStepByStep.Size = new System.Drawing.Size(180, 24);
             this.buttonStepByStep.ReadOnly = true;
             // 
             // TreeView1
             // 
             this.TreeView1.Location = new System.Drawing.Point(10, 70);
-            this.TreeView1.Size = new System.Drawing.Size(440, 330);
+            this.TreeView1.Size = new System.Drawing.Size(365, 330);
             this.TreeView1.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeView1_AfterSelect);
             // 
             // LentextBox
             // 
             this.LentextBox.Location = new System.Drawing.Point(10, 405);
-            this.LentextBox.Size = new System.Drawing.Size(440, 24);
+            this.LentextBox.Size = new System.Drawing.Size(365, 24);
             this.LentextBox.ReadOnly = true;
             // 
             // ResultTextBox
             // 
             this.ResultTextBox.Location = new System.Drawing.Point(10, 435);
-            this.ResultTextBox.Size = new System.Drawing.Size(440, 280);
+            this.ResultTextBox.Size = new System.Drawing.Size(365, 280);
             this.ResultTextBox.TextChanged += new System.EventHandler(this.ResultTextBox_TextChanged);
             // 
             // tabPage3
@@ -1441,7 +1441,7 @@ namespace TorteRix
             // TicketTextBox
             // 
             this.TicketTextBox.Location = new System.Drawing.Point(200, 330);
-            this.TicketTextBox.Size = new System.Drawing.Size(250, 210);
+            this.TicketTextBox.Size = new System.Drawing.Size(175, 210);
             this.TicketTextBox.Multiline = true;
             this.TicketTextBox.ReadOnly = true;
             this.TicketTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -1740,230 +1740,230 @@ namespace TorteRix
             // AFL_Description
             // 
             this.AFL_Description.Location = new System.Drawing.Point(10, 10);
-            this.AFL_Description.Size = new System.Drawing.Size(440, 24);
+            this.AFL_Description.Size = new System.Drawing.Size(365, 24);
             this.AFL_Description.ReadOnly = true;
             // 
             // AIP_Description1
             // 
             this.AIP_Description1.Location = new System.Drawing.Point(10, 40);
-            this.AIP_Description1.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description1.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description1.ReadOnly = true;
             this.AIP_Description1.Text = "AIP 1.8 RFU";
             // 
             // AUC_Description1
             // 
-            this.AUC_Description1.Location = new System.Drawing.Point(235, 40);
-            this.AUC_Description1.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description1.Location = new System.Drawing.Point(195, 40);
+            this.AUC_Description1.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description1.ReadOnly = true;
             this.AUC_Description1.Text = "AUC 1.8 Valid for domestic cash transactions";
             // 
             // AIP_Description2
             // 
             this.AIP_Description2.Location = new System.Drawing.Point(10, 64);
-            this.AIP_Description2.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description2.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description2.ReadOnly = true;
             this.AIP_Description2.Text = "AIP 1.7 SDA supported";
             // 
             // AUC_Description2
             // 
-            this.AUC_Description2.Location = new System.Drawing.Point(235, 64);
-            this.AUC_Description2.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description2.Location = new System.Drawing.Point(195, 64);
+            this.AUC_Description2.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description2.ReadOnly = true;
             this.AUC_Description2.Text = "AUC 1.7 Valid for international cash transactions";
             // 
             // AIP_Description3
             // 
             this.AIP_Description3.Location = new System.Drawing.Point(10, 88);
-            this.AIP_Description3.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description3.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description3.ReadOnly = true;
             this.AIP_Description3.Text = "AIP 1.6 DDA supported";
             // 
             // AUC_Description3
             // 
-            this.AUC_Description3.Location = new System.Drawing.Point(235, 88);
-            this.AUC_Description3.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description3.Location = new System.Drawing.Point(195, 88);
+            this.AUC_Description3.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description3.ReadOnly = true;
             this.AUC_Description3.Text = "AUC 1.6 Valid for domestic goods";
             // 
             // AIP_Description4
             // 
             this.AIP_Description4.Location = new System.Drawing.Point(10, 112);
-            this.AIP_Description4.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description4.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description4.ReadOnly = true;
             this.AIP_Description4.Text = "AIP 1.5 Cardholder verification is supported";
             // 
             // AUC_Description4
             // 
-            this.AUC_Description4.Location = new System.Drawing.Point(235, 112);
-            this.AUC_Description4.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description4.Location = new System.Drawing.Point(195, 112);
+            this.AUC_Description4.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description4.ReadOnly = true;
             this.AUC_Description4.Text = "AUC 1.5 Valid for international goods";
             // 
             // AIP_Description5
             // 
             this.AIP_Description5.Location = new System.Drawing.Point(10, 136);
-            this.AIP_Description5.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description5.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description5.ReadOnly = true;
             this.AIP_Description5.Text = "AIP 1.4 Terminal risk management is to be performed";
             // 
             // AUC_Description5
             // 
-            this.AUC_Description5.Location = new System.Drawing.Point(235, 136);
-            this.AUC_Description5.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description5.Location = new System.Drawing.Point(195, 136);
+            this.AUC_Description5.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description5.ReadOnly = true;
             this.AUC_Description5.Text = "AUC 1.4 Valid for domestic services";
             // 
             // AIP_Description6
             // 
             this.AIP_Description6.Location = new System.Drawing.Point(10, 160);
-            this.AIP_Description6.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description6.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description6.ReadOnly = true;
             this.AIP_Description6.Text = "AIP 1.3 Issuer authentication is supported";
             // 
             // AUC_Description6
             // 
-            this.AUC_Description6.Location = new System.Drawing.Point(235, 160);
-            this.AUC_Description6.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description6.Location = new System.Drawing.Point(195, 160);
+            this.AUC_Description6.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description6.ReadOnly = true;
             this.AUC_Description6.Text = "AUC 1.3 Valid for international services";
             // 
             // AIP_Description7
             // 
             this.AIP_Description7.Location = new System.Drawing.Point(10, 184);
-            this.AIP_Description7.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description7.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description7.ReadOnly = true;
             this.AIP_Description7.Text = "AIP 1.2 RFU";
             // 
             // AUC_Description7
             // 
-            this.AUC_Description7.Location = new System.Drawing.Point(235, 184);
-            this.AUC_Description7.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description7.Location = new System.Drawing.Point(195, 184);
+            this.AUC_Description7.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description7.ReadOnly = true;
             this.AUC_Description7.Text = "AUC 1.2 Valid at ATMs";
             // 
             // AIP_Description8
             // 
             this.AIP_Description8.Location = new System.Drawing.Point(10, 208);
-            this.AIP_Description8.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description8.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description8.ReadOnly = true;
             this.AIP_Description8.Text = "AIP 1.1 CDA supported";
             // 
             // AUC_Description8
             // 
-            this.AUC_Description8.Location = new System.Drawing.Point(235, 208);
-            this.AUC_Description8.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description8.Location = new System.Drawing.Point(195, 208);
+            this.AUC_Description8.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description8.ReadOnly = true;
             this.AUC_Description8.Text = "AUC 1.1 Valid at terminals other than ATMs";
             // 
             // AIP_Description9
             // 
             this.AIP_Description9.Location = new System.Drawing.Point(10, 232);
-            this.AIP_Description9.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description9.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description9.ReadOnly = true;
             this.AIP_Description9.Text = "AIP 2.8 RFU";
             // 
             // AUC_Description9
             // 
-            this.AUC_Description9.Location = new System.Drawing.Point(235, 232);
-            this.AUC_Description9.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description9.Location = new System.Drawing.Point(195, 232);
+            this.AUC_Description9.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description9.ReadOnly = true;
             this.AUC_Description9.Text = "AUC 2.8 Domestic cashback allowed";
             // 
             // AIP_Description10
             // 
             this.AIP_Description10.Location = new System.Drawing.Point(10, 256);
-            this.AIP_Description10.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description10.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description10.ReadOnly = true;
             this.AIP_Description10.Text = "AIP 2.7 RFU";
             // 
             // AUC_Description10
             // 
-            this.AUC_Description10.Location = new System.Drawing.Point(235, 256);
-            this.AUC_Description10.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description10.Location = new System.Drawing.Point(195, 256);
+            this.AUC_Description10.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description10.ReadOnly = true;
             this.AUC_Description10.Text = "AUC 2.7 International cashback allowed";
             // 
             // AIP_Description11
             // 
             this.AIP_Description11.Location = new System.Drawing.Point(10, 280);
-            this.AIP_Description11.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description11.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description11.ReadOnly = true;
             this.AIP_Description11.Text = "AIP 2.6 RFU";
             // 
             // AUC_Description11
             // 
-            this.AUC_Description11.Location = new System.Drawing.Point(235, 280);
-            this.AUC_Description11.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description11.Location = new System.Drawing.Point(195, 280);
+            this.AUC_Description11.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description11.ReadOnly = true;
             this.AUC_Description11.Text = "AUC 2.6 RFU";
             // 
             // AIP_Description12
             // 
             this.AIP_Description12.Location = new System.Drawing.Point(10, 304);
-            this.AIP_Description12.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description12.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description12.ReadOnly = true;
             this.AIP_Description12.Text = "AIP 2.5 RFU";
             // 
             // AUC_Description12
             // 
-            this.AUC_Description12.Location = new System.Drawing.Point(235, 304);
-            this.AUC_Description12.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description12.Location = new System.Drawing.Point(195, 304);
+            this.AUC_Description12.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description12.ReadOnly = true;
             this.AUC_Description12.Text = "AUC 2.5 RFU";
             // 
             // AIP_Description13
             // 
             this.AIP_Description13.Location = new System.Drawing.Point(10, 328);
-            this.AIP_Description13.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description13.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description13.ReadOnly = true;
             this.AIP_Description13.Text = "AIP 2.4 RFU";
             // 
             // AUC_Description13
             // 
-            this.AUC_Description13.Location = new System.Drawing.Point(235, 328);
-            this.AUC_Description13.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description13.Location = new System.Drawing.Point(195, 328);
+            this.AUC_Description13.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description13.ReadOnly = true;
             this.AUC_Description13.Text = "AUC 2.4 RFU";
             // 
             // AIP_Description14
             // 
             this.AIP_Description14.Location = new System.Drawing.Point(10, 352);
-            this.AIP_Description14.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description14.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description14.ReadOnly = true;
             this.AIP_Description14.Text = "AIP 2.3 RFU";
             // 
             // AUC_Description14
             // 
-            this.AUC_Description14.Location = new System.Drawing.Point(235, 352);
-            this.AUC_Description14.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description14.Location = new System.Drawing.Point(195, 352);
+            this.AUC_Description14.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description14.ReadOnly = true;
             this.AUC_Description14.Text = "AUC 2.3 RFU";
             // 
             // AIP_Description15
             // 
             this.AIP_Description15.Location = new System.Drawing.Point(10, 376);
-            this.AIP_Description15.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description15.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description15.ReadOnly = true;
             this.AIP_Description15.Text = "AIP 2.2 RFU";
             // 
             // AUC_Description15
             // 
-            this.AUC_Description15.Location = new System.Drawing.Point(235, 376);
-            this.AUC_Description15.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description15.Location = new System.Drawing.Point(195, 376);
+            this.AUC_Description15.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description15.ReadOnly = true;
             this.AUC_Description15.Text = "AUC 2.2 RFU";
             // 
             // AIP_Description16
             // 
             this.AIP_Description16.Location = new System.Drawing.Point(10, 400);
-            this.AIP_Description16.Size = new System.Drawing.Size(215, 22);
+            this.AIP_Description16.Size = new System.Drawing.Size(180, 22);
             this.AIP_Description16.ReadOnly = true;
             this.AIP_Description16.Text = "AIP 2.1 RFU";
             // 
             // AUC_Description16
             // 
-            this.AUC_Description16.Location = new System.Drawing.Point(235, 400);
-            this.AUC_Description16.Size = new System.Drawing.Size(215, 22);
+            this.AUC_Description16.Location = new System.Drawing.Point(195, 400);
+            this.AUC_Description16.Size = new System.Drawing.Size(180, 22);
             this.AUC_Description16.ReadOnly = true;
             this.AUC_Description16.Text = "AUC 2.1 RFU";
             // 
@@ -2047,19 +2047,19 @@ namespace TorteRix
             // X_Montant
             // 
             this.X_Montant.Location = new System.Drawing.Point(95, 10);
-            this.X_Montant.Size = new System.Drawing.Size(120, 22);
+            this.X_Montant.Size = new System.Drawing.Size(105, 22);
             this.X_Montant.ReadOnly = true;
             // 
             // Lab_Y_Montant
             // 
-            this.Lab_Y_Montant.Location = new System.Drawing.Point(230, 10);
-            this.Lab_Y_Montant.Size = new System.Drawing.Size(80, 22);
+            this.Lab_Y_Montant.Location = new System.Drawing.Point(205, 10);
+            this.Lab_Y_Montant.Size = new System.Drawing.Size(75, 22);
             this.Lab_Y_Montant.Text = "Montant Y";
             // 
             // Y_Montant
             // 
-            this.Y_Montant.Location = new System.Drawing.Point(315, 10);
-            this.Y_Montant.Size = new System.Drawing.Size(120, 22);
+            this.Y_Montant.Location = new System.Drawing.Point(285, 10);
+            this.Y_Montant.Size = new System.Drawing.Size(90, 22);
             this.Y_Montant.ReadOnly = true;
             // 
             // CVM1
@@ -2131,7 +2131,7 @@ namespace TorteRix
             // CVM_Description1
             // 
             this.CVM_Description1.Location = new System.Drawing.Point(10, 71);
-            this.CVM_Description1.Size = new System.Drawing.Size(440, 22);
+            this.CVM_Description1.Size = new System.Drawing.Size(365, 22);
             this.CVM_Description1.ReadOnly = true;
             // 
             // CVM2
@@ -2203,7 +2203,7 @@ namespace TorteRix
             // CVM_Description2
             // 
             this.CVM_Description2.Location = new System.Drawing.Point(10, 131);
-            this.CVM_Description2.Size = new System.Drawing.Size(440, 22);
+            this.CVM_Description2.Size = new System.Drawing.Size(365, 22);
             this.CVM_Description2.ReadOnly = true;
             // 
             // CVM3
@@ -2275,7 +2275,7 @@ namespace TorteRix
             // CVM_Description3
             // 
             this.CVM_Description3.Location = new System.Drawing.Point(10, 191);
-            this.CVM_Description3.Size = new System.Drawing.Size(440, 22);
+            this.CVM_Description3.Size = new System.Drawing.Size(365, 22);
             this.CVM_Description3.ReadOnly = true;
             // 
             // CVM4
@@ -2347,7 +2347,7 @@ namespace TorteRix
             // CVM_Description4
             // 
             this.CVM_Description4.Location = new System.Drawing.Point(10, 251);
-            this.CVM_Description4.Size = new System.Drawing.Size(440, 22);
+            this.CVM_Description4.Size = new System.Drawing.Size(365, 22);
             this.CVM_Description4.ReadOnly = true;
             // 
             // CVM5
@@ -2419,7 +2419,7 @@ namespace TorteRix
             // CVM_Description5
             // 
             this.CVM_Description5.Location = new System.Drawing.Point(10, 311);
-            this.CVM_Description5.Size = new System.Drawing.Size(440, 22);
+            this.CVM_Description5.Size = new System.Drawing.Size(365, 22);
             this.CVM_Description5.ReadOnly = true;
             // 
             // tabPage6
@@ -2769,169 +2769,169 @@ namespace TorteRix
             // label_firstGenerate
             // 
             this.label_firstGenerate.Location = new System.Drawing.Point(10, 10);
-            this.label_firstGenerate.Size = new System.Drawing.Size(120, 22);
+            this.label_firstGenerate.Size = new System.Drawing.Size(110, 22);
             this.label_firstGenerate.Text = "1st GENERATE AC";
             // 
             // comboBox_firstGenerate
             // 
-            this.comboBox_firstGenerate.Location = new System.Drawing.Point(135, 10);
+            this.comboBox_firstGenerate.Location = new System.Drawing.Point(120, 10);
             this.comboBox_firstGenerate.Items.AddRange(new object[] {
             "AAC",
             "TC",
             "ARQC"});
-            this.comboBox_firstGenerate.Size = new System.Drawing.Size(100, 22);
+            this.comboBox_firstGenerate.Size = new System.Drawing.Size(80, 22);
             this.comboBox_firstGenerate.SelectedIndexChanged += new System.EventHandler(this.SelectFirstGenerate_Click);
             // 
             // label_Serveur
             // 
-            this.label_Serveur.Location = new System.Drawing.Point(245, 10);
-            this.label_Serveur.Size = new System.Drawing.Size(80, 22);
+            this.label_Serveur.Location = new System.Drawing.Point(210, 10);
+            this.label_Serveur.Size = new System.Drawing.Size(70, 22);
             this.label_Serveur.Text = "SERVEUR";
             // 
             // comboBox_Serveur
             // 
-            this.comboBox_Serveur.Location = new System.Drawing.Point(330, 10);
+            this.comboBox_Serveur.Location = new System.Drawing.Point(285, 10);
             this.comboBox_Serveur.Items.AddRange(new object[] {
             "ACCEPTED",
             "DENIED"});
-            this.comboBox_Serveur.Size = new System.Drawing.Size(110, 22);
+            this.comboBox_Serveur.Size = new System.Drawing.Size(90, 22);
             this.comboBox_Serveur.SelectedIndexChanged += new System.EventHandler(this.SelectServer_Click);
             // 
             // ValueFirst_Generate
             // 
             this.ValueFirst_Generate.Location = new System.Drawing.Point(10, 38);
-            this.ValueFirst_Generate.Size = new System.Drawing.Size(215, 90);
+            this.ValueFirst_Generate.Size = new System.Drawing.Size(190, 90);
             this.ValueFirst_Generate.Multiline = true;
             this.ValueFirst_Generate.ReadOnly = true;
             // 
             // Value_Server
             // 
-            this.Value_Server.Location = new System.Drawing.Point(235, 38);
+            this.Value_Server.Location = new System.Drawing.Point(210, 38);
             this.Value_Server.Size = new System.Drawing.Size(100, 22);
             this.Value_Server.ReadOnly = true;
             // 
             // label_SecondGenerate
             // 
-            this.label_SecondGenerate.Location = new System.Drawing.Point(235, 64);
+            this.label_SecondGenerate.Location = new System.Drawing.Point(210, 64);
             this.label_SecondGenerate.Size = new System.Drawing.Size(100, 22);
             this.label_SecondGenerate.Text = "2nd GENERATE AC";
             // 
             // comboBox_SecondGenerate
             // 
-            this.comboBox_SecondGenerate.Location = new System.Drawing.Point(340, 64);
+            this.comboBox_SecondGenerate.Location = new System.Drawing.Point(315, 64);
             this.comboBox_SecondGenerate.Items.AddRange(new object[] {
             "TC",
             "AAC"});
-            this.comboBox_SecondGenerate.Size = new System.Drawing.Size(100, 22);
+            this.comboBox_SecondGenerate.Size = new System.Drawing.Size(60, 22);
             this.comboBox_SecondGenerate.SelectedIndexChanged += new System.EventHandler(this.SelectSecondGenerate_Click);
             // 
             // Value2_Generate
             // 
-            this.Value2_Generate.Location = new System.Drawing.Point(235, 90);
-            this.Value2_Generate.Size = new System.Drawing.Size(215, 38);
+            this.Value2_Generate.Location = new System.Drawing.Point(210, 90);
+            this.Value2_Generate.Size = new System.Drawing.Size(165, 38);
             this.Value2_Generate.Multiline = true;
             this.Value2_Generate.ReadOnly = true;
             // 
             // Description_T
             // 
             this.Description_T.Location = new System.Drawing.Point(10, 135);
-            this.Description_T.Size = new System.Drawing.Size(200, 22);
+            this.Description_T.Size = new System.Drawing.Size(160, 22);
             this.Description_T.Text = "TVR BIT";
             // 
             // Denial_I
             // 
-            this.Denial_I.Location = new System.Drawing.Point(215, 135);
+            this.Denial_I.Location = new System.Drawing.Point(175, 135);
             this.Denial_I.Size = new System.Drawing.Size(25, 22);
             this.Denial_I.Text = "IAC Den";
             // 
             // Default_I
             // 
-            this.Default_I.Location = new System.Drawing.Point(240, 135);
+            this.Default_I.Location = new System.Drawing.Point(200, 135);
             this.Default_I.Size = new System.Drawing.Size(25, 22);
             this.Default_I.Text = "IAC Def";
             // 
             // Online_I
             // 
-            this.Online_I.Location = new System.Drawing.Point(265, 135);
+            this.Online_I.Location = new System.Drawing.Point(225, 135);
             this.Online_I.Size = new System.Drawing.Size(25, 22);
             this.Online_I.Text = "IAC Onl";
             // 
             // Denial_T
             // 
-            this.Denial_T.Location = new System.Drawing.Point(295, 135);
+            this.Denial_T.Location = new System.Drawing.Point(255, 135);
             this.Denial_T.Size = new System.Drawing.Size(25, 22);
             this.Denial_T.Text = "TAC Den";
             // 
             // Default_T
             // 
-            this.Default_T.Location = new System.Drawing.Point(320, 135);
+            this.Default_T.Location = new System.Drawing.Point(280, 135);
             this.Default_T.Size = new System.Drawing.Size(25, 22);
             this.Default_T.Text = "TAC Def";
             // 
             // Online_T
             // 
-            this.Online_T.Location = new System.Drawing.Point(345, 135);
+            this.Online_T.Location = new System.Drawing.Point(305, 135);
             this.Online_T.Size = new System.Drawing.Size(25, 22);
             this.Online_T.Text = "TAC Onl";
             // 
             // TVR_T
             // 
-            this.TVR_T.Location = new System.Drawing.Point(375, 135);
+            this.TVR_T.Location = new System.Drawing.Point(335, 135);
             this.TVR_T.Size = new System.Drawing.Size(40, 22);
             this.TVR_T.Text = "TVR";
             // 
             // Description1
             // 
             this.Description1.Location = new System.Drawing.Point(10, 160);
-            this.Description1.Size = new System.Drawing.Size(200, 20);
+            this.Description1.Size = new System.Drawing.Size(160, 20);
             this.Description1.ReadOnly = true;
             this.Description1.Text = "1.8 Offline data authentication was not performed";
             // 
             // IacDenial1
             // 
-            this.IacDenial1.Location = new System.Drawing.Point(215, 160);
+            this.IacDenial1.Location = new System.Drawing.Point(175, 160);
             this.IacDenial1.Size = new System.Drawing.Size(20, 20);
             this.IacDenial1.TabIndex = 0;
             this.IacDenial1.Enabled = false;
             // 
             // IacDefault1
             // 
-            this.IacDefault1.Location = new System.Drawing.Point(240, 160);
+            this.IacDefault1.Location = new System.Drawing.Point(200, 160);
             this.IacDefault1.Size = new System.Drawing.Size(20, 20);
             this.IacDefault1.TabIndex = 0;
             this.IacDefault1.Enabled = false;
             // 
             // IacOnline1
             // 
-            this.IacOnline1.Location = new System.Drawing.Point(265, 160);
+            this.IacOnline1.Location = new System.Drawing.Point(225, 160);
             this.IacOnline1.Size = new System.Drawing.Size(20, 20);
             this.IacOnline1.TabIndex = 0;
             this.IacOnline1.Enabled = false;
             // 
             // TacDenial1
             // 
-            this.TacDenial1.Location = new System.Drawing.Point(295, 160);
+            this.TacDenial1.Location = new System.Drawing.Point(255, 160);
             this.TacDenial1.Size = new System.Drawing.Size(20, 20);
             this.TacDenial1.TabIndex = 0;
             this.TacDenial1.CheckedChanged += new System.EventHandler(this.TacDenial1_CheckedChanged);
             // 
             // TacDefault1
             // 
-            this.TacDefault1.Location = new System.Drawing.Point(320, 160);
+            this.TacDefault1.Location = new System.Drawing.Point(280, 160);
             this.TacDefault1.Size = new System.Drawing.Size(20, 20);
             this.TacDefault1.TabIndex = 0;
             this.TacDefault1.CheckedChanged += new System.EventHandler(this.TacDefault1_CheckedChanged);
             // 
             // TacOnline1
             // 
-            this.TacOnline1.Location = new System.Drawing.Point(345, 160);
+            this.TacOnline1.Location = new System.Drawing.Point(305, 160);
             this.TacOnline1.Size = new System.Drawing.Size(20, 20);
             this.TacOnline1.TabIndex = 0;
             this.TacOnline1.CheckedChanged += new System.EventHandler(this.TacOnline1_CheckedChanged);
             // 
             // TVRterminal1
             // 
-            this.TVRterminal1.Location = new System.Drawing.Point(380, 160);
+            this.TVRterminal1.Location = new System.Drawing.Point(340, 160);
             this.TVRterminal1.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal1.TabIndex = 0;
             this.TVRterminal1.Enabled = false;
@@ -2939,55 +2939,55 @@ namespace TorteRix
             // Description2
             // 
             this.Description2.Location = new System.Drawing.Point(10, 182);
-            this.Description2.Size = new System.Drawing.Size(200, 20);
+            this.Description2.Size = new System.Drawing.Size(160, 20);
             this.Description2.ReadOnly = true;
             this.Description2.Text = "1.7 SDA failed";
             // 
             // IacDenial2
             // 
-            this.IacDenial2.Location = new System.Drawing.Point(215, 182);
+            this.IacDenial2.Location = new System.Drawing.Point(175, 182);
             this.IacDenial2.Size = new System.Drawing.Size(20, 20);
             this.IacDenial2.TabIndex = 0;
             this.IacDenial2.Enabled = false;
             // 
             // IacDefault2
             // 
-            this.IacDefault2.Location = new System.Drawing.Point(240, 182);
+            this.IacDefault2.Location = new System.Drawing.Point(200, 182);
             this.IacDefault2.Size = new System.Drawing.Size(20, 20);
             this.IacDefault2.TabIndex = 0;
             this.IacDefault2.Enabled = false;
             // 
             // IacOnline2
             // 
-            this.IacOnline2.Location = new System.Drawing.Point(265, 182);
+            this.IacOnline2.Location = new System.Drawing.Point(225, 182);
             this.IacOnline2.Size = new System.Drawing.Size(20, 20);
             this.IacOnline2.TabIndex = 0;
             this.IacOnline2.Enabled = false;
             // 
             // TacDenial2
             // 
-            this.TacDenial2.Location = new System.Drawing.Point(295, 182);
+            this.TacDenial2.Location = new System.Drawing.Point(255, 182);
             this.TacDenial2.Size = new System.Drawing.Size(20, 20);
             this.TacDenial2.TabIndex = 0;
             this.TacDenial2.CheckedChanged += new System.EventHandler(this.TacDenial2_CheckedChanged);
             // 
             // TacDefault2
             // 
-            this.TacDefault2.Location = new System.Drawing.Point(320, 182);
+            this.TacDefault2.Location = new System.Drawing.Point(280, 182);
             this.TacDefault2.Size = new System.Drawing.Size(20, 20);
             this.TacDefault2.TabIndex = 0;
             this.TacDefault2.CheckedChanged += new System.EventHandler(this.TacDefault2_CheckedChanged);
             // 
             // TacOnline2
             // 
-            this.TacOnline2.Location = new System.Drawing.Point(345, 182);
+            this.TacOnline2.Location = new System.Drawing.Point(305, 182);
             this.TacOnline2.Size = new System.Drawing.Size(20, 20);
             this.TacOnline2.TabIndex = 0;
             this.TacOnline2.CheckedChanged += new System.EventHandler(this.TacOnline2_CheckedChanged);
             // 
             // TVRterminal2
             // 
-            this.TVRterminal2.Location = new System.Drawing.Point(380, 182);
+            this.TVRterminal2.Location = new System.Drawing.Point(340, 182);
             this.TVRterminal2.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal2.TabIndex = 0;
             this.TVRterminal2.Enabled = false;
@@ -2995,55 +2995,55 @@ namespace TorteRix
             // Description3
             // 
             this.Description3.Location = new System.Drawing.Point(10, 204);
-            this.Description3.Size = new System.Drawing.Size(200, 20);
+            this.Description3.Size = new System.Drawing.Size(160, 20);
             this.Description3.ReadOnly = true;
             this.Description3.Text = "1.6 ICC data missing";
             // 
             // IacDenial3
             // 
-            this.IacDenial3.Location = new System.Drawing.Point(215, 204);
+            this.IacDenial3.Location = new System.Drawing.Point(175, 204);
             this.IacDenial3.Size = new System.Drawing.Size(20, 20);
             this.IacDenial3.TabIndex = 0;
             this.IacDenial3.Enabled = false;
             // 
             // IacDefault3
             // 
-            this.IacDefault3.Location = new System.Drawing.Point(240, 204);
+            this.IacDefault3.Location = new System.Drawing.Point(200, 204);
             this.IacDefault3.Size = new System.Drawing.Size(20, 20);
             this.IacDefault3.TabIndex = 0;
             this.IacDefault3.Enabled = false;
             // 
             // IacOnline3
             // 
-            this.IacOnline3.Location = new System.Drawing.Point(265, 204);
+            this.IacOnline3.Location = new System.Drawing.Point(225, 204);
             this.IacOnline3.Size = new System.Drawing.Size(20, 20);
             this.IacOnline3.TabIndex = 0;
             this.IacOnline3.Enabled = false;
             // 
             // TacDenial3
             // 
-            this.TacDenial3.Location = new System.Drawing.Point(295, 204);
+            this.TacDenial3.Location = new System.Drawing.Point(255, 204);
             this.TacDenial3.Size = new System.Drawing.Size(20, 20);
             this.TacDenial3.TabIndex = 0;
             this.TacDenial3.CheckedChanged += new System.EventHandler(this.TacDenial3_CheckedChanged);
             // 
             // TacDefault3
             // 
-            this.TacDefault3.Location = new System.Drawing.Point(320, 204);
+            this.TacDefault3.Location = new System.Drawing.Point(280, 204);
             this.TacDefault3.Size = new System.Drawing.Size(20, 20);
             this.TacDefault3.TabIndex = 0;
             this.TacDefault3.CheckedChanged += new System.EventHandler(this.TacDefault3_CheckedChanged);
             // 
             // TacOnline3
             // 
-            this.TacOnline3.Location = new System.Drawing.Point(345, 204);
+            this.TacOnline3.Location = new System.Drawing.Point(305, 204);
             this.TacOnline3.Size = new System.Drawing.Size(20, 20);
             this.TacOnline3.TabIndex = 0;
             this.TacOnline3.CheckedChanged += new System.EventHandler(this.TacOnline3_CheckedChanged);
             // 
             // TVRterminal3
             // 
-            this.TVRterminal3.Location = new System.Drawing.Point(380, 204);
+            this.TVRterminal3.Location = new System.Drawing.Point(340, 204);
             this.TVRterminal3.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal3.TabIndex = 0;
             this.TVRterminal3.Enabled = false;
@@ -3051,55 +3051,55 @@ namespace TorteRix
             // Description4
             // 
             this.Description4.Location = new System.Drawing.Point(10, 226);
-            this.Description4.Size = new System.Drawing.Size(200, 20);
+            this.Description4.Size = new System.Drawing.Size(160, 20);
             this.Description4.ReadOnly = true;
             this.Description4.Text = "1.5 Card appears on terminal exception file";
             // 
             // IacDenial4
             // 
-            this.IacDenial4.Location = new System.Drawing.Point(215, 226);
+            this.IacDenial4.Location = new System.Drawing.Point(175, 226);
             this.IacDenial4.Size = new System.Drawing.Size(20, 20);
             this.IacDenial4.TabIndex = 0;
             this.IacDenial4.Enabled = false;
             // 
             // IacDefault4
             // 
-            this.IacDefault4.Location = new System.Drawing.Point(240, 226);
+            this.IacDefault4.Location = new System.Drawing.Point(200, 226);
             this.IacDefault4.Size = new System.Drawing.Size(20, 20);
             this.IacDefault4.TabIndex = 0;
             this.IacDefault4.Enabled = false;
             // 
             // IacOnline4
             // 
-            this.IacOnline4.Location = new System.Drawing.Point(265, 226);
+            this.IacOnline4.Location = new System.Drawing.Point(225, 226);
             this.IacOnline4.Size = new System.Drawing.Size(20, 20);
             this.IacOnline4.TabIndex = 0;
             this.IacOnline4.Enabled = false;
             // 
             // TacDenial4
             // 
-            this.TacDenial4.Location = new System.Drawing.Point(295, 226);
+            this.TacDenial4.Location = new System.Drawing.Point(255, 226);
             this.TacDenial4.Size = new System.Drawing.Size(20, 20);
             this.TacDenial4.TabIndex = 0;
             this.TacDenial4.CheckedChanged += new System.EventHandler(this.TacDenial4_CheckedChanged);
             // 
             // TacDefault4
             // 
-            this.TacDefault4.Location = new System.Drawing.Point(320, 226);
+            this.TacDefault4.Location = new System.Drawing.Point(280, 226);
             this.TacDefault4.Size = new System.Drawing.Size(20, 20);
             this.TacDefault4.TabIndex = 0;
             this.TacDefault4.CheckedChanged += new System.EventHandler(this.TacDefault4_CheckedChanged);
             // 
             // TacOnline4
             // 
-            this.TacOnline4.Location = new System.Drawing.Point(345, 226);
+            this.TacOnline4.Location = new System.Drawing.Point(305, 226);
             this.TacOnline4.Size = new System.Drawing.Size(20, 20);
             this.TacOnline4.TabIndex = 0;
             this.TacOnline4.CheckedChanged += new System.EventHandler(this.TacOnline4_CheckedChanged);
             // 
             // TVRterminal4
             // 
-            this.TVRterminal4.Location = new System.Drawing.Point(380, 226);
+            this.TVRterminal4.Location = new System.Drawing.Point(340, 226);
             this.TVRterminal4.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal4.TabIndex = 0;
             this.TVRterminal4.Enabled = false;
@@ -3107,55 +3107,55 @@ namespace TorteRix
             // Description5
             // 
             this.Description5.Location = new System.Drawing.Point(10, 248);
-            this.Description5.Size = new System.Drawing.Size(200, 20);
+            this.Description5.Size = new System.Drawing.Size(160, 20);
             this.Description5.ReadOnly = true;
             this.Description5.Text = "1.4 DDA failed";
             // 
             // IacDenial5
             // 
-            this.IacDenial5.Location = new System.Drawing.Point(215, 248);
+            this.IacDenial5.Location = new System.Drawing.Point(175, 248);
             this.IacDenial5.Size = new System.Drawing.Size(20, 20);
             this.IacDenial5.TabIndex = 0;
             this.IacDenial5.Enabled = false;
             // 
             // IacDefault5
             // 
-            this.IacDefault5.Location = new System.Drawing.Point(240, 248);
+            this.IacDefault5.Location = new System.Drawing.Point(200, 248);
             this.IacDefault5.Size = new System.Drawing.Size(20, 20);
             this.IacDefault5.TabIndex = 0;
             this.IacDefault5.Enabled = false;
             // 
             // IacOnline5
             // 
-            this.IacOnline5.Location = new System.Drawing.Point(265, 248);
+            this.IacOnline5.Location = new System.Drawing.Point(225, 248);
             this.IacOnline5.Size = new System.Drawing.Size(20, 20);
             this.IacOnline5.TabIndex = 0;
             this.IacOnline5.Enabled = false;
             // 
             // TacDenial5
             // 
-            this.TacDenial5.Location = new System.Drawing.Point(295, 248);
+            this.TacDenial5.Location = new System.Drawing.Point(255, 248);
             this.TacDenial5.Size = new System.Drawing.Size(20, 20);
             this.TacDenial5.TabIndex = 0;
             this.TacDenial5.CheckedChanged += new System.EventHandler(this.TacDenial5_CheckedChanged);
             // 
             // TacDefault5
             // 
-            this.TacDefault5.Location = new System.Drawing.Point(320, 248);
+            this.TacDefault5.Location = new System.Drawing.Point(280, 248);
             this.TacDefault5.Size = new System.Drawing.Size(20, 20);
             this.TacDefault5.TabIndex = 0;
             this.TacDefault5.CheckedChanged += new System.EventHandler(this.TacDefault5_CheckedChanged);
             // 
             // TacOnline5
             // 
-            this.TacOnline5.Location = new System.Drawing.Point(345, 248);
+            this.TacOnline5.Location = new System.Drawing.Point(305, 248);
             this.TacOnline5.Size = new System.Drawing.Size(20, 20);
             this.TacOnline5.TabIndex = 0;
             this.TacOnline5.CheckedChanged += new System.EventHandler(this.TacOnline5_CheckedChanged);
             // 
             // TVRterminal5
             // 
-            this.TVRterminal5.Location = new System.Drawing.Point(380, 248);
+            this.TVRterminal5.Location = new System.Drawing.Point(340, 248);
             this.TVRterminal5.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal5.TabIndex = 0;
             this.TVRterminal5.Enabled = false;
@@ -3163,55 +3163,55 @@ namespace TorteRix
             // Description6
             // 
             this.Description6.Location = new System.Drawing.Point(10, 270);
-            this.Description6.Size = new System.Drawing.Size(200, 20);
+            this.Description6.Size = new System.Drawing.Size(160, 20);
             this.Description6.ReadOnly = true;
             this.Description6.Text = "1.3 CDA failed";
             // 
             // IacDenial6
             // 
-            this.IacDenial6.Location = new System.Drawing.Point(215, 270);
+            this.IacDenial6.Location = new System.Drawing.Point(175, 270);
             this.IacDenial6.Size = new System.Drawing.Size(20, 20);
             this.IacDenial6.TabIndex = 0;
             this.IacDenial6.Enabled = false;
             // 
             // IacDefault6
             // 
-            this.IacDefault6.Location = new System.Drawing.Point(240, 270);
+            this.IacDefault6.Location = new System.Drawing.Point(200, 270);
             this.IacDefault6.Size = new System.Drawing.Size(20, 20);
             this.IacDefault6.TabIndex = 0;
             this.IacDefault6.Enabled = false;
             // 
             // IacOnline6
             // 
-            this.IacOnline6.Location = new System.Drawing.Point(265, 270);
+            this.IacOnline6.Location = new System.Drawing.Point(225, 270);
             this.IacOnline6.Size = new System.Drawing.Size(20, 20);
             this.IacOnline6.TabIndex = 0;
             this.IacOnline6.Enabled = false;
             // 
             // TacDenial6
             // 
-            this.TacDenial6.Location = new System.Drawing.Point(295, 270);
+            this.TacDenial6.Location = new System.Drawing.Point(255, 270);
             this.TacDenial6.Size = new System.Drawing.Size(20, 20);
             this.TacDenial6.TabIndex = 0;
             this.TacDenial6.CheckedChanged += new System.EventHandler(this.TacDenial6_CheckedChanged);
             // 
             // TacDefault6
             // 
-            this.TacDefault6.Location = new System.Drawing.Point(320, 270);
+            this.TacDefault6.Location = new System.Drawing.Point(280, 270);
             this.TacDefault6.Size = new System.Drawing.Size(20, 20);
             this.TacDefault6.TabIndex = 0;
             this.TacDefault6.CheckedChanged += new System.EventHandler(this.TacDefault6_CheckedChanged);
             // 
             // TacOnline6
             // 
-            this.TacOnline6.Location = new System.Drawing.Point(345, 270);
+            this.TacOnline6.Location = new System.Drawing.Point(305, 270);
             this.TacOnline6.Size = new System.Drawing.Size(20, 20);
             this.TacOnline6.TabIndex = 0;
             this.TacOnline6.CheckedChanged += new System.EventHandler(this.TacOnline6_CheckedChanged);
             // 
             // TVRterminal6
             // 
-            this.TVRterminal6.Location = new System.Drawing.Point(380, 270);
+            this.TVRterminal6.Location = new System.Drawing.Point(340, 270);
             this.TVRterminal6.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal6.TabIndex = 0;
             this.TVRterminal6.Enabled = false;
@@ -3219,55 +3219,55 @@ namespace TorteRix
             // Description7
             // 
             this.Description7.Location = new System.Drawing.Point(10, 292);
-            this.Description7.Size = new System.Drawing.Size(200, 20);
+            this.Description7.Size = new System.Drawing.Size(160, 20);
             this.Description7.ReadOnly = true;
             this.Description7.Text = "1.2 SDA selected";
             // 
             // IacDenial7
             // 
-            this.IacDenial7.Location = new System.Drawing.Point(215, 292);
+            this.IacDenial7.Location = new System.Drawing.Point(175, 292);
             this.IacDenial7.Size = new System.Drawing.Size(20, 20);
             this.IacDenial7.TabIndex = 0;
             this.IacDenial7.Enabled = false;
             // 
             // IacDefault7
             // 
-            this.IacDefault7.Location = new System.Drawing.Point(240, 292);
+            this.IacDefault7.Location = new System.Drawing.Point(200, 292);
             this.IacDefault7.Size = new System.Drawing.Size(20, 20);
             this.IacDefault7.TabIndex = 0;
             this.IacDefault7.Enabled = false;
             // 
             // IacOnline7
             // 
-            this.IacOnline7.Location = new System.Drawing.Point(265, 292);
+            this.IacOnline7.Location = new System.Drawing.Point(225, 292);
             this.IacOnline7.Size = new System.Drawing.Size(20, 20);
             this.IacOnline7.TabIndex = 0;
             this.IacOnline7.Enabled = false;
             // 
             // TacDenial7
             // 
-            this.TacDenial7.Location = new System.Drawing.Point(295, 292);
+            this.TacDenial7.Location = new System.Drawing.Point(255, 292);
             this.TacDenial7.Size = new System.Drawing.Size(20, 20);
             this.TacDenial7.TabIndex = 0;
             this.TacDenial7.CheckedChanged += new System.EventHandler(this.TacDenial7_CheckedChanged);
             // 
             // TacDefault7
             // 
-            this.TacDefault7.Location = new System.Drawing.Point(320, 292);
+            this.TacDefault7.Location = new System.Drawing.Point(280, 292);
             this.TacDefault7.Size = new System.Drawing.Size(20, 20);
             this.TacDefault7.TabIndex = 0;
             this.TacDefault7.CheckedChanged += new System.EventHandler(this.TacDefault7_CheckedChanged);
             // 
             // TacOnline7
             // 
-            this.TacOnline7.Location = new System.Drawing.Point(345, 292);
+            this.TacOnline7.Location = new System.Drawing.Point(305, 292);
             this.TacOnline7.Size = new System.Drawing.Size(20, 20);
             this.TacOnline7.TabIndex = 0;
             this.TacOnline7.CheckedChanged += new System.EventHandler(this.TacOnline7_CheckedChanged);
             // 
             // TVRterminal7
             // 
-            this.TVRterminal7.Location = new System.Drawing.Point(380, 292);
+            this.TVRterminal7.Location = new System.Drawing.Point(340, 292);
             this.TVRterminal7.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal7.TabIndex = 0;
             this.TVRterminal7.Enabled = false;
@@ -3275,55 +3275,55 @@ namespace TorteRix
             // Description8
             // 
             this.Description8.Location = new System.Drawing.Point(10, 314);
-            this.Description8.Size = new System.Drawing.Size(200, 20);
+            this.Description8.Size = new System.Drawing.Size(160, 20);
             this.Description8.ReadOnly = true;
             this.Description8.Text = "1.1 RFU";
             // 
             // IacDenial8
             // 
-            this.IacDenial8.Location = new System.Drawing.Point(215, 314);
+            this.IacDenial8.Location = new System.Drawing.Point(175, 314);
             this.IacDenial8.Size = new System.Drawing.Size(20, 20);
             this.IacDenial8.TabIndex = 0;
             this.IacDenial8.Enabled = false;
             // 
             // IacDefault8
             // 
-            this.IacDefault8.Location = new System.Drawing.Point(240, 314);
+            this.IacDefault8.Location = new System.Drawing.Point(200, 314);
             this.IacDefault8.Size = new System.Drawing.Size(20, 20);
             this.IacDefault8.TabIndex = 0;
             this.IacDefault8.Enabled = false;
             // 
             // IacOnline8
             // 
-            this.IacOnline8.Location = new System.Drawing.Point(265, 314);
+            this.IacOnline8.Location = new System.Drawing.Point(225, 314);
             this.IacOnline8.Size = new System.Drawing.Size(20, 20);
             this.IacOnline8.TabIndex = 0;
             this.IacOnline8.Enabled = false;
             // 
             // TacDenial8
             // 
-            this.TacDenial8.Location = new System.Drawing.Point(295, 314);
+            this.TacDenial8.Location = new System.Drawing.Point(255, 314);
             this.TacDenial8.Size = new System.Drawing.Size(20, 20);
             this.TacDenial8.TabIndex = 0;
             this.TacDenial8.CheckedChanged += new System.EventHandler(this.TacDenial8_CheckedChanged);
             // 
             // TacDefault8
             // 
-            this.TacDefault8.Location = new System.Drawing.Point(320, 314);
+            this.TacDefault8.Location = new System.Drawing.Point(280, 314);
             this.TacDefault8.Size = new System.Drawing.Size(20, 20);
             this.TacDefault8.TabIndex = 0;
             this.TacDefault8.CheckedChanged += new System.EventHandler(this.TacDefault8_CheckedChanged);
             // 
             // TacOnline8
             // 
-            this.TacOnline8.Location = new System.Drawing.Point(345, 314);
+            this.TacOnline8.Location = new System.Drawing.Point(305, 314);
             this.TacOnline8.Size = new System.Drawing.Size(20, 20);
             this.TacOnline8.TabIndex = 0;
             this.TacOnline8.CheckedChanged += new System.EventHandler(this.TacOnline8_CheckedChanged);
             // 
             // TVRterminal8
             // 
-            this.TVRterminal8.Location = new System.Drawing.Point(380, 314);
+            this.TVRterminal8.Location = new System.Drawing.Point(340, 314);
             this.TVRterminal8.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal8.TabIndex = 0;
             this.TVRterminal8.Enabled = false;
@@ -3331,55 +3331,55 @@ namespace TorteRix
             // Description9
             // 
             this.Description9.Location = new System.Drawing.Point(10, 336);
-            this.Description9.Size = new System.Drawing.Size(200, 20);
+            this.Description9.Size = new System.Drawing.Size(160, 20);
             this.Description9.ReadOnly = true;
             this.Description9.Text = "2.8 ICC and terminal have different application versions";
             // 
             // IacDenial9
             // 
-            this.IacDenial9.Location = new System.Drawing.Point(215, 336);
+            this.IacDenial9.Location = new System.Drawing.Point(175, 336);
             this.IacDenial9.Size = new System.Drawing.Size(20, 20);
             this.IacDenial9.TabIndex = 0;
             this.IacDenial9.Enabled = false;
             // 
             // IacDefault9
             // 
-            this.IacDefault9.Location = new System.Drawing.Point(240, 336);
+            this.IacDefault9.Location = new System.Drawing.Point(200, 336);
             this.IacDefault9.Size = new System.Drawing.Size(20, 20);
             this.IacDefault9.TabIndex = 0;
             this.IacDefault9.Enabled = false;
             // 
             // IacOnline9
             // 
-            this.IacOnline9.Location = new System.Drawing.Point(265, 336);
+            this.IacOnline9.Location = new System.Drawing.Point(225, 336);
             this.IacOnline9.Size = new System.Drawing.Size(20, 20);
             this.IacOnline9.TabIndex = 0;
             this.IacOnline9.Enabled = false;
             // 
             // TacDenial9
             // 
-            this.TacDenial9.Location = new System.Drawing.Point(295, 336);
+            this.TacDenial9.Location = new System.Drawing.Point(255, 336);
             this.TacDenial9.Size = new System.Drawing.Size(20, 20);
             this.TacDenial9.TabIndex = 0;
             this.TacDenial9.CheckedChanged += new System.EventHandler(this.TacDenial9_CheckedChanged);
             // 
             // TacDefault9
             // 
-            this.TacDefault9.Location = new System.Drawing.Point(320, 336);
+            this.TacDefault9.Location = new System.Drawing.Point(280, 336);
             this.TacDefault9.Size = new System.Drawing.Size(20, 20);
             this.TacDefault9.TabIndex = 0;
             this.TacDefault9.CheckedChanged += new System.EventHandler(this.TacDefault9_CheckedChanged);
             // 
             // TacOnline9
             // 
-            this.TacOnline9.Location = new System.Drawing.Point(345, 336);
+            this.TacOnline9.Location = new System.Drawing.Point(305, 336);
             this.TacOnline9.Size = new System.Drawing.Size(20, 20);
             this.TacOnline9.TabIndex = 0;
             this.TacOnline9.CheckedChanged += new System.EventHandler(this.TacOnline9_CheckedChanged);
             // 
             // TVRterminal9
             // 
-            this.TVRterminal9.Location = new System.Drawing.Point(380, 336);
+            this.TVRterminal9.Location = new System.Drawing.Point(340, 336);
             this.TVRterminal9.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal9.TabIndex = 0;
             this.TVRterminal9.Enabled = false;
@@ -3387,55 +3387,55 @@ namespace TorteRix
             // Description10
             // 
             this.Description10.Location = new System.Drawing.Point(10, 358);
-            this.Description10.Size = new System.Drawing.Size(200, 20);
+            this.Description10.Size = new System.Drawing.Size(160, 20);
             this.Description10.ReadOnly = true;
             this.Description10.Text = "2.7 Expired application";
             // 
             // IacDenial10
             // 
-            this.IacDenial10.Location = new System.Drawing.Point(215, 358);
+            this.IacDenial10.Location = new System.Drawing.Point(175, 358);
             this.IacDenial10.Size = new System.Drawing.Size(20, 20);
             this.IacDenial10.TabIndex = 0;
             this.IacDenial10.Enabled = false;
             // 
             // IacDefault10
             // 
-            this.IacDefault10.Location = new System.Drawing.Point(240, 358);
+            this.IacDefault10.Location = new System.Drawing.Point(200, 358);
             this.IacDefault10.Size = new System.Drawing.Size(20, 20);
             this.IacDefault10.TabIndex = 0;
             this.IacDefault10.Enabled = false;
             // 
             // IacOnline10
             // 
-            this.IacOnline10.Location = new System.Drawing.Point(265, 358);
+            this.IacOnline10.Location = new System.Drawing.Point(225, 358);
             this.IacOnline10.Size = new System.Drawing.Size(20, 20);
             this.IacOnline10.TabIndex = 0;
             this.IacOnline10.Enabled = false;
             // 
             // TacDenial10
             // 
-            this.TacDenial10.Location = new System.Drawing.Point(295, 358);
+            this.TacDenial10.Location = new System.Drawing.Point(255, 358);
             this.TacDenial10.Size = new System.Drawing.Size(20, 20);
             this.TacDenial10.TabIndex = 0;
             this.TacDenial10.CheckedChanged += new System.EventHandler(this.TacDenial10_CheckedChanged);
             // 
             // TacDefault10
             // 
-            this.TacDefault10.Location = new System.Drawing.Point(320, 358);
+            this.TacDefault10.Location = new System.Drawing.Point(280, 358);
             this.TacDefault10.Size = new System.Drawing.Size(20, 20);
             this.TacDefault10.TabIndex = 0;
             this.TacDefault10.CheckedChanged += new System.EventHandler(this.TacDefault10_CheckedChanged);
             // 
             // TacOnline10
             // 
-            this.TacOnline10.Location = new System.Drawing.Point(345, 358);
+            this.TacOnline10.Location = new System.Drawing.Point(305, 358);
             this.TacOnline10.Size = new System.Drawing.Size(20, 20);
             this.TacOnline10.TabIndex = 0;
             this.TacOnline10.CheckedChanged += new System.EventHandler(this.TacOnline10_CheckedChanged);
             // 
             // TVRterminal10
             // 
-            this.TVRterminal10.Location = new System.Drawing.Point(380, 358);
+            this.TVRterminal10.Location = new System.Drawing.Point(340, 358);
             this.TVRterminal10.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal10.TabIndex = 0;
             this.TVRterminal10.Enabled = false;
@@ -3443,55 +3443,55 @@ namespace TorteRix
             // Description11
             // 
             this.Description11.Location = new System.Drawing.Point(10, 380);
-            this.Description11.Size = new System.Drawing.Size(200, 20);
+            this.Description11.Size = new System.Drawing.Size(160, 20);
             this.Description11.ReadOnly = true;
             this.Description11.Text = "2.6 Application not yet effective";
             // 
             // IacDenial11
             // 
-            this.IacDenial11.Location = new System.Drawing.Point(215, 380);
+            this.IacDenial11.Location = new System.Drawing.Point(175, 380);
             this.IacDenial11.Size = new System.Drawing.Size(20, 20);
             this.IacDenial11.TabIndex = 0;
             this.IacDenial11.Enabled = false;
             // 
             // IacDefault11
             // 
-            this.IacDefault11.Location = new System.Drawing.Point(240, 380);
+            this.IacDefault11.Location = new System.Drawing.Point(200, 380);
             this.IacDefault11.Size = new System.Drawing.Size(20, 20);
             this.IacDefault11.TabIndex = 0;
             this.IacDefault11.Enabled = false;
             // 
             // IacOnline11
             // 
-            this.IacOnline11.Location = new System.Drawing.Point(265, 380);
+            this.IacOnline11.Location = new System.Drawing.Point(225, 380);
             this.IacOnline11.Size = new System.Drawing.Size(20, 20);
             this.IacOnline11.TabIndex = 0;
             this.IacOnline11.Enabled = false;
             // 
             // TacDenial11
             // 
-            this.TacDenial11.Location = new System.Drawing.Point(295, 380);
+            this.TacDenial11.Location = new System.Drawing.Point(255, 380);
             this.TacDenial11.Size = new System.Drawing.Size(20, 20);
             this.TacDenial11.TabIndex = 0;
             this.TacDenial11.CheckedChanged += new System.EventHandler(this.TacDenial11_CheckedChanged);
             // 
             // TacDefault11
             // 
-            this.TacDefault11.Location = new System.Drawing.Point(320, 380);
+            this.TacDefault11.Location = new System.Drawing.Point(280, 380);
             this.TacDefault11.Size = new System.Drawing.Size(20, 20);
             this.TacDefault11.TabIndex = 0;
             this.TacDefault11.CheckedChanged += new System.EventHandler(this.TacDefault11_CheckedChanged);
             // 
             // TacOnline11
             // 
-            this.TacOnline11.Location = new System.Drawing.Point(345, 380);
+            this.TacOnline11.Location = new System.Drawing.Point(305, 380);
             this.TacOnline11.Size = new System.Drawing.Size(20, 20);
             this.TacOnline11.TabIndex = 0;
             this.TacOnline11.CheckedChanged += new System.EventHandler(this.TacOnline11_CheckedChanged);
             // 
             // TVRterminal11
             // 
-            this.TVRterminal11.Location = new System.Drawing.Point(380, 380);
+            this.TVRterminal11.Location = new System.Drawing.Point(340, 380);
             this.TVRterminal11.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal11.TabIndex = 0;
             this.TVRterminal11.Enabled = false;
@@ -3499,55 +3499,55 @@ namespace TorteRix
             // Description12
             // 
             this.Description12.Location = new System.Drawing.Point(10, 402);
-            this.Description12.Size = new System.Drawing.Size(200, 20);
+            this.Description12.Size = new System.Drawing.Size(160, 20);
             this.Description12.ReadOnly = true;
             this.Description12.Text = "2.5 Requested service not allowed for card product";
             // 
             // IacDenial12
             // 
-            this.IacDenial12.Location = new System.Drawing.Point(215, 402);
+            this.IacDenial12.Location = new System.Drawing.Point(175, 402);
             this.IacDenial12.Size = new System.Drawing.Size(20, 20);
             this.IacDenial12.TabIndex = 0;
             this.IacDenial12.Enabled = false;
             // 
             // IacDefault12
             // 
-            this.IacDefault12.Location = new System.Drawing.Point(240, 402);
+            this.IacDefault12.Location = new System.Drawing.Point(200, 402);
             this.IacDefault12.Size = new System.Drawing.Size(20, 20);
             this.IacDefault12.TabIndex = 0;
             this.IacDefault12.Enabled = false;
             // 
             // IacOnline12
             // 
-            this.IacOnline12.Location = new System.Drawing.Point(265, 402);
+            this.IacOnline12.Location = new System.Drawing.Point(225, 402);
             this.IacOnline12.Size = new System.Drawing.Size(20, 20);
             this.IacOnline12.TabIndex = 0;
             this.IacOnline12.Enabled = false;
             // 
             // TacDenial12
             // 
-            this.TacDenial12.Location = new System.Drawing.Point(295, 402);
+            this.TacDenial12.Location = new System.Drawing.Point(255, 402);
             this.TacDenial12.Size = new System.Drawing.Size(20, 20);
             this.TacDenial12.TabIndex = 0;
             this.TacDenial12.CheckedChanged += new System.EventHandler(this.TacDenial12_CheckedChanged);
             // 
             // TacDefault12
             // 
-            this.TacDefault12.Location = new System.Drawing.Point(320, 402);
+            this.TacDefault12.Location = new System.Drawing.Point(280, 402);
             this.TacDefault12.Size = new System.Drawing.Size(20, 20);
             this.TacDefault12.TabIndex = 0;
             this.TacDefault12.CheckedChanged += new System.EventHandler(this.TacDefault12_CheckedChanged);
             // 
             // TacOnline12
             // 
-            this.TacOnline12.Location = new System.Drawing.Point(345, 402);
+            this.TacOnline12.Location = new System.Drawing.Point(305, 402);
             this.TacOnline12.Size = new System.Drawing.Size(20, 20);
             this.TacOnline12.TabIndex = 0;
             this.TacOnline12.CheckedChanged += new System.EventHandler(this.TacOnline12_CheckedChanged);
             // 
             // TVRterminal12
             // 
-            this.TVRterminal12.Location = new System.Drawing.Point(380, 402);
+            this.TVRterminal12.Location = new System.Drawing.Point(340, 402);
             this.TVRterminal12.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal12.TabIndex = 0;
             this.TVRterminal12.Enabled = false;
@@ -3555,55 +3555,55 @@ namespace TorteRix
             // Description13
             // 
             this.Description13.Location = new System.Drawing.Point(10, 424);
-            this.Description13.Size = new System.Drawing.Size(200, 20);
+            this.Description13.Size = new System.Drawing.Size(160, 20);
             this.Description13.ReadOnly = true;
             this.Description13.Text = "2.4 New card";
             // 
             // IacDenial13
             // 
-            this.IacDenial13.Location = new System.Drawing.Point(215, 424);
+            this.IacDenial13.Location = new System.Drawing.Point(175, 424);
             this.IacDenial13.Size = new System.Drawing.Size(20, 20);
             this.IacDenial13.TabIndex = 0;
             this.IacDenial13.Enabled = false;
             // 
             // IacDefault13
             // 
-            this.IacDefault13.Location = new System.Drawing.Point(240, 424);
+            this.IacDefault13.Location = new System.Drawing.Point(200, 424);
             this.IacDefault13.Size = new System.Drawing.Size(20, 20);
             this.IacDefault13.TabIndex = 0;
             this.IacDefault13.Enabled = false;
             // 
             // IacOnline13
             // 
-            this.IacOnline13.Location = new System.Drawing.Point(265, 424);
+            this.IacOnline13.Location = new System.Drawing.Point(225, 424);
             this.IacOnline13.Size = new System.Drawing.Size(20, 20);
             this.IacOnline13.TabIndex = 0;
             this.IacOnline13.Enabled = false;
             // 
             // TacDenial13
             // 
-            this.TacDenial13.Location = new System.Drawing.Point(295, 424);
+            this.TacDenial13.Location = new System.Drawing.Point(255, 424);
             this.TacDenial13.Size = new System.Drawing.Size(20, 20);
             this.TacDenial13.TabIndex = 0;
             this.TacDenial13.CheckedChanged += new System.EventHandler(this.TacDenial13_CheckedChanged);
             // 
             // TacDefault13
             // 
-            this.TacDefault13.Location = new System.Drawing.Point(320, 424);
+            this.TacDefault13.Location = new System.Drawing.Point(280, 424);
             this.TacDefault13.Size = new System.Drawing.Size(20, 20);
             this.TacDefault13.TabIndex = 0;
             this.TacDefault13.CheckedChanged += new System.EventHandler(this.TacDefault13_CheckedChanged);
             // 
             // TacOnline13
             // 
-            this.TacOnline13.Location = new System.Drawing.Point(345, 424);
+            this.TacOnline13.Location = new System.Drawing.Point(305, 424);
             this.TacOnline13.Size = new System.Drawing.Size(20, 20);
             this.TacOnline13.TabIndex = 0;
             this.TacOnline13.CheckedChanged += new System.EventHandler(this.TacOnline13_CheckedChanged);
             // 
             // TVRterminal13
             // 
-            this.TVRterminal13.Location = new System.Drawing.Point(380, 424);
+            this.TVRterminal13.Location = new System.Drawing.Point(340, 424);
             this.TVRterminal13.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal13.TabIndex = 0;
             this.TVRterminal13.Enabled = false;
@@ -3611,55 +3611,55 @@ namespace TorteRix
             // Description14
             // 
             this.Description14.Location = new System.Drawing.Point(10, 446);
-            this.Description14.Size = new System.Drawing.Size(200, 20);
+            this.Description14.Size = new System.Drawing.Size(160, 20);
             this.Description14.ReadOnly = true;
             this.Description14.Text = "2.3 RFU";
             // 
             // IacDenial14
             // 
-            this.IacDenial14.Location = new System.Drawing.Point(215, 446);
+            this.IacDenial14.Location = new System.Drawing.Point(175, 446);
             this.IacDenial14.Size = new System.Drawing.Size(20, 20);
             this.IacDenial14.TabIndex = 0;
             this.IacDenial14.Enabled = false;
             // 
             // IacDefault14
             // 
-            this.IacDefault14.Location = new System.Drawing.Point(240, 446);
+            this.IacDefault14.Location = new System.Drawing.Point(200, 446);
             this.IacDefault14.Size = new System.Drawing.Size(20, 20);
             this.IacDefault14.TabIndex = 0;
             this.IacDefault14.Enabled = false;
             // 
             // IacOnline14
             // 
-            this.IacOnline14.Location = new System.Drawing.Point(265, 446);
+            this.IacOnline14.Location = new System.Drawing.Point(225, 446);
             this.IacOnline14.Size = new System.Drawing.Size(20, 20);
             this.IacOnline14.TabIndex = 0;
             this.IacOnline14.Enabled = false;
             // 
             // TacDenial14
             // 
-            this.TacDenial14.Location = new System.Drawing.Point(295, 446);
+            this.TacDenial14.Location = new System.Drawing.Point(255, 446);
             this.TacDenial14.Size = new System.Drawing.Size(20, 20);
             this.TacDenial14.TabIndex = 0;
             this.TacDenial14.CheckedChanged += new System.EventHandler(this.TacDenial14_CheckedChanged);
             // 
             // TacDefault14
             // 
-            this.TacDefault14.Location = new System.Drawing.Point(320, 446);
+            this.TacDefault14.Location = new System.Drawing.Point(280, 446);
             this.TacDefault14.Size = new System.Drawing.Size(20, 20);
             this.TacDefault14.TabIndex = 0;
             this.TacDefault14.CheckedChanged += new System.EventHandler(this.TacDefault14_CheckedChanged);
             // 
             // TacOnline14
             // 
-            this.TacOnline14.Location = new System.Drawing.Point(345, 446);
+            this.TacOnline14.Location = new System.Drawing.Point(305, 446);
             this.TacOnline14.Size = new System.Drawing.Size(20, 20);
             this.TacOnline14.TabIndex = 0;
             this.TacOnline14.CheckedChanged += new System.EventHandler(this.TacOnline14_CheckedChanged);
             // 
             // TVRterminal14
             // 
-            this.TVRterminal14.Location = new System.Drawing.Point(380, 446);
+            this.TVRterminal14.Location = new System.Drawing.Point(340, 446);
             this.TVRterminal14.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal14.TabIndex = 0;
             this.TVRterminal14.Enabled = false;
@@ -3667,55 +3667,55 @@ namespace TorteRix
             // Description15
             // 
             this.Description15.Location = new System.Drawing.Point(10, 468);
-            this.Description15.Size = new System.Drawing.Size(200, 20);
+            this.Description15.Size = new System.Drawing.Size(160, 20);
             this.Description15.ReadOnly = true;
             this.Description15.Text = "2.2 RFU";
             // 
             // IacDenial15
             // 
-            this.IacDenial15.Location = new System.Drawing.Point(215, 468);
+            this.IacDenial15.Location = new System.Drawing.Point(175, 468);
             this.IacDenial15.Size = new System.Drawing.Size(20, 20);
             this.IacDenial15.TabIndex = 0;
             this.IacDenial15.Enabled = false;
             // 
             // IacDefault15
             // 
-            this.IacDefault15.Location = new System.Drawing.Point(240, 468);
+            this.IacDefault15.Location = new System.Drawing.Point(200, 468);
             this.IacDefault15.Size = new System.Drawing.Size(20, 20);
             this.IacDefault15.TabIndex = 0;
             this.IacDefault15.Enabled = false;
             // 
             // IacOnline15
             // 
-            this.IacOnline15.Location = new System.Drawing.Point(265, 468);
+            this.IacOnline15.Location = new System.Drawing.Point(225, 468);
             this.IacOnline15.Size = new System.Drawing.Size(20, 20);
             this.IacOnline15.TabIndex = 0;
             this.IacOnline15.Enabled = false;
             // 
             // TacDenial15
             // 
-            this.TacDenial15.Location = new System.Drawing.Point(295, 468);
+            this.TacDenial15.Location = new System.Drawing.Point(255, 468);
             this.TacDenial15.Size = new System.Drawing.Size(20, 20);
             this.TacDenial15.TabIndex = 0;
             this.TacDenial15.CheckedChanged += new System.EventHandler(this.TacDenial15_CheckedChanged);
             // 
             // TacDefault15
             // 
-            this.TacDefault15.Location = new System.Drawing.Point(320, 468);
+            this.TacDefault15.Location = new System.Drawing.Point(280, 468);
             this.TacDefault15.Size = new System.Drawing.Size(20, 20);
             this.TacDefault15.TabIndex = 0;
             this.TacDefault15.CheckedChanged += new System.EventHandler(this.TacDefault15_CheckedChanged);
             // 
             // TacOnline15
             // 
-            this.TacOnline15.Location = new System.Drawing.Point(345, 468);
+            this.TacOnline15.Location = new System.Drawing.Point(305, 468);
             this.TacOnline15.Size = new System.Drawing.Size(20, 20);
             this.TacOnline15.TabIndex = 0;
             this.TacOnline15.CheckedChanged += new System.EventHandler(this.TacOnline15_CheckedChanged);
             // 
             // TVRterminal15
             // 
-            this.TVRterminal15.Location = new System.Drawing.Point(380, 468);
+            this.TVRterminal15.Location = new System.Drawing.Point(340, 468);
             this.TVRterminal15.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal15.TabIndex = 0;
             this.TVRterminal15.Enabled = false;
@@ -3723,55 +3723,55 @@ namespace TorteRix
             // Description16
             // 
             this.Description16.Location = new System.Drawing.Point(10, 490);
-            this.Description16.Size = new System.Drawing.Size(200, 20);
+            this.Description16.Size = new System.Drawing.Size(160, 20);
             this.Description16.ReadOnly = true;
             this.Description16.Text = "2.1 RFU";
             // 
             // IacDenial16
             // 
-            this.IacDenial16.Location = new System.Drawing.Point(215, 490);
+            this.IacDenial16.Location = new System.Drawing.Point(175, 490);
             this.IacDenial16.Size = new System.Drawing.Size(20, 20);
             this.IacDenial16.TabIndex = 0;
             this.IacDenial16.Enabled = false;
             // 
             // IacDefault16
             // 
-            this.IacDefault16.Location = new System.Drawing.Point(240, 490);
+            this.IacDefault16.Location = new System.Drawing.Point(200, 490);
             this.IacDefault16.Size = new System.Drawing.Size(20, 20);
             this.IacDefault16.TabIndex = 0;
             this.IacDefault16.Enabled = false;
             // 
             // IacOnline16
             // 
-            this.IacOnline16.Location = new System.Drawing.Point(265, 490);
+            this.IacOnline16.Location = new System.Drawing.Point(225, 490);
             this.IacOnline16.Size = new System.Drawing.Size(20, 20);
             this.IacOnline16.TabIndex = 0;
             this.IacOnline16.Enabled = false;
             // 
             // TacDenial16
             // 
-            this.TacDenial16.Location = new System.Drawing.Point(295, 490);
+            this.TacDenial16.Location = new System.Drawing.Point(255, 490);
             this.TacDenial16.Size = new System.Drawing.Size(20, 20);
             this.TacDenial16.TabIndex = 0;
             this.TacDenial16.CheckedChanged += new System.EventHandler(this.TacDenial16_CheckedChanged);
             // 
             // TacDefault16
             // 
-            this.TacDefault16.Location = new System.Drawing.Point(320, 490);
+            this.TacDefault16.Location = new System.Drawing.Point(280, 490);
             this.TacDefault16.Size = new System.Drawing.Size(20, 20);
             this.TacDefault16.TabIndex = 0;
             this.TacDefault16.CheckedChanged += new System.EventHandler(this.TacDefault16_CheckedChanged);
             // 
             // TacOnline16
             // 
-            this.TacOnline16.Location = new System.Drawing.Point(345, 490);
+            this.TacOnline16.Location = new System.Drawing.Point(305, 490);
             this.TacOnline16.Size = new System.Drawing.Size(20, 20);
             this.TacOnline16.TabIndex = 0;
             this.TacOnline16.CheckedChanged += new System.EventHandler(this.TacOnline16_CheckedChanged);
             // 
             // TVRterminal16
             // 
-            this.TVRterminal16.Location = new System.Drawing.Point(380, 490);
+            this.TVRterminal16.Location = new System.Drawing.Point(340, 490);
             this.TVRterminal16.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal16.TabIndex = 0;
             this.TVRterminal16.Enabled = false;
@@ -3779,55 +3779,55 @@ namespace TorteRix
             // Description17
             // 
             this.Description17.Location = new System.Drawing.Point(10, 512);
-            this.Description17.Size = new System.Drawing.Size(200, 20);
+            this.Description17.Size = new System.Drawing.Size(160, 20);
             this.Description17.ReadOnly = true;
             this.Description17.Text = "3.8 Cardholder verification was not successful";
             // 
             // IacDenial17
             // 
-            this.IacDenial17.Location = new System.Drawing.Point(215, 512);
+            this.IacDenial17.Location = new System.Drawing.Point(175, 512);
             this.IacDenial17.Size = new System.Drawing.Size(20, 20);
             this.IacDenial17.TabIndex = 0;
             this.IacDenial17.Enabled = false;
             // 
             // IacDefault17
             // 
-            this.IacDefault17.Location = new System.Drawing.Point(240, 512);
+            this.IacDefault17.Location = new System.Drawing.Point(200, 512);
             this.IacDefault17.Size = new System.Drawing.Size(20, 20);
             this.IacDefault17.TabIndex = 0;
             this.IacDefault17.Enabled = false;
             // 
             // IacOnline17
             // 
-            this.IacOnline17.Location = new System.Drawing.Point(265, 512);
+            this.IacOnline17.Location = new System.Drawing.Point(225, 512);
             this.IacOnline17.Size = new System.Drawing.Size(20, 20);
             this.IacOnline17.TabIndex = 0;
             this.IacOnline17.Enabled = false;
             // 
             // TacDenial17
             // 
-            this.TacDenial17.Location = new System.Drawing.Point(295, 512);
+            this.TacDenial17.Location = new System.Drawing.Point(255, 512);
             this.TacDenial17.Size = new System.Drawing.Size(20, 20);
             this.TacDenial17.TabIndex = 0;
             this.TacDenial17.CheckedChanged += new System.EventHandler(this.TacDenial17_CheckedChanged);
             // 
             // TacDefault17
             // 
-            this.TacDefault17.Location = new System.Drawing.Point(320, 512);
+            this.TacDefault17.Location = new System.Drawing.Point(280, 512);
             this.TacDefault17.Size = new System.Drawing.Size(20, 20);
             this.TacDefault17.TabIndex = 0;
             this.TacDefault17.CheckedChanged += new System.EventHandler(this.TacDefault17_CheckedChanged);
             // 
             // TacOnline17
             // 
-            this.TacOnline17.Location = new System.Drawing.Point(345, 512);
+            this.TacOnline17.Location = new System.Drawing.Point(305, 512);
             this.TacOnline17.Size = new System.Drawing.Size(20, 20);
             this.TacOnline17.TabIndex = 0;
             this.TacOnline17.CheckedChanged += new System.EventHandler(this.TacOnline17_CheckedChanged);
             // 
             // TVRterminal17
             // 
-            this.TVRterminal17.Location = new System.Drawing.Point(380, 512);
+            this.TVRterminal17.Location = new System.Drawing.Point(340, 512);
             this.TVRterminal17.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal17.TabIndex = 0;
             this.TVRterminal17.Enabled = false;
@@ -3835,55 +3835,55 @@ namespace TorteRix
             // Description18
             // 
             this.Description18.Location = new System.Drawing.Point(10, 534);
-            this.Description18.Size = new System.Drawing.Size(200, 20);
+            this.Description18.Size = new System.Drawing.Size(160, 20);
             this.Description18.ReadOnly = true;
             this.Description18.Text = "3.7 Unrecognised CVM";
             // 
             // IacDenial18
             // 
-            this.IacDenial18.Location = new System.Drawing.Point(215, 534);
+            this.IacDenial18.Location = new System.Drawing.Point(175, 534);
             this.IacDenial18.Size = new System.Drawing.Size(20, 20);
             this.IacDenial18.TabIndex = 0;
             this.IacDenial18.Enabled = false;
             // 
             // IacDefault18
             // 
-            this.IacDefault18.Location = new System.Drawing.Point(240, 534);
+            this.IacDefault18.Location = new System.Drawing.Point(200, 534);
             this.IacDefault18.Size = new System.Drawing.Size(20, 20);
             this.IacDefault18.TabIndex = 0;
             this.IacDefault18.Enabled = false;
             // 
             // IacOnline18
             // 
-            this.IacOnline18.Location = new System.Drawing.Point(265, 534);
+            this.IacOnline18.Location = new System.Drawing.Point(225, 534);
             this.IacOnline18.Size = new System.Drawing.Size(20, 20);
             this.IacOnline18.TabIndex = 0;
             this.IacOnline18.Enabled = false;
             // 
             // TacDenial18
             // 
-            this.TacDenial18.Location = new System.Drawing.Point(295, 534);
+            this.TacDenial18.Location = new System.Drawing.Point(255, 534);
             this.TacDenial18.Size = new System.Drawing.Size(20, 20);
             this.TacDenial18.TabIndex = 0;
             this.TacDenial18.CheckedChanged += new System.EventHandler(this.TacDenial18_CheckedChanged);
             // 
             // TacDefault18
             // 
-            this.TacDefault18.Location = new System.Drawing.Point(320, 534);
+            this.TacDefault18.Location = new System.Drawing.Point(280, 534);
             this.TacDefault18.Size = new System.Drawing.Size(20, 20);
             this.TacDefault18.TabIndex = 0;
             this.TacDefault18.CheckedChanged += new System.EventHandler(this.TacDefault18_CheckedChanged);
             // 
             // TacOnline18
             // 
-            this.TacOnline18.Location = new System.Drawing.Point(345, 534);
+            this.TacOnline18.Location = new System.Drawing.Point(305, 534);
             this.TacOnline18.Size = new System.Drawing.Size(20, 20);
             this.TacOnline18.TabIndex = 0;
             this.TacOnline18.CheckedChanged += new System.EventHandler(this.TacOnline18_CheckedChanged);
             // 
             // TVRterminal18
             // 
-            this.TVRterminal18.Location = new System.Drawing.Point(380, 534);
+            this.TVRterminal18.Location = new System.Drawing.Point(340, 534);
             this.TVRterminal18.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal18.TabIndex = 0;
             this.TVRterminal18.Enabled = false;
@@ -3891,55 +3891,55 @@ namespace TorteRix
             // Description19
             // 
             this.Description19.Location = new System.Drawing.Point(10, 556);
-            this.Description19.Size = new System.Drawing.Size(200, 20);
+            this.Description19.Size = new System.Drawing.Size(160, 20);
             this.Description19.ReadOnly = true;
             this.Description19.Text = "3.6 PIN Try Limit exceeded";
             // 
             // IacDenial19
             // 
-            this.IacDenial19.Location = new System.Drawing.Point(215, 556);
+            this.IacDenial19.Location = new System.Drawing.Point(175, 556);
             this.IacDenial19.Size = new System.Drawing.Size(20, 20);
             this.IacDenial19.TabIndex = 0;
             this.IacDenial19.Enabled = false;
             // 
             // IacDefault19
             // 
-            this.IacDefault19.Location = new System.Drawing.Point(240, 556);
+            this.IacDefault19.Location = new System.Drawing.Point(200, 556);
             this.IacDefault19.Size = new System.Drawing.Size(20, 20);
             this.IacDefault19.TabIndex = 0;
             this.IacDefault19.Enabled = false;
             // 
             // IacOnline19
             // 
-            this.IacOnline19.Location = new System.Drawing.Point(265, 556);
+            this.IacOnline19.Location = new System.Drawing.Point(225, 556);
             this.IacOnline19.Size = new System.Drawing.Size(20, 20);
             this.IacOnline19.TabIndex = 0;
             this.IacOnline19.Enabled = false;
             // 
             // TacDenial19
             // 
-            this.TacDenial19.Location = new System.Drawing.Point(295, 556);
+            this.TacDenial19.Location = new System.Drawing.Point(255, 556);
             this.TacDenial19.Size = new System.Drawing.Size(20, 20);
             this.TacDenial19.TabIndex = 0;
             this.TacDenial19.CheckedChanged += new System.EventHandler(this.TacDenial19_CheckedChanged);
             // 
             // TacDefault19
             // 
-            this.TacDefault19.Location = new System.Drawing.Point(320, 556);
+            this.TacDefault19.Location = new System.Drawing.Point(280, 556);
             this.TacDefault19.Size = new System.Drawing.Size(20, 20);
             this.TacDefault19.TabIndex = 0;
             this.TacDefault19.CheckedChanged += new System.EventHandler(this.TacDefault19_CheckedChanged);
             // 
             // TacOnline19
             // 
-            this.TacOnline19.Location = new System.Drawing.Point(345, 556);
+            this.TacOnline19.Location = new System.Drawing.Point(305, 556);
             this.TacOnline19.Size = new System.Drawing.Size(20, 20);
             this.TacOnline19.TabIndex = 0;
             this.TacOnline19.CheckedChanged += new System.EventHandler(this.TacOnline19_CheckedChanged);
             // 
             // TVRterminal19
             // 
-            this.TVRterminal19.Location = new System.Drawing.Point(380, 556);
+            this.TVRterminal19.Location = new System.Drawing.Point(340, 556);
             this.TVRterminal19.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal19.TabIndex = 0;
             this.TVRterminal19.Enabled = false;
@@ -3947,55 +3947,55 @@ namespace TorteRix
             // Description20
             // 
             this.Description20.Location = new System.Drawing.Point(10, 578);
-            this.Description20.Size = new System.Drawing.Size(200, 20);
+            this.Description20.Size = new System.Drawing.Size(160, 20);
             this.Description20.ReadOnly = true;
             this.Description20.Text = "3.5 PIN entry required and PIN pad not present or not working";
             // 
             // IacDenial20
             // 
-            this.IacDenial20.Location = new System.Drawing.Point(215, 578);
+            this.IacDenial20.Location = new System.Drawing.Point(175, 578);
             this.IacDenial20.Size = new System.Drawing.Size(20, 20);
             this.IacDenial20.TabIndex = 0;
             this.IacDenial20.Enabled = false;
             // 
             // IacDefault20
             // 
-            this.IacDefault20.Location = new System.Drawing.Point(240, 578);
+            this.IacDefault20.Location = new System.Drawing.Point(200, 578);
             this.IacDefault20.Size = new System.Drawing.Size(20, 20);
             this.IacDefault20.TabIndex = 0;
             this.IacDefault20.Enabled = false;
             // 
             // IacOnline20
             // 
-            this.IacOnline20.Location = new System.Drawing.Point(265, 578);
+            this.IacOnline20.Location = new System.Drawing.Point(225, 578);
             this.IacOnline20.Size = new System.Drawing.Size(20, 20);
             this.IacOnline20.TabIndex = 0;
             this.IacOnline20.Enabled = false;
             // 
             // TacDenial20
             // 
-            this.TacDenial20.Location = new System.Drawing.Point(295, 578);
+            this.TacDenial20.Location = new System.Drawing.Point(255, 578);
             this.TacDenial20.Size = new System.Drawing.Size(20, 20);
             this.TacDenial20.TabIndex = 0;
             this.TacDenial20.CheckedChanged += new System.EventHandler(this.TacDenial20_CheckedChanged);
             // 
             // TacDefault20
             // 
-            this.TacDefault20.Location = new System.Drawing.Point(320, 578);
+            this.TacDefault20.Location = new System.Drawing.Point(280, 578);
             this.TacDefault20.Size = new System.Drawing.Size(20, 20);
             this.TacDefault20.TabIndex = 0;
             this.TacDefault20.CheckedChanged += new System.EventHandler(this.TacDefault20_CheckedChanged);
             // 
             // TacOnline20
             // 
-            this.TacOnline20.Location = new System.Drawing.Point(345, 578);
+            this.TacOnline20.Location = new System.Drawing.Point(305, 578);
             this.TacOnline20.Size = new System.Drawing.Size(20, 20);
             this.TacOnline20.TabIndex = 0;
             this.TacOnline20.CheckedChanged += new System.EventHandler(this.TacOnline20_CheckedChanged);
             // 
             // TVRterminal20
             // 
-            this.TVRterminal20.Location = new System.Drawing.Point(380, 578);
+            this.TVRterminal20.Location = new System.Drawing.Point(340, 578);
             this.TVRterminal20.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal20.TabIndex = 0;
             this.TVRterminal20.Enabled = false;
@@ -4003,55 +4003,55 @@ namespace TorteRix
             // Description21
             // 
             this.Description21.Location = new System.Drawing.Point(10, 600);
-            this.Description21.Size = new System.Drawing.Size(200, 20);
+            this.Description21.Size = new System.Drawing.Size(160, 20);
             this.Description21.ReadOnly = true;
             this.Description21.Text = "3.4 PIN entry required, PIN pad present, but PIN was not entered";
             // 
             // IacDenial21
             // 
-            this.IacDenial21.Location = new System.Drawing.Point(215, 600);
+            this.IacDenial21.Location = new System.Drawing.Point(175, 600);
             this.IacDenial21.Size = new System.Drawing.Size(20, 20);
             this.IacDenial21.TabIndex = 0;
             this.IacDenial21.Enabled = false;
             // 
             // IacDefault21
             // 
-            this.IacDefault21.Location = new System.Drawing.Point(240, 600);
+            this.IacDefault21.Location = new System.Drawing.Point(200, 600);
             this.IacDefault21.Size = new System.Drawing.Size(20, 20);
             this.IacDefault21.TabIndex = 0;
             this.IacDefault21.Enabled = false;
             // 
             // IacOnline21
             // 
-            this.IacOnline21.Location = new System.Drawing.Point(265, 600);
+            this.IacOnline21.Location = new System.Drawing.Point(225, 600);
             this.IacOnline21.Size = new System.Drawing.Size(20, 20);
             this.IacOnline21.TabIndex = 0;
             this.IacOnline21.Enabled = false;
             // 
             // TacDenial21
             // 
-            this.TacDenial21.Location = new System.Drawing.Point(295, 600);
+            this.TacDenial21.Location = new System.Drawing.Point(255, 600);
             this.TacDenial21.Size = new System.Drawing.Size(20, 20);
             this.TacDenial21.TabIndex = 0;
             this.TacDenial21.CheckedChanged += new System.EventHandler(this.TacDenial21_CheckedChanged);
             // 
             // TacDefault21
             // 
-            this.TacDefault21.Location = new System.Drawing.Point(320, 600);
+            this.TacDefault21.Location = new System.Drawing.Point(280, 600);
             this.TacDefault21.Size = new System.Drawing.Size(20, 20);
             this.TacDefault21.TabIndex = 0;
             this.TacDefault21.CheckedChanged += new System.EventHandler(this.TacDefault21_CheckedChanged);
             // 
             // TacOnline21
             // 
-            this.TacOnline21.Location = new System.Drawing.Point(345, 600);
+            this.TacOnline21.Location = new System.Drawing.Point(305, 600);
             this.TacOnline21.Size = new System.Drawing.Size(20, 20);
             this.TacOnline21.TabIndex = 0;
             this.TacOnline21.CheckedChanged += new System.EventHandler(this.TacOnline21_CheckedChanged);
             // 
             // TVRterminal21
             // 
-            this.TVRterminal21.Location = new System.Drawing.Point(380, 600);
+            this.TVRterminal21.Location = new System.Drawing.Point(340, 600);
             this.TVRterminal21.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal21.TabIndex = 0;
             this.TVRterminal21.Enabled = false;
@@ -4059,55 +4059,55 @@ namespace TorteRix
             // Description22
             // 
             this.Description22.Location = new System.Drawing.Point(10, 622);
-            this.Description22.Size = new System.Drawing.Size(200, 20);
+            this.Description22.Size = new System.Drawing.Size(160, 20);
             this.Description22.ReadOnly = true;
             this.Description22.Text = "3.3 Online PIN entered";
             // 
             // IacDenial22
             // 
-            this.IacDenial22.Location = new System.Drawing.Point(215, 622);
+            this.IacDenial22.Location = new System.Drawing.Point(175, 622);
             this.IacDenial22.Size = new System.Drawing.Size(20, 20);
             this.IacDenial22.TabIndex = 0;
             this.IacDenial22.Enabled = false;
             // 
             // IacDefault22
             // 
-            this.IacDefault22.Location = new System.Drawing.Point(240, 622);
+            this.IacDefault22.Location = new System.Drawing.Point(200, 622);
             this.IacDefault22.Size = new System.Drawing.Size(20, 20);
             this.IacDefault22.TabIndex = 0;
             this.IacDefault22.Enabled = false;
             // 
             // IacOnline22
             // 
-            this.IacOnline22.Location = new System.Drawing.Point(265, 622);
+            this.IacOnline22.Location = new System.Drawing.Point(225, 622);
             this.IacOnline22.Size = new System.Drawing.Size(20, 20);
             this.IacOnline22.TabIndex = 0;
             this.IacOnline22.Enabled = false;
             // 
             // TacDenial22
             // 
-            this.TacDenial22.Location = new System.Drawing.Point(295, 622);
+            this.TacDenial22.Location = new System.Drawing.Point(255, 622);
             this.TacDenial22.Size = new System.Drawing.Size(20, 20);
             this.TacDenial22.TabIndex = 0;
             this.TacDenial22.CheckedChanged += new System.EventHandler(this.TacDenial22_CheckedChanged);
             // 
             // TacDefault22
             // 
-            this.TacDefault22.Location = new System.Drawing.Point(320, 622);
+            this.TacDefault22.Location = new System.Drawing.Point(280, 622);
             this.TacDefault22.Size = new System.Drawing.Size(20, 20);
             this.TacDefault22.TabIndex = 0;
             this.TacDefault22.CheckedChanged += new System.EventHandler(this.TacDefault22_CheckedChanged);
             // 
             // TacOnline22
             // 
-            this.TacOnline22.Location = new System.Drawing.Point(345, 622);
+            this.TacOnline22.Location = new System.Drawing.Point(305, 622);
             this.TacOnline22.Size = new System.Drawing.Size(20, 20);
             this.TacOnline22.TabIndex = 0;
             this.TacOnline22.CheckedChanged += new System.EventHandler(this.TacOnline22_CheckedChanged);
             // 
             // TVRterminal22
             // 
-            this.TVRterminal22.Location = new System.Drawing.Point(380, 622);
+            this.TVRterminal22.Location = new System.Drawing.Point(340, 622);
             this.TVRterminal22.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal22.TabIndex = 0;
             this.TVRterminal22.Enabled = false;
@@ -4115,55 +4115,55 @@ namespace TorteRix
             // Description23
             // 
             this.Description23.Location = new System.Drawing.Point(10, 644);
-            this.Description23.Size = new System.Drawing.Size(200, 20);
+            this.Description23.Size = new System.Drawing.Size(160, 20);
             this.Description23.ReadOnly = true;
             this.Description23.Text = "3.2 RFU";
             // 
             // IacDenial23
             // 
-            this.IacDenial23.Location = new System.Drawing.Point(215, 644);
+            this.IacDenial23.Location = new System.Drawing.Point(175, 644);
             this.IacDenial23.Size = new System.Drawing.Size(20, 20);
             this.IacDenial23.TabIndex = 0;
             this.IacDenial23.Enabled = false;
             // 
             // IacDefault23
             // 
-            this.IacDefault23.Location = new System.Drawing.Point(240, 644);
+            this.IacDefault23.Location = new System.Drawing.Point(200, 644);
             this.IacDefault23.Size = new System.Drawing.Size(20, 20);
             this.IacDefault23.TabIndex = 0;
             this.IacDefault23.Enabled = false;
             // 
             // IacOnline23
             // 
-            this.IacOnline23.Location = new System.Drawing.Point(265, 644);
+            this.IacOnline23.Location = new System.Drawing.Point(225, 644);
             this.IacOnline23.Size = new System.Drawing.Size(20, 20);
             this.IacOnline23.TabIndex = 0;
             this.IacOnline23.Enabled = false;
             // 
             // TacDenial23
             // 
-            this.TacDenial23.Location = new System.Drawing.Point(295, 644);
+            this.TacDenial23.Location = new System.Drawing.Point(255, 644);
             this.TacDenial23.Size = new System.Drawing.Size(20, 20);
             this.TacDenial23.TabIndex = 0;
             this.TacDenial23.CheckedChanged += new System.EventHandler(this.TacDenial23_CheckedChanged);
             // 
             // TacDefault23
             // 
-            this.TacDefault23.Location = new System.Drawing.Point(320, 644);
+            this.TacDefault23.Location = new System.Drawing.Point(280, 644);
             this.TacDefault23.Size = new System.Drawing.Size(20, 20);
             this.TacDefault23.TabIndex = 0;
             this.TacDefault23.CheckedChanged += new System.EventHandler(this.TacDefault23_CheckedChanged);
             // 
             // TacOnline23
             // 
-            this.TacOnline23.Location = new System.Drawing.Point(345, 644);
+            this.TacOnline23.Location = new System.Drawing.Point(305, 644);
             this.TacOnline23.Size = new System.Drawing.Size(20, 20);
             this.TacOnline23.TabIndex = 0;
             this.TacOnline23.CheckedChanged += new System.EventHandler(this.TacOnline23_CheckedChanged);
             // 
             // TVRterminal23
             // 
-            this.TVRterminal23.Location = new System.Drawing.Point(380, 644);
+            this.TVRterminal23.Location = new System.Drawing.Point(340, 644);
             this.TVRterminal23.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal23.TabIndex = 0;
             this.TVRterminal23.Enabled = false;
@@ -4171,55 +4171,55 @@ namespace TorteRix
             // Description24
             // 
             this.Description24.Location = new System.Drawing.Point(10, 666);
-            this.Description24.Size = new System.Drawing.Size(200, 20);
+            this.Description24.Size = new System.Drawing.Size(160, 20);
             this.Description24.ReadOnly = true;
             this.Description24.Text = "3.1 RFU";
             // 
             // IacDenial24
             // 
-            this.IacDenial24.Location = new System.Drawing.Point(215, 666);
+            this.IacDenial24.Location = new System.Drawing.Point(175, 666);
             this.IacDenial24.Size = new System.Drawing.Size(20, 20);
             this.IacDenial24.TabIndex = 0;
             this.IacDenial24.Enabled = false;
             // 
             // IacDefault24
             // 
-            this.IacDefault24.Location = new System.Drawing.Point(240, 666);
+            this.IacDefault24.Location = new System.Drawing.Point(200, 666);
             this.IacDefault24.Size = new System.Drawing.Size(20, 20);
             this.IacDefault24.TabIndex = 0;
             this.IacDefault24.Enabled = false;
             // 
             // IacOnline24
             // 
-            this.IacOnline24.Location = new System.Drawing.Point(265, 666);
+            this.IacOnline24.Location = new System.Drawing.Point(225, 666);
             this.IacOnline24.Size = new System.Drawing.Size(20, 20);
             this.IacOnline24.TabIndex = 0;
             this.IacOnline24.Enabled = false;
             // 
             // TacDenial24
             // 
-            this.TacDenial24.Location = new System.Drawing.Point(295, 666);
+            this.TacDenial24.Location = new System.Drawing.Point(255, 666);
             this.TacDenial24.Size = new System.Drawing.Size(20, 20);
             this.TacDenial24.TabIndex = 0;
             this.TacDenial24.CheckedChanged += new System.EventHandler(this.TacDenial24_CheckedChanged);
             // 
             // TacDefault24
             // 
-            this.TacDefault24.Location = new System.Drawing.Point(320, 666);
+            this.TacDefault24.Location = new System.Drawing.Point(280, 666);
             this.TacDefault24.Size = new System.Drawing.Size(20, 20);
             this.TacDefault24.TabIndex = 0;
             this.TacDefault24.CheckedChanged += new System.EventHandler(this.TacDefault24_CheckedChanged);
             // 
             // TacOnline24
             // 
-            this.TacOnline24.Location = new System.Drawing.Point(345, 666);
+            this.TacOnline24.Location = new System.Drawing.Point(305, 666);
             this.TacOnline24.Size = new System.Drawing.Size(20, 20);
             this.TacOnline24.TabIndex = 0;
             this.TacOnline24.CheckedChanged += new System.EventHandler(this.TacOnline24_CheckedChanged);
             // 
             // TVRterminal24
             // 
-            this.TVRterminal24.Location = new System.Drawing.Point(380, 666);
+            this.TVRterminal24.Location = new System.Drawing.Point(340, 666);
             this.TVRterminal24.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal24.TabIndex = 0;
             this.TVRterminal24.Enabled = false;
@@ -4227,55 +4227,55 @@ namespace TorteRix
             // Description25
             // 
             this.Description25.Location = new System.Drawing.Point(10, 688);
-            this.Description25.Size = new System.Drawing.Size(200, 20);
+            this.Description25.Size = new System.Drawing.Size(160, 20);
             this.Description25.ReadOnly = true;
             this.Description25.Text = "4.8 Transaction exceeds floor limit";
             // 
             // IacDenial25
             // 
-            this.IacDenial25.Location = new System.Drawing.Point(215, 688);
+            this.IacDenial25.Location = new System.Drawing.Point(175, 688);
             this.IacDenial25.Size = new System.Drawing.Size(20, 20);
             this.IacDenial25.TabIndex = 0;
             this.IacDenial25.Enabled = false;
             // 
             // IacDefault25
             // 
-            this.IacDefault25.Location = new System.Drawing.Point(240, 688);
+            this.IacDefault25.Location = new System.Drawing.Point(200, 688);
             this.IacDefault25.Size = new System.Drawing.Size(20, 20);
             this.IacDefault25.TabIndex = 0;
             this.IacDefault25.Enabled = false;
             // 
             // IacOnline25
             // 
-            this.IacOnline25.Location = new System.Drawing.Point(265, 688);
+            this.IacOnline25.Location = new System.Drawing.Point(225, 688);
             this.IacOnline25.Size = new System.Drawing.Size(20, 20);
             this.IacOnline25.TabIndex = 0;
             this.IacOnline25.Enabled = false;
             // 
             // TacDenial25
             // 
-            this.TacDenial25.Location = new System.Drawing.Point(295, 688);
+            this.TacDenial25.Location = new System.Drawing.Point(255, 688);
             this.TacDenial25.Size = new System.Drawing.Size(20, 20);
             this.TacDenial25.TabIndex = 0;
             this.TacDenial25.CheckedChanged += new System.EventHandler(this.TacDenial25_CheckedChanged);
             // 
             // TacDefault25
             // 
-            this.TacDefault25.Location = new System.Drawing.Point(320, 688);
+            this.TacDefault25.Location = new System.Drawing.Point(280, 688);
             this.TacDefault25.Size = new System.Drawing.Size(20, 20);
             this.TacDefault25.TabIndex = 0;
             this.TacDefault25.CheckedChanged += new System.EventHandler(this.TacDefault25_CheckedChanged);
             // 
             // TacOnline25
             // 
-            this.TacOnline25.Location = new System.Drawing.Point(345, 688);
+            this.TacOnline25.Location = new System.Drawing.Point(305, 688);
             this.TacOnline25.Size = new System.Drawing.Size(20, 20);
             this.TacOnline25.TabIndex = 0;
             this.TacOnline25.CheckedChanged += new System.EventHandler(this.TacOnline25_CheckedChanged);
             // 
             // TVRterminal25
             // 
-            this.TVRterminal25.Location = new System.Drawing.Point(380, 688);
+            this.TVRterminal25.Location = new System.Drawing.Point(340, 688);
             this.TVRterminal25.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal25.TabIndex = 0;
             this.TVRterminal25.Enabled = false;
@@ -4283,55 +4283,55 @@ namespace TorteRix
             // Description26
             // 
             this.Description26.Location = new System.Drawing.Point(10, 710);
-            this.Description26.Size = new System.Drawing.Size(200, 20);
+            this.Description26.Size = new System.Drawing.Size(160, 20);
             this.Description26.ReadOnly = true;
             this.Description26.Text = "4.7 Lower consecutive offline limit exceeded";
             // 
             // IacDenial26
             // 
-            this.IacDenial26.Location = new System.Drawing.Point(215, 710);
+            this.IacDenial26.Location = new System.Drawing.Point(175, 710);
             this.IacDenial26.Size = new System.Drawing.Size(20, 20);
             this.IacDenial26.TabIndex = 0;
             this.IacDenial26.Enabled = false;
             // 
             // IacDefault26
             // 
-            this.IacDefault26.Location = new System.Drawing.Point(240, 710);
+            this.IacDefault26.Location = new System.Drawing.Point(200, 710);
             this.IacDefault26.Size = new System.Drawing.Size(20, 20);
             this.IacDefault26.TabIndex = 0;
             this.IacDefault26.Enabled = false;
             // 
             // IacOnline26
             // 
-            this.IacOnline26.Location = new System.Drawing.Point(265, 710);
+            this.IacOnline26.Location = new System.Drawing.Point(225, 710);
             this.IacOnline26.Size = new System.Drawing.Size(20, 20);
             this.IacOnline26.TabIndex = 0;
             this.IacOnline26.Enabled = false;
             // 
             // TacDenial26
             // 
-            this.TacDenial26.Location = new System.Drawing.Point(295, 710);
+            this.TacDenial26.Location = new System.Drawing.Point(255, 710);
             this.TacDenial26.Size = new System.Drawing.Size(20, 20);
             this.TacDenial26.TabIndex = 0;
             this.TacDenial26.CheckedChanged += new System.EventHandler(this.TacDenial26_CheckedChanged);
             // 
             // TacDefault26
             // 
-            this.TacDefault26.Location = new System.Drawing.Point(320, 710);
+            this.TacDefault26.Location = new System.Drawing.Point(280, 710);
             this.TacDefault26.Size = new System.Drawing.Size(20, 20);
             this.TacDefault26.TabIndex = 0;
             this.TacDefault26.CheckedChanged += new System.EventHandler(this.TacDefault26_CheckedChanged);
             // 
             // TacOnline26
             // 
-            this.TacOnline26.Location = new System.Drawing.Point(345, 710);
+            this.TacOnline26.Location = new System.Drawing.Point(305, 710);
             this.TacOnline26.Size = new System.Drawing.Size(20, 20);
             this.TacOnline26.TabIndex = 0;
             this.TacOnline26.CheckedChanged += new System.EventHandler(this.TacOnline26_CheckedChanged);
             // 
             // TVRterminal26
             // 
-            this.TVRterminal26.Location = new System.Drawing.Point(380, 710);
+            this.TVRterminal26.Location = new System.Drawing.Point(340, 710);
             this.TVRterminal26.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal26.TabIndex = 0;
             this.TVRterminal26.Enabled = false;
@@ -4339,55 +4339,55 @@ namespace TorteRix
             // Description27
             // 
             this.Description27.Location = new System.Drawing.Point(10, 732);
-            this.Description27.Size = new System.Drawing.Size(200, 20);
+            this.Description27.Size = new System.Drawing.Size(160, 20);
             this.Description27.ReadOnly = true;
             this.Description27.Text = "4.6 Upper consecutive offline limit exceeded";
             // 
             // IacDenial27
             // 
-            this.IacDenial27.Location = new System.Drawing.Point(215, 732);
+            this.IacDenial27.Location = new System.Drawing.Point(175, 732);
             this.IacDenial27.Size = new System.Drawing.Size(20, 20);
             this.IacDenial27.TabIndex = 0;
             this.IacDenial27.Enabled = false;
             // 
             // IacDefault27
             // 
-            this.IacDefault27.Location = new System.Drawing.Point(240, 732);
+            this.IacDefault27.Location = new System.Drawing.Point(200, 732);
             this.IacDefault27.Size = new System.Drawing.Size(20, 20);
             this.IacDefault27.TabIndex = 0;
             this.IacDefault27.Enabled = false;
             // 
             // IacOnline27
             // 
-            this.IacOnline27.Location = new System.Drawing.Point(265, 732);
+            this.IacOnline27.Location = new System.Drawing.Point(225, 732);
             this.IacOnline27.Size = new System.Drawing.Size(20, 20);
             this.IacOnline27.TabIndex = 0;
             this.IacOnline27.Enabled = false;
             // 
             // TacDenial27
             // 
-            this.TacDenial27.Location = new System.Drawing.Point(295, 732);
+            this.TacDenial27.Location = new System.Drawing.Point(255, 732);
             this.TacDenial27.Size = new System.Drawing.Size(20, 20);
             this.TacDenial27.TabIndex = 0;
             this.TacDenial27.CheckedChanged += new System.EventHandler(this.TacDenial27_CheckedChanged);
             // 
             // TacDefault27
             // 
-            this.TacDefault27.Location = new System.Drawing.Point(320, 732);
+            this.TacDefault27.Location = new System.Drawing.Point(280, 732);
             this.TacDefault27.Size = new System.Drawing.Size(20, 20);
             this.TacDefault27.TabIndex = 0;
             this.TacDefault27.CheckedChanged += new System.EventHandler(this.TacDefault27_CheckedChanged);
             // 
             // TacOnline27
             // 
-            this.TacOnline27.Location = new System.Drawing.Point(345, 732);
+            this.TacOnline27.Location = new System.Drawing.Point(305, 732);
             this.TacOnline27.Size = new System.Drawing.Size(20, 20);
             this.TacOnline27.TabIndex = 0;
             this.TacOnline27.CheckedChanged += new System.EventHandler(this.TacOnline27_CheckedChanged);
             // 
             // TVRterminal27
             // 
-            this.TVRterminal27.Location = new System.Drawing.Point(380, 732);
+            this.TVRterminal27.Location = new System.Drawing.Point(340, 732);
             this.TVRterminal27.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal27.TabIndex = 0;
             this.TVRterminal27.Enabled = false;
@@ -4395,55 +4395,55 @@ namespace TorteRix
             // Description28
             // 
             this.Description28.Location = new System.Drawing.Point(10, 754);
-            this.Description28.Size = new System.Drawing.Size(200, 20);
+            this.Description28.Size = new System.Drawing.Size(160, 20);
             this.Description28.ReadOnly = true;
             this.Description28.Text = "4.5 Transaction selected randomly for online processing";
             // 
             // IacDenial28
             // 
-            this.IacDenial28.Location = new System.Drawing.Point(215, 754);
+            this.IacDenial28.Location = new System.Drawing.Point(175, 754);
             this.IacDenial28.Size = new System.Drawing.Size(20, 20);
             this.IacDenial28.TabIndex = 0;
             this.IacDenial28.Enabled = false;
             // 
             // IacDefault28
             // 
-            this.IacDefault28.Location = new System.Drawing.Point(240, 754);
+            this.IacDefault28.Location = new System.Drawing.Point(200, 754);
             this.IacDefault28.Size = new System.Drawing.Size(20, 20);
             this.IacDefault28.TabIndex = 0;
             this.IacDefault28.Enabled = false;
             // 
             // IacOnline28
             // 
-            this.IacOnline28.Location = new System.Drawing.Point(265, 754);
+            this.IacOnline28.Location = new System.Drawing.Point(225, 754);
             this.IacOnline28.Size = new System.Drawing.Size(20, 20);
             this.IacOnline28.TabIndex = 0;
             this.IacOnline28.Enabled = false;
             // 
             // TacDenial28
             // 
-            this.TacDenial28.Location = new System.Drawing.Point(295, 754);
+            this.TacDenial28.Location = new System.Drawing.Point(255, 754);
             this.TacDenial28.Size = new System.Drawing.Size(20, 20);
             this.TacDenial28.TabIndex = 0;
             this.TacDenial28.CheckedChanged += new System.EventHandler(this.TacDenial28_CheckedChanged);
             // 
             // TacDefault28
             // 
-            this.TacDefault28.Location = new System.Drawing.Point(320, 754);
+            this.TacDefault28.Location = new System.Drawing.Point(280, 754);
             this.TacDefault28.Size = new System.Drawing.Size(20, 20);
             this.TacDefault28.TabIndex = 0;
             this.TacDefault28.CheckedChanged += new System.EventHandler(this.TacDefault28_CheckedChanged);
             // 
             // TacOnline28
             // 
-            this.TacOnline28.Location = new System.Drawing.Point(345, 754);
+            this.TacOnline28.Location = new System.Drawing.Point(305, 754);
             this.TacOnline28.Size = new System.Drawing.Size(20, 20);
             this.TacOnline28.TabIndex = 0;
             this.TacOnline28.CheckedChanged += new System.EventHandler(this.TacOnline28_CheckedChanged);
             // 
             // TVRterminal28
             // 
-            this.TVRterminal28.Location = new System.Drawing.Point(380, 754);
+            this.TVRterminal28.Location = new System.Drawing.Point(340, 754);
             this.TVRterminal28.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal28.TabIndex = 0;
             this.TVRterminal28.Enabled = false;
@@ -4451,55 +4451,55 @@ namespace TorteRix
             // Description29
             // 
             this.Description29.Location = new System.Drawing.Point(10, 776);
-            this.Description29.Size = new System.Drawing.Size(200, 20);
+            this.Description29.Size = new System.Drawing.Size(160, 20);
             this.Description29.ReadOnly = true;
             this.Description29.Text = "4.4 Merchant forced transaction online";
             // 
             // IacDenial29
             // 
-            this.IacDenial29.Location = new System.Drawing.Point(215, 776);
+            this.IacDenial29.Location = new System.Drawing.Point(175, 776);
             this.IacDenial29.Size = new System.Drawing.Size(20, 20);
             this.IacDenial29.TabIndex = 0;
             this.IacDenial29.Enabled = false;
             // 
             // IacDefault29
             // 
-            this.IacDefault29.Location = new System.Drawing.Point(240, 776);
+            this.IacDefault29.Location = new System.Drawing.Point(200, 776);
             this.IacDefault29.Size = new System.Drawing.Size(20, 20);
             this.IacDefault29.TabIndex = 0;
             this.IacDefault29.Enabled = false;
             // 
             // IacOnline29
             // 
-            this.IacOnline29.Location = new System.Drawing.Point(265, 776);
+            this.IacOnline29.Location = new System.Drawing.Point(225, 776);
             this.IacOnline29.Size = new System.Drawing.Size(20, 20);
             this.IacOnline29.TabIndex = 0;
             this.IacOnline29.Enabled = false;
             // 
             // TacDenial29
             // 
-            this.TacDenial29.Location = new System.Drawing.Point(295, 776);
+            this.TacDenial29.Location = new System.Drawing.Point(255, 776);
             this.TacDenial29.Size = new System.Drawing.Size(20, 20);
             this.TacDenial29.TabIndex = 0;
             this.TacDenial29.CheckedChanged += new System.EventHandler(this.TacDenial29_CheckedChanged);
             // 
             // TacDefault29
             // 
-            this.TacDefault29.Location = new System.Drawing.Point(320, 776);
+            this.TacDefault29.Location = new System.Drawing.Point(280, 776);
             this.TacDefault29.Size = new System.Drawing.Size(20, 20);
             this.TacDefault29.TabIndex = 0;
             this.TacDefault29.CheckedChanged += new System.EventHandler(this.TacDefault29_CheckedChanged);
             // 
             // TacOnline29
             // 
-            this.TacOnline29.Location = new System.Drawing.Point(345, 776);
+            this.TacOnline29.Location = new System.Drawing.Point(305, 776);
             this.TacOnline29.Size = new System.Drawing.Size(20, 20);
             this.TacOnline29.TabIndex = 0;
             this.TacOnline29.CheckedChanged += new System.EventHandler(this.TacOnline29_CheckedChanged);
             // 
             // TVRterminal29
             // 
-            this.TVRterminal29.Location = new System.Drawing.Point(380, 776);
+            this.TVRterminal29.Location = new System.Drawing.Point(340, 776);
             this.TVRterminal29.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal29.TabIndex = 0;
             this.TVRterminal29.Enabled = false;
@@ -4507,55 +4507,55 @@ namespace TorteRix
             // Description30
             // 
             this.Description30.Location = new System.Drawing.Point(10, 798);
-            this.Description30.Size = new System.Drawing.Size(200, 20);
+            this.Description30.Size = new System.Drawing.Size(160, 20);
             this.Description30.ReadOnly = true;
             this.Description30.Text = "4.3 RFU";
             // 
             // IacDenial30
             // 
-            this.IacDenial30.Location = new System.Drawing.Point(215, 798);
+            this.IacDenial30.Location = new System.Drawing.Point(175, 798);
             this.IacDenial30.Size = new System.Drawing.Size(20, 20);
             this.IacDenial30.TabIndex = 0;
             this.IacDenial30.Enabled = false;
             // 
             // IacDefault30
             // 
-            this.IacDefault30.Location = new System.Drawing.Point(240, 798);
+            this.IacDefault30.Location = new System.Drawing.Point(200, 798);
             this.IacDefault30.Size = new System.Drawing.Size(20, 20);
             this.IacDefault30.TabIndex = 0;
             this.IacDefault30.Enabled = false;
             // 
             // IacOnline30
             // 
-            this.IacOnline30.Location = new System.Drawing.Point(265, 798);
+            this.IacOnline30.Location = new System.Drawing.Point(225, 798);
             this.IacOnline30.Size = new System.Drawing.Size(20, 20);
             this.IacOnline30.TabIndex = 0;
             this.IacOnline30.Enabled = false;
             // 
             // TacDenial30
             // 
-            this.TacDenial30.Location = new System.Drawing.Point(295, 798);
+            this.TacDenial30.Location = new System.Drawing.Point(255, 798);
             this.TacDenial30.Size = new System.Drawing.Size(20, 20);
             this.TacDenial30.TabIndex = 0;
             this.TacDenial30.CheckedChanged += new System.EventHandler(this.TacDenial30_CheckedChanged);
             // 
             // TacDefault30
             // 
-            this.TacDefault30.Location = new System.Drawing.Point(320, 798);
+            this.TacDefault30.Location = new System.Drawing.Point(280, 798);
             this.TacDefault30.Size = new System.Drawing.Size(20, 20);
             this.TacDefault30.TabIndex = 0;
             this.TacDefault30.CheckedChanged += new System.EventHandler(this.TacDefault30_CheckedChanged);
             // 
             // TacOnline30
             // 
-            this.TacOnline30.Location = new System.Drawing.Point(345, 798);
+            this.TacOnline30.Location = new System.Drawing.Point(305, 798);
             this.TacOnline30.Size = new System.Drawing.Size(20, 20);
             this.TacOnline30.TabIndex = 0;
             this.TacOnline30.CheckedChanged += new System.EventHandler(this.TacOnline30_CheckedChanged);
             // 
             // TVRterminal30
             // 
-            this.TVRterminal30.Location = new System.Drawing.Point(380, 798);
+            this.TVRterminal30.Location = new System.Drawing.Point(340, 798);
             this.TVRterminal30.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal30.TabIndex = 0;
             this.TVRterminal30.Enabled = false;
@@ -4563,55 +4563,55 @@ namespace TorteRix
             // Description31
             // 
             this.Description31.Location = new System.Drawing.Point(10, 820);
-            this.Description31.Size = new System.Drawing.Size(200, 20);
+            this.Description31.Size = new System.Drawing.Size(160, 20);
             this.Description31.ReadOnly = true;
             this.Description31.Text = "4.2 RFU";
             // 
             // IacDenial31
             // 
-            this.IacDenial31.Location = new System.Drawing.Point(215, 820);
+            this.IacDenial31.Location = new System.Drawing.Point(175, 820);
             this.IacDenial31.Size = new System.Drawing.Size(20, 20);
             this.IacDenial31.TabIndex = 0;
             this.IacDenial31.Enabled = false;
             // 
             // IacDefault31
             // 
-            this.IacDefault31.Location = new System.Drawing.Point(240, 820);
+            this.IacDefault31.Location = new System.Drawing.Point(200, 820);
             this.IacDefault31.Size = new System.Drawing.Size(20, 20);
             this.IacDefault31.TabIndex = 0;
             this.IacDefault31.Enabled = false;
             // 
             // IacOnline31
             // 
-            this.IacOnline31.Location = new System.Drawing.Point(265, 820);
+            this.IacOnline31.Location = new System.Drawing.Point(225, 820);
             this.IacOnline31.Size = new System.Drawing.Size(20, 20);
             this.IacOnline31.TabIndex = 0;
             this.IacOnline31.Enabled = false;
             // 
             // TacDenial31
             // 
-            this.TacDenial31.Location = new System.Drawing.Point(295, 820);
+            this.TacDenial31.Location = new System.Drawing.Point(255, 820);
             this.TacDenial31.Size = new System.Drawing.Size(20, 20);
             this.TacDenial31.TabIndex = 0;
             this.TacDenial31.CheckedChanged += new System.EventHandler(this.TacDenial31_CheckedChanged);
             // 
             // TacDefault31
             // 
-            this.TacDefault31.Location = new System.Drawing.Point(320, 820);
+            this.TacDefault31.Location = new System.Drawing.Point(280, 820);
             this.TacDefault31.Size = new System.Drawing.Size(20, 20);
             this.TacDefault31.TabIndex = 0;
             this.TacDefault31.CheckedChanged += new System.EventHandler(this.TacDefault31_CheckedChanged);
             // 
             // TacOnline31
             // 
-            this.TacOnline31.Location = new System.Drawing.Point(345, 820);
+            this.TacOnline31.Location = new System.Drawing.Point(305, 820);
             this.TacOnline31.Size = new System.Drawing.Size(20, 20);
             this.TacOnline31.TabIndex = 0;
             this.TacOnline31.CheckedChanged += new System.EventHandler(this.TacOnline31_CheckedChanged);
             // 
             // TVRterminal31
             // 
-            this.TVRterminal31.Location = new System.Drawing.Point(380, 820);
+            this.TVRterminal31.Location = new System.Drawing.Point(340, 820);
             this.TVRterminal31.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal31.TabIndex = 0;
             this.TVRterminal31.Enabled = false;
@@ -4619,55 +4619,55 @@ namespace TorteRix
             // Description32
             // 
             this.Description32.Location = new System.Drawing.Point(10, 842);
-            this.Description32.Size = new System.Drawing.Size(200, 20);
+            this.Description32.Size = new System.Drawing.Size(160, 20);
             this.Description32.ReadOnly = true;
             this.Description32.Text = "4.1 RFU";
             // 
             // IacDenial32
             // 
-            this.IacDenial32.Location = new System.Drawing.Point(215, 842);
+            this.IacDenial32.Location = new System.Drawing.Point(175, 842);
             this.IacDenial32.Size = new System.Drawing.Size(20, 20);
             this.IacDenial32.TabIndex = 0;
             this.IacDenial32.Enabled = false;
             // 
             // IacDefault32
             // 
-            this.IacDefault32.Location = new System.Drawing.Point(240, 842);
+            this.IacDefault32.Location = new System.Drawing.Point(200, 842);
             this.IacDefault32.Size = new System.Drawing.Size(20, 20);
             this.IacDefault32.TabIndex = 0;
             this.IacDefault32.Enabled = false;
             // 
             // IacOnline32
             // 
-            this.IacOnline32.Location = new System.Drawing.Point(265, 842);
+            this.IacOnline32.Location = new System.Drawing.Point(225, 842);
             this.IacOnline32.Size = new System.Drawing.Size(20, 20);
             this.IacOnline32.TabIndex = 0;
             this.IacOnline32.Enabled = false;
             // 
             // TacDenial32
             // 
-            this.TacDenial32.Location = new System.Drawing.Point(295, 842);
+            this.TacDenial32.Location = new System.Drawing.Point(255, 842);
             this.TacDenial32.Size = new System.Drawing.Size(20, 20);
             this.TacDenial32.TabIndex = 0;
             this.TacDenial32.CheckedChanged += new System.EventHandler(this.TacDenial32_CheckedChanged);
             // 
             // TacDefault32
             // 
-            this.TacDefault32.Location = new System.Drawing.Point(320, 842);
+            this.TacDefault32.Location = new System.Drawing.Point(280, 842);
             this.TacDefault32.Size = new System.Drawing.Size(20, 20);
             this.TacDefault32.TabIndex = 0;
             this.TacDefault32.CheckedChanged += new System.EventHandler(this.TacDefault32_CheckedChanged);
             // 
             // TacOnline32
             // 
-            this.TacOnline32.Location = new System.Drawing.Point(345, 842);
+            this.TacOnline32.Location = new System.Drawing.Point(305, 842);
             this.TacOnline32.Size = new System.Drawing.Size(20, 20);
             this.TacOnline32.TabIndex = 0;
             this.TacOnline32.CheckedChanged += new System.EventHandler(this.TacOnline32_CheckedChanged);
             // 
             // TVRterminal32
             // 
-            this.TVRterminal32.Location = new System.Drawing.Point(380, 842);
+            this.TVRterminal32.Location = new System.Drawing.Point(340, 842);
             this.TVRterminal32.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal32.TabIndex = 0;
             this.TVRterminal32.Enabled = false;
@@ -4675,55 +4675,55 @@ namespace TorteRix
             // Description33
             // 
             this.Description33.Location = new System.Drawing.Point(10, 864);
-            this.Description33.Size = new System.Drawing.Size(200, 20);
+            this.Description33.Size = new System.Drawing.Size(160, 20);
             this.Description33.ReadOnly = true;
             this.Description33.Text = "5.8 Default TDOL used";
             // 
             // IacDenial33
             // 
-            this.IacDenial33.Location = new System.Drawing.Point(215, 864);
+            this.IacDenial33.Location = new System.Drawing.Point(175, 864);
             this.IacDenial33.Size = new System.Drawing.Size(20, 20);
             this.IacDenial33.TabIndex = 0;
             this.IacDenial33.Enabled = false;
             // 
             // IacDefault33
             // 
-            this.IacDefault33.Location = new System.Drawing.Point(240, 864);
+            this.IacDefault33.Location = new System.Drawing.Point(200, 864);
             this.IacDefault33.Size = new System.Drawing.Size(20, 20);
             this.IacDefault33.TabIndex = 0;
             this.IacDefault33.Enabled = false;
             // 
             // IacOnline33
             // 
-            this.IacOnline33.Location = new System.Drawing.Point(265, 864);
+            this.IacOnline33.Location = new System.Drawing.Point(225, 864);
             this.IacOnline33.Size = new System.Drawing.Size(20, 20);
             this.IacOnline33.TabIndex = 0;
             this.IacOnline33.Enabled = false;
             // 
             // TacDenial33
             // 
-            this.TacDenial33.Location = new System.Drawing.Point(295, 864);
+            this.TacDenial33.Location = new System.Drawing.Point(255, 864);
             this.TacDenial33.Size = new System.Drawing.Size(20, 20);
             this.TacDenial33.TabIndex = 0;
             this.TacDenial33.CheckedChanged += new System.EventHandler(this.TacDenial33_CheckedChanged);
             // 
             // TacDefault33
             // 
-            this.TacDefault33.Location = new System.Drawing.Point(320, 864);
+            this.TacDefault33.Location = new System.Drawing.Point(280, 864);
             this.TacDefault33.Size = new System.Drawing.Size(20, 20);
             this.TacDefault33.TabIndex = 0;
             this.TacDefault33.CheckedChanged += new System.EventHandler(this.TacDefault33_CheckedChanged);
             // 
             // TacOnline33
             // 
-            this.TacOnline33.Location = new System.Drawing.Point(345, 864);
+            this.TacOnline33.Location = new System.Drawing.Point(305, 864);
             this.TacOnline33.Size = new System.Drawing.Size(20, 20);
             this.TacOnline33.TabIndex = 0;
             this.TacOnline33.CheckedChanged += new System.EventHandler(this.TacOnline33_CheckedChanged);
             // 
             // TVRterminal33
             // 
-            this.TVRterminal33.Location = new System.Drawing.Point(380, 864);
+            this.TVRterminal33.Location = new System.Drawing.Point(340, 864);
             this.TVRterminal33.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal33.TabIndex = 0;
             this.TVRterminal33.Enabled = false;
@@ -4731,55 +4731,55 @@ namespace TorteRix
             // Description34
             // 
             this.Description34.Location = new System.Drawing.Point(10, 886);
-            this.Description34.Size = new System.Drawing.Size(200, 20);
+            this.Description34.Size = new System.Drawing.Size(160, 20);
             this.Description34.ReadOnly = true;
             this.Description34.Text = "5.7 Issuer authentication failed";
             // 
             // IacDenial34
             // 
-            this.IacDenial34.Location = new System.Drawing.Point(215, 886);
+            this.IacDenial34.Location = new System.Drawing.Point(175, 886);
             this.IacDenial34.Size = new System.Drawing.Size(20, 20);
             this.IacDenial34.TabIndex = 0;
             this.IacDenial34.Enabled = false;
             // 
             // IacDefault34
             // 
-            this.IacDefault34.Location = new System.Drawing.Point(240, 886);
+            this.IacDefault34.Location = new System.Drawing.Point(200, 886);
             this.IacDefault34.Size = new System.Drawing.Size(20, 20);
             this.IacDefault34.TabIndex = 0;
             this.IacDefault34.Enabled = false;
             // 
             // IacOnline34
             // 
-            this.IacOnline34.Location = new System.Drawing.Point(265, 886);
+            this.IacOnline34.Location = new System.Drawing.Point(225, 886);
             this.IacOnline34.Size = new System.Drawing.Size(20, 20);
             this.IacOnline34.TabIndex = 0;
             this.IacOnline34.Enabled = false;
             // 
             // TacDenial34
             // 
-            this.TacDenial34.Location = new System.Drawing.Point(295, 886);
+            this.TacDenial34.Location = new System.Drawing.Point(255, 886);
             this.TacDenial34.Size = new System.Drawing.Size(20, 20);
             this.TacDenial34.TabIndex = 0;
             this.TacDenial34.CheckedChanged += new System.EventHandler(this.TacDenial34_CheckedChanged);
             // 
             // TacDefault34
             // 
-            this.TacDefault34.Location = new System.Drawing.Point(320, 886);
+            this.TacDefault34.Location = new System.Drawing.Point(280, 886);
             this.TacDefault34.Size = new System.Drawing.Size(20, 20);
             this.TacDefault34.TabIndex = 0;
             this.TacDefault34.CheckedChanged += new System.EventHandler(this.TacDefault34_CheckedChanged);
             // 
             // TacOnline34
             // 
-            this.TacOnline34.Location = new System.Drawing.Point(345, 886);
+            this.TacOnline34.Location = new System.Drawing.Point(305, 886);
             this.TacOnline34.Size = new System.Drawing.Size(20, 20);
             this.TacOnline34.TabIndex = 0;
             this.TacOnline34.CheckedChanged += new System.EventHandler(this.TacOnline34_CheckedChanged);
             // 
             // TVRterminal34
             // 
-            this.TVRterminal34.Location = new System.Drawing.Point(380, 886);
+            this.TVRterminal34.Location = new System.Drawing.Point(340, 886);
             this.TVRterminal34.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal34.TabIndex = 0;
             this.TVRterminal34.Enabled = false;
@@ -4787,55 +4787,55 @@ namespace TorteRix
             // Description35
             // 
             this.Description35.Location = new System.Drawing.Point(10, 908);
-            this.Description35.Size = new System.Drawing.Size(200, 20);
+            this.Description35.Size = new System.Drawing.Size(160, 20);
             this.Description35.ReadOnly = true;
             this.Description35.Text = "5.6 Script processing failed before final GENERATE AC";
             // 
             // IacDenial35
             // 
-            this.IacDenial35.Location = new System.Drawing.Point(215, 908);
+            this.IacDenial35.Location = new System.Drawing.Point(175, 908);
             this.IacDenial35.Size = new System.Drawing.Size(20, 20);
             this.IacDenial35.TabIndex = 0;
             this.IacDenial35.Enabled = false;
             // 
             // IacDefault35
             // 
-            this.IacDefault35.Location = new System.Drawing.Point(240, 908);
+            this.IacDefault35.Location = new System.Drawing.Point(200, 908);
             this.IacDefault35.Size = new System.Drawing.Size(20, 20);
             this.IacDefault35.TabIndex = 0;
             this.IacDefault35.Enabled = false;
             // 
             // IacOnline35
             // 
-            this.IacOnline35.Location = new System.Drawing.Point(265, 908);
+            this.IacOnline35.Location = new System.Drawing.Point(225, 908);
             this.IacOnline35.Size = new System.Drawing.Size(20, 20);
             this.IacOnline35.TabIndex = 0;
             this.IacOnline35.Enabled = false;
             // 
             // TacDenial35
             // 
-            this.TacDenial35.Location = new System.Drawing.Point(295, 908);
+            this.TacDenial35.Location = new System.Drawing.Point(255, 908);
             this.TacDenial35.Size = new System.Drawing.Size(20, 20);
             this.TacDenial35.TabIndex = 0;
             this.TacDenial35.CheckedChanged += new System.EventHandler(this.TacDenial35_CheckedChanged);
             // 
             // TacDefault35
             // 
-            this.TacDefault35.Location = new System.Drawing.Point(320, 908);
+            this.TacDefault35.Location = new System.Drawing.Point(280, 908);
             this.TacDefault35.Size = new System.Drawing.Size(20, 20);
             this.TacDefault35.TabIndex = 0;
             this.TacDefault35.CheckedChanged += new System.EventHandler(this.TacDefault35_CheckedChanged);
             // 
             // TacOnline35
             // 
-            this.TacOnline35.Location = new System.Drawing.Point(345, 908);
+            this.TacOnline35.Location = new System.Drawing.Point(305, 908);
             this.TacOnline35.Size = new System.Drawing.Size(20, 20);
             this.TacOnline35.TabIndex = 0;
             this.TacOnline35.CheckedChanged += new System.EventHandler(this.TacOnline35_CheckedChanged);
             // 
             // TVRterminal35
             // 
-            this.TVRterminal35.Location = new System.Drawing.Point(380, 908);
+            this.TVRterminal35.Location = new System.Drawing.Point(340, 908);
             this.TVRterminal35.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal35.TabIndex = 0;
             this.TVRterminal35.Enabled = false;
@@ -4843,55 +4843,55 @@ namespace TorteRix
             // Description36
             // 
             this.Description36.Location = new System.Drawing.Point(10, 930);
-            this.Description36.Size = new System.Drawing.Size(200, 20);
+            this.Description36.Size = new System.Drawing.Size(160, 20);
             this.Description36.ReadOnly = true;
             this.Description36.Text = "5.5 Script processing failed after final GENERATE AC";
             // 
             // IacDenial36
             // 
-            this.IacDenial36.Location = new System.Drawing.Point(215, 930);
+            this.IacDenial36.Location = new System.Drawing.Point(175, 930);
             this.IacDenial36.Size = new System.Drawing.Size(20, 20);
             this.IacDenial36.TabIndex = 0;
             this.IacDenial36.Enabled = false;
             // 
             // IacDefault36
             // 
-            this.IacDefault36.Location = new System.Drawing.Point(240, 930);
+            this.IacDefault36.Location = new System.Drawing.Point(200, 930);
             this.IacDefault36.Size = new System.Drawing.Size(20, 20);
             this.IacDefault36.TabIndex = 0;
             this.IacDefault36.Enabled = false;
             // 
             // IacOnline36
             // 
-            this.IacOnline36.Location = new System.Drawing.Point(265, 930);
+            this.IacOnline36.Location = new System.Drawing.Point(225, 930);
             this.IacOnline36.Size = new System.Drawing.Size(20, 20);
             this.IacOnline36.TabIndex = 0;
             this.IacOnline36.Enabled = false;
             // 
             // TacDenial36
             // 
-            this.TacDenial36.Location = new System.Drawing.Point(295, 930);
+            this.TacDenial36.Location = new System.Drawing.Point(255, 930);
             this.TacDenial36.Size = new System.Drawing.Size(20, 20);
             this.TacDenial36.TabIndex = 0;
             this.TacDenial36.CheckedChanged += new System.EventHandler(this.TacDenial36_CheckedChanged);
             // 
             // TacDefault36
             // 
-            this.TacDefault36.Location = new System.Drawing.Point(320, 930);
+            this.TacDefault36.Location = new System.Drawing.Point(280, 930);
             this.TacDefault36.Size = new System.Drawing.Size(20, 20);
             this.TacDefault36.TabIndex = 0;
             this.TacDefault36.CheckedChanged += new System.EventHandler(this.TacDefault36_CheckedChanged);
             // 
             // TacOnline36
             // 
-            this.TacOnline36.Location = new System.Drawing.Point(345, 930);
+            this.TacOnline36.Location = new System.Drawing.Point(305, 930);
             this.TacOnline36.Size = new System.Drawing.Size(20, 20);
             this.TacOnline36.TabIndex = 0;
             this.TacOnline36.CheckedChanged += new System.EventHandler(this.TacOnline36_CheckedChanged);
             // 
             // TVRterminal36
             // 
-            this.TVRterminal36.Location = new System.Drawing.Point(380, 930);
+            this.TVRterminal36.Location = new System.Drawing.Point(340, 930);
             this.TVRterminal36.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal36.TabIndex = 0;
             this.TVRterminal36.Enabled = false;
@@ -4899,55 +4899,55 @@ namespace TorteRix
             // Description37
             // 
             this.Description37.Location = new System.Drawing.Point(10, 952);
-            this.Description37.Size = new System.Drawing.Size(200, 20);
+            this.Description37.Size = new System.Drawing.Size(160, 20);
             this.Description37.ReadOnly = true;
             this.Description37.Text = "5.4 RFU";
             // 
             // IacDenial37
             // 
-            this.IacDenial37.Location = new System.Drawing.Point(215, 952);
+            this.IacDenial37.Location = new System.Drawing.Point(175, 952);
             this.IacDenial37.Size = new System.Drawing.Size(20, 20);
             this.IacDenial37.TabIndex = 0;
             this.IacDenial37.Enabled = false;
             // 
             // IacDefault37
             // 
-            this.IacDefault37.Location = new System.Drawing.Point(240, 952);
+            this.IacDefault37.Location = new System.Drawing.Point(200, 952);
             this.IacDefault37.Size = new System.Drawing.Size(20, 20);
             this.IacDefault37.TabIndex = 0;
             this.IacDefault37.Enabled = false;
             // 
             // IacOnline37
             // 
-            this.IacOnline37.Location = new System.Drawing.Point(265, 952);
+            this.IacOnline37.Location = new System.Drawing.Point(225, 952);
             this.IacOnline37.Size = new System.Drawing.Size(20, 20);
             this.IacOnline37.TabIndex = 0;
             this.IacOnline37.Enabled = false;
             // 
             // TacDenial37
             // 
-            this.TacDenial37.Location = new System.Drawing.Point(295, 952);
+            this.TacDenial37.Location = new System.Drawing.Point(255, 952);
             this.TacDenial37.Size = new System.Drawing.Size(20, 20);
             this.TacDenial37.TabIndex = 0;
             this.TacDenial37.CheckedChanged += new System.EventHandler(this.TacDenial37_CheckedChanged);
             // 
             // TacDefault37
             // 
-            this.TacDefault37.Location = new System.Drawing.Point(320, 952);
+            this.TacDefault37.Location = new System.Drawing.Point(280, 952);
             this.TacDefault37.Size = new System.Drawing.Size(20, 20);
             this.TacDefault37.TabIndex = 0;
             this.TacDefault37.CheckedChanged += new System.EventHandler(this.TacDefault37_CheckedChanged);
             // 
             // TacOnline37
             // 
-            this.TacOnline37.Location = new System.Drawing.Point(345, 952);
+            this.TacOnline37.Location = new System.Drawing.Point(305, 952);
             this.TacOnline37.Size = new System.Drawing.Size(20, 20);
             this.TacOnline37.TabIndex = 0;
             this.TacOnline37.CheckedChanged += new System.EventHandler(this.TacOnline37_CheckedChanged);
             // 
             // TVRterminal37
             // 
-            this.TVRterminal37.Location = new System.Drawing.Point(380, 952);
+            this.TVRterminal37.Location = new System.Drawing.Point(340, 952);
             this.TVRterminal37.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal37.TabIndex = 0;
             this.TVRterminal37.Enabled = false;
@@ -4955,55 +4955,55 @@ namespace TorteRix
             // Description38
             // 
             this.Description38.Location = new System.Drawing.Point(10, 974);
-            this.Description38.Size = new System.Drawing.Size(200, 20);
+            this.Description38.Size = new System.Drawing.Size(160, 20);
             this.Description38.ReadOnly = true;
             this.Description38.Text = "5.3 RFU";
             // 
             // IacDenial38
             // 
-            this.IacDenial38.Location = new System.Drawing.Point(215, 974);
+            this.IacDenial38.Location = new System.Drawing.Point(175, 974);
             this.IacDenial38.Size = new System.Drawing.Size(20, 20);
             this.IacDenial38.TabIndex = 0;
             this.IacDenial38.Enabled = false;
             // 
             // IacDefault38
             // 
-            this.IacDefault38.Location = new System.Drawing.Point(240, 974);
+            this.IacDefault38.Location = new System.Drawing.Point(200, 974);
             this.IacDefault38.Size = new System.Drawing.Size(20, 20);
             this.IacDefault38.TabIndex = 0;
             this.IacDefault38.Enabled = false;
             // 
             // IacOnline38
             // 
-            this.IacOnline38.Location = new System.Drawing.Point(265, 974);
+            this.IacOnline38.Location = new System.Drawing.Point(225, 974);
             this.IacOnline38.Size = new System.Drawing.Size(20, 20);
             this.IacOnline38.TabIndex = 0;
             this.IacOnline38.Enabled = false;
             // 
             // TacDenial38
             // 
-            this.TacDenial38.Location = new System.Drawing.Point(295, 974);
+            this.TacDenial38.Location = new System.Drawing.Point(255, 974);
             this.TacDenial38.Size = new System.Drawing.Size(20, 20);
             this.TacDenial38.TabIndex = 0;
             this.TacDenial38.CheckedChanged += new System.EventHandler(this.TacDenial38_CheckedChanged);
             // 
             // TacDefault38
             // 
-            this.TacDefault38.Location = new System.Drawing.Point(320, 974);
+            this.TacDefault38.Location = new System.Drawing.Point(280, 974);
             this.TacDefault38.Size = new System.Drawing.Size(20, 20);
             this.TacDefault38.TabIndex = 0;
             this.TacDefault38.CheckedChanged += new System.EventHandler(this.TacDefault38_CheckedChanged);
             // 
             // TacOnline38
             // 
-            this.TacOnline38.Location = new System.Drawing.Point(345, 974);
+            this.TacOnline38.Location = new System.Drawing.Point(305, 974);
             this.TacOnline38.Size = new System.Drawing.Size(20, 20);
             this.TacOnline38.TabIndex = 0;
             this.TacOnline38.CheckedChanged += new System.EventHandler(this.TacOnline38_CheckedChanged);
             // 
             // TVRterminal38
             // 
-            this.TVRterminal38.Location = new System.Drawing.Point(380, 974);
+            this.TVRterminal38.Location = new System.Drawing.Point(340, 974);
             this.TVRterminal38.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal38.TabIndex = 0;
             this.TVRterminal38.Enabled = false;
@@ -5011,55 +5011,55 @@ namespace TorteRix
             // Description39
             // 
             this.Description39.Location = new System.Drawing.Point(10, 996);
-            this.Description39.Size = new System.Drawing.Size(200, 20);
+            this.Description39.Size = new System.Drawing.Size(160, 20);
             this.Description39.ReadOnly = true;
             this.Description39.Text = "5.2 RFU";
             // 
             // IacDenial39
             // 
-            this.IacDenial39.Location = new System.Drawing.Point(215, 996);
+            this.IacDenial39.Location = new System.Drawing.Point(175, 996);
             this.IacDenial39.Size = new System.Drawing.Size(20, 20);
             this.IacDenial39.TabIndex = 0;
             this.IacDenial39.Enabled = false;
             // 
             // IacDefault39
             // 
-            this.IacDefault39.Location = new System.Drawing.Point(240, 996);
+            this.IacDefault39.Location = new System.Drawing.Point(200, 996);
             this.IacDefault39.Size = new System.Drawing.Size(20, 20);
             this.IacDefault39.TabIndex = 0;
             this.IacDefault39.Enabled = false;
             // 
             // IacOnline39
             // 
-            this.IacOnline39.Location = new System.Drawing.Point(265, 996);
+            this.IacOnline39.Location = new System.Drawing.Point(225, 996);
             this.IacOnline39.Size = new System.Drawing.Size(20, 20);
             this.IacOnline39.TabIndex = 0;
             this.IacOnline39.Enabled = false;
             // 
             // TacDenial39
             // 
-            this.TacDenial39.Location = new System.Drawing.Point(295, 996);
+            this.TacDenial39.Location = new System.Drawing.Point(255, 996);
             this.TacDenial39.Size = new System.Drawing.Size(20, 20);
             this.TacDenial39.TabIndex = 0;
             this.TacDenial39.CheckedChanged += new System.EventHandler(this.TacDenial39_CheckedChanged);
             // 
             // TacDefault39
             // 
-            this.TacDefault39.Location = new System.Drawing.Point(320, 996);
+            this.TacDefault39.Location = new System.Drawing.Point(280, 996);
             this.TacDefault39.Size = new System.Drawing.Size(20, 20);
             this.TacDefault39.TabIndex = 0;
             this.TacDefault39.CheckedChanged += new System.EventHandler(this.TacDefault39_CheckedChanged);
             // 
             // TacOnline39
             // 
-            this.TacOnline39.Location = new System.Drawing.Point(345, 996);
+            this.TacOnline39.Location = new System.Drawing.Point(305, 996);
             this.TacOnline39.Size = new System.Drawing.Size(20, 20);
             this.TacOnline39.TabIndex = 0;
             this.TacOnline39.CheckedChanged += new System.EventHandler(this.TacOnline39_CheckedChanged);
             // 
             // TVRterminal39
             // 
-            this.TVRterminal39.Location = new System.Drawing.Point(380, 996);
+            this.TVRterminal39.Location = new System.Drawing.Point(340, 996);
             this.TVRterminal39.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal39.TabIndex = 0;
             this.TVRterminal39.Enabled = false;
@@ -5067,55 +5067,55 @@ namespace TorteRix
             // Description40
             // 
             this.Description40.Location = new System.Drawing.Point(10, 1018);
-            this.Description40.Size = new System.Drawing.Size(200, 20);
+            this.Description40.Size = new System.Drawing.Size(160, 20);
             this.Description40.ReadOnly = true;
             this.Description40.Text = "5.1 RFU";
             // 
             // IacDenial40
             // 
-            this.IacDenial40.Location = new System.Drawing.Point(215, 1018);
+            this.IacDenial40.Location = new System.Drawing.Point(175, 1018);
             this.IacDenial40.Size = new System.Drawing.Size(20, 20);
             this.IacDenial40.TabIndex = 0;
             this.IacDenial40.Enabled = false;
             // 
             // IacDefault40
             // 
-            this.IacDefault40.Location = new System.Drawing.Point(240, 1018);
+            this.IacDefault40.Location = new System.Drawing.Point(200, 1018);
             this.IacDefault40.Size = new System.Drawing.Size(20, 20);
             this.IacDefault40.TabIndex = 0;
             this.IacDefault40.Enabled = false;
             // 
             // IacOnline40
             // 
-            this.IacOnline40.Location = new System.Drawing.Point(265, 1018);
+            this.IacOnline40.Location = new System.Drawing.Point(225, 1018);
             this.IacOnline40.Size = new System.Drawing.Size(20, 20);
             this.IacOnline40.TabIndex = 0;
             this.IacOnline40.Enabled = false;
             // 
             // TacDenial40
             // 
-            this.TacDenial40.Location = new System.Drawing.Point(295, 1018);
+            this.TacDenial40.Location = new System.Drawing.Point(255, 1018);
             this.TacDenial40.Size = new System.Drawing.Size(20, 20);
             this.TacDenial40.TabIndex = 0;
             this.TacDenial40.CheckedChanged += new System.EventHandler(this.TacDenial40_CheckedChanged);
             // 
             // TacDefault40
             // 
-            this.TacDefault40.Location = new System.Drawing.Point(320, 1018);
+            this.TacDefault40.Location = new System.Drawing.Point(280, 1018);
             this.TacDefault40.Size = new System.Drawing.Size(20, 20);
             this.TacDefault40.TabIndex = 0;
             this.TacDefault40.CheckedChanged += new System.EventHandler(this.TacDefault40_CheckedChanged);
             // 
             // TacOnline40
             // 
-            this.TacOnline40.Location = new System.Drawing.Point(345, 1018);
+            this.TacOnline40.Location = new System.Drawing.Point(305, 1018);
             this.TacOnline40.Size = new System.Drawing.Size(20, 20);
             this.TacOnline40.TabIndex = 0;
             this.TacOnline40.CheckedChanged += new System.EventHandler(this.TacOnline40_CheckedChanged);
             // 
             // TVRterminal40
             // 
-            this.TVRterminal40.Location = new System.Drawing.Point(380, 1018);
+            this.TVRterminal40.Location = new System.Drawing.Point(340, 1018);
             this.TVRterminal40.Size = new System.Drawing.Size(20, 20);
             this.TVRterminal40.TabIndex = 0;
             this.TVRterminal40.Enabled = false;
@@ -5194,7 +5194,7 @@ namespace TorteRix
             // 
             this.Nom_box.Location = new System.Drawing.Point(125, 10);
             this.Nom_box.Name = "Nom_box";
-            this.Nom_box.Size = new System.Drawing.Size(200, 24);
+            this.Nom_box.Size = new System.Drawing.Size(170, 24);
             // 
             // PreNom
             // 
@@ -5208,7 +5208,7 @@ namespace TorteRix
             // 
             this.PreNom_box.Location = new System.Drawing.Point(125, 38);
             this.PreNom_box.Name = "PreNom_box";
-            this.PreNom_box.Size = new System.Drawing.Size(200, 24);
+            this.PreNom_box.Size = new System.Drawing.Size(170, 24);
             // 
             // Matricule
             // 
@@ -5222,7 +5222,7 @@ namespace TorteRix
             // 
             this.Matricule_box.Location = new System.Drawing.Point(125, 66);
             this.Matricule_box.Name = "Matricule_box";
-            this.Matricule_box.Size = new System.Drawing.Size(200, 24);
+            this.Matricule_box.Size = new System.Drawing.Size(170, 24);
             // 
             // Profession
             // 
@@ -5236,7 +5236,7 @@ namespace TorteRix
             // 
             this.Profession_box.Location = new System.Drawing.Point(125, 94);
             this.Profession_box.Name = "Profession_box";
-            this.Profession_box.Size = new System.Drawing.Size(200, 24);
+            this.Profession_box.Size = new System.Drawing.Size(170, 24);
             // 
             // choix_equipe
             // 
@@ -5250,7 +5250,7 @@ namespace TorteRix
             // 
             this.choix_equipe_combo.Location = new System.Drawing.Point(125, 122);
             this.choix_equipe_combo.Name = "choix_equipe_combo";
-            this.choix_equipe_combo.Size = new System.Drawing.Size(200, 24);
+            this.choix_equipe_combo.Size = new System.Drawing.Size(170, 24);
             this.choix_equipe_combo.SelectedIndexChanged += new System.EventHandler(this.Valeur_combo_sms);
             // 
             // telephone
@@ -5265,7 +5265,7 @@ namespace TorteRix
             // 
             this.telephone_box.Location = new System.Drawing.Point(125, 150);
             this.telephone_box.Name = "telephone_box";
-            this.telephone_box.Size = new System.Drawing.Size(200, 24);
+            this.telephone_box.Size = new System.Drawing.Size(170, 24);
             // 
             // Mail
             // 
@@ -5279,7 +5279,7 @@ namespace TorteRix
             // 
             this.Mail_box.Location = new System.Drawing.Point(125, 178);
             this.Mail_box.Name = "Mail_box";
-            this.Mail_box.Size = new System.Drawing.Size(200, 24);
+            this.Mail_box.Size = new System.Drawing.Size(170, 24);
             // 
             // Emplacement_parking
             // 
@@ -5293,7 +5293,7 @@ namespace TorteRix
             // 
             this.Emplacement_parking_box.Location = new System.Drawing.Point(125, 206);
             this.Emplacement_parking_box.Name = "Emplacement_parking_box";
-            this.Emplacement_parking_box.Size = new System.Drawing.Size(200, 24);
+            this.Emplacement_parking_box.Size = new System.Drawing.Size(170, 24);
             // 
             // Batiment
             // 
@@ -5307,11 +5307,11 @@ namespace TorteRix
             // 
             this.Batiment_box.Location = new System.Drawing.Point(125, 234);
             this.Batiment_box.Name = "Batiment_box";
-            this.Batiment_box.Size = new System.Drawing.Size(200, 24);
+            this.Batiment_box.Size = new System.Drawing.Size(170, 24);
             // 
             // Ajout_Resident
             // 
-            this.Ajout_Resident.Location = new System.Drawing.Point(335, 10);
+            this.Ajout_Resident.Location = new System.Drawing.Point(300, 10);
             this.Ajout_Resident.Name = "Ajout_Resident";
             this.Ajout_Resident.Size = new System.Drawing.Size(50, 50);
             this.Ajout_Resident.BackColor = System.Drawing.Color.ForestGreen;
@@ -5321,7 +5321,7 @@ namespace TorteRix
             // 
             // ANNULER_ENRE
             // 
-            this.ANNULER_ENRE.Location = new System.Drawing.Point(335, 70);
+            this.ANNULER_ENRE.Location = new System.Drawing.Point(300, 70);
             this.ANNULER_ENRE.Name = "ANNULER_ENRE";
             this.ANNULER_ENRE.Size = new System.Drawing.Size(50, 50);
             this.ANNULER_ENRE.BackColor = System.Drawing.Color.Orange;
@@ -5331,18 +5331,18 @@ namespace TorteRix
             // 
             // import_excel
             // 
-            this.import_excel.Location = new System.Drawing.Point(335, 130);
+            this.import_excel.Location = new System.Drawing.Point(300, 130);
             this.import_excel.Name = "import_excel";
-            this.import_excel.Size = new System.Drawing.Size(120, 40);
+            this.import_excel.Size = new System.Drawing.Size(75, 40);
             this.import_excel.Text = "IMPORTER EXCEL";
             this.import_excel.UseVisualStyleBackColor = true;
             this.import_excel.Click += new System.EventHandler(this.import_contact);
             // 
             // ajout_excel_access
             // 
-            this.ajout_excel_access.Location = new System.Drawing.Point(335, 175);
+            this.ajout_excel_access.Location = new System.Drawing.Point(300, 175);
             this.ajout_excel_access.Name = "ajout_excel_access";
-            this.ajout_excel_access.Size = new System.Drawing.Size(120, 40);
+            this.ajout_excel_access.Size = new System.Drawing.Size(75, 40);
             this.ajout_excel_access.Text = "AJOUTER LES LIGNES EXCEL";
             this.ajout_excel_access.UseVisualStyleBackColor = true;
             this.ajout_excel_access.Click += new System.EventHandler(this.ajout_lignes_excel);
@@ -5359,13 +5359,13 @@ namespace TorteRix
             // 
             this.Ajouter_une_equipe_box.Location = new System.Drawing.Point(125, 270);
             this.Ajouter_une_equipe_box.Name = "Ajouter_une_equipe_box";
-            this.Ajouter_une_equipe_box.Size = new System.Drawing.Size(200, 24);
+            this.Ajouter_une_equipe_box.Size = new System.Drawing.Size(170, 24);
             // 
             // Ajout_equipe_click
             // 
-            this.Ajout_equipe_click.Location = new System.Drawing.Point(335, 269);
+            this.Ajout_equipe_click.Location = new System.Drawing.Point(300, 269);
             this.Ajout_equipe_click.Name = "Ajout_equipe_click";
-            this.Ajout_equipe_click.Size = new System.Drawing.Size(110, 26);
+            this.Ajout_equipe_click.Size = new System.Drawing.Size(75, 26);
             this.Ajout_equipe_click.Text = "CREER";
             this.Ajout_equipe_click.UseVisualStyleBackColor = true;
             this.Ajout_equipe_click.Click += new System.EventHandler(this.CREER_EQUIPE);
@@ -5382,13 +5382,13 @@ namespace TorteRix
             // 
             this.Supprimer_une_equipe_box.Location = new System.Drawing.Point(125, 300);
             this.Supprimer_une_equipe_box.Name = "Supprimer_une_equipe_box";
-            this.Supprimer_une_equipe_box.Size = new System.Drawing.Size(200, 24);
+            this.Supprimer_une_equipe_box.Size = new System.Drawing.Size(170, 24);
             // 
             // Supprimer_equipe_click
             // 
-            this.Supprimer_equipe_click.Location = new System.Drawing.Point(335, 299);
+            this.Supprimer_equipe_click.Location = new System.Drawing.Point(300, 299);
             this.Supprimer_equipe_click.Name = "Supprimer_equipe_click";
-            this.Supprimer_equipe_click.Size = new System.Drawing.Size(110, 26);
+            this.Supprimer_equipe_click.Size = new System.Drawing.Size(75, 26);
             this.Supprimer_equipe_click.Text = "SUPPRIMER";
             this.Supprimer_equipe_click.UseVisualStyleBackColor = true;
             this.Supprimer_equipe_click.Click += new System.EventHandler(this.SUPPRIMER_EQUIPE);
@@ -5397,14 +5397,14 @@ namespace TorteRix
             // 
             this.AFFICHE_EQUIPE.Location = new System.Drawing.Point(125, 330);
             this.AFFICHE_EQUIPE.Name = "AFFICHE_EQUIPE";
-            this.AFFICHE_EQUIPE.Size = new System.Drawing.Size(200, 24);
+            this.AFFICHE_EQUIPE.Size = new System.Drawing.Size(170, 24);
             this.AFFICHE_EQUIPE.SelectedIndexChanged += new System.EventHandler(this.AFFICHE_EQUIPE_AFF);
             // 
             // AFFICHE_EQUIPE_BUTTON
             // 
-            this.AFFICHE_EQUIPE_BUTTON.Location = new System.Drawing.Point(335, 329);
+            this.AFFICHE_EQUIPE_BUTTON.Location = new System.Drawing.Point(300, 329);
             this.AFFICHE_EQUIPE_BUTTON.Name = "AFFICHE_EQUIPE_BUTTON";
-            this.AFFICHE_EQUIPE_BUTTON.Size = new System.Drawing.Size(110, 26);
+            this.AFFICHE_EQUIPE_BUTTON.Size = new System.Drawing.Size(75, 26);
             this.AFFICHE_EQUIPE_BUTTON.Text = "AFFICHER";
             this.AFFICHE_EQUIPE_BUTTON.UseVisualStyleBackColor = true;
             this.AFFICHE_EQUIPE_BUTTON.Click += new System.EventHandler(this.Affiche_une_partie_table);
@@ -5426,11 +5426,11 @@ namespace TorteRix
             // 
             this.Recherche_box.Location = new System.Drawing.Point(125, 365);
             this.Recherche_box.Name = "Recherche_box";
-            this.Recherche_box.Size = new System.Drawing.Size(200, 24);
+            this.Recherche_box.Size = new System.Drawing.Size(170, 24);
             // 
             // Recherche_resident
             // 
-            this.Recherche_resident.Location = new System.Drawing.Point(335, 360);
+            this.Recherche_resident.Location = new System.Drawing.Point(300, 360);
             this.Recherche_resident.Name = "Recherche_resident";
             this.Recherche_resident.Size = new System.Drawing.Size(35, 35);
             this.Recherche_resident.BackColor = System.Drawing.Color.RoyalBlue;
@@ -5445,7 +5445,7 @@ namespace TorteRix
             // dataGrid_base
             // 
             this.dataGrid_base.Location = new System.Drawing.Point(10, 430);
-            this.dataGrid_base.Size = new System.Drawing.Size(440, 250);
+            this.dataGrid_base.Size = new System.Drawing.Size(365, 250);
             this.dataGrid_base.Visible = true;
             // 
             // telephone_mod
@@ -5460,13 +5460,13 @@ namespace TorteRix
             // 
             this.telephone_box_mod.Location = new System.Drawing.Point(125, 690);
             this.telephone_box_mod.Name = "telephone_box_mod";
-            this.telephone_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.telephone_box_mod.Size = new System.Drawing.Size(170, 24);
             // 
             // Rech_Mod_Resident
             // 
-            this.Rech_Mod_Resident.Location = new System.Drawing.Point(335, 689);
+            this.Rech_Mod_Resident.Location = new System.Drawing.Point(300, 689);
             this.Rech_Mod_Resident.Name = "Rech_Mod_Resident";
-            this.Rech_Mod_Resident.Size = new System.Drawing.Size(110, 26);
+            this.Rech_Mod_Resident.Size = new System.Drawing.Size(75, 26);
             this.Rech_Mod_Resident.Text = "RECHERCHER";
             this.Rech_Mod_Resident.UseVisualStyleBackColor = true;
             this.Rech_Mod_Resident.Click += new System.EventHandler(this.Recherche_suppression);
@@ -5484,7 +5484,7 @@ namespace TorteRix
             // 
             this.Nom_box_mod.Location = new System.Drawing.Point(125, 718);
             this.Nom_box_mod.Name = "Nom_box_mod";
-            this.Nom_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Nom_box_mod.Size = new System.Drawing.Size(170, 24);
             this.Nom_box_mod.Visible = false;
             // 
             // PreNom_mod
@@ -5500,7 +5500,7 @@ namespace TorteRix
             // 
             this.PreNom_box_mod.Location = new System.Drawing.Point(125, 746);
             this.PreNom_box_mod.Name = "PreNom_box_mod";
-            this.PreNom_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.PreNom_box_mod.Size = new System.Drawing.Size(170, 24);
             this.PreNom_box_mod.Visible = false;
             // 
             // Matricule_mod
@@ -5516,7 +5516,7 @@ namespace TorteRix
             // 
             this.Matricule_box_mod.Location = new System.Drawing.Point(125, 774);
             this.Matricule_box_mod.Name = "Matricule_box_mod";
-            this.Matricule_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Matricule_box_mod.Size = new System.Drawing.Size(170, 24);
             this.Matricule_box_mod.Visible = false;
             // 
             // Profession_mod
@@ -5532,7 +5532,7 @@ namespace TorteRix
             // 
             this.Profession_box_mod.Location = new System.Drawing.Point(125, 802);
             this.Profession_box_mod.Name = "Profession_box_mod";
-            this.Profession_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Profession_box_mod.Size = new System.Drawing.Size(170, 24);
             this.Profession_box_mod.Visible = false;
             // 
             // choix_equipe_mod
@@ -5548,7 +5548,7 @@ namespace TorteRix
             // 
             this.choix_equipe_combo_box_mod.Location = new System.Drawing.Point(125, 830);
             this.choix_equipe_combo_box_mod.Name = "choix_equipe_combo_box_mod";
-            this.choix_equipe_combo_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.choix_equipe_combo_box_mod.Size = new System.Drawing.Size(170, 24);
             this.choix_equipe_combo_box_mod.Visible = false;
             this.choix_equipe_combo_box_mod.SelectedIndexChanged += new System.EventHandler(this.Valeur_combo_mod);
             // 
@@ -5565,7 +5565,7 @@ namespace TorteRix
             // 
             this.Mail_box_mod.Location = new System.Drawing.Point(125, 858);
             this.Mail_box_mod.Name = "Mail_box_mod";
-            this.Mail_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Mail_box_mod.Size = new System.Drawing.Size(170, 24);
             this.Mail_box_mod.Visible = false;
             // 
             // Emplacement_parking_mod
@@ -5581,7 +5581,7 @@ namespace TorteRix
             // 
             this.Emplacement_parking_box_mod.Location = new System.Drawing.Point(125, 886);
             this.Emplacement_parking_box_mod.Name = "Emplacement_parking_box_mod";
-            this.Emplacement_parking_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Emplacement_parking_box_mod.Size = new System.Drawing.Size(170, 24);
             this.Emplacement_parking_box_mod.Visible = false;
             // 
             // Batiment_mod
@@ -5597,12 +5597,12 @@ namespace TorteRix
             // 
             this.Batiment_box_mod.Location = new System.Drawing.Point(125, 914);
             this.Batiment_box_mod.Name = "Batiment_box_mod";
-            this.Batiment_box_mod.Size = new System.Drawing.Size(200, 24);
+            this.Batiment_box_mod.Size = new System.Drawing.Size(170, 24);
             this.Batiment_box_mod.Visible = false;
             // 
             // Mod_Resident
             // 
-            this.Mod_Resident.Location = new System.Drawing.Point(335, 718);
+            this.Mod_Resident.Location = new System.Drawing.Point(300, 718);
             this.Mod_Resident.Name = "Mod_Resident";
             this.Mod_Resident.Size = new System.Drawing.Size(50, 50);
             this.Mod_Resident.BackColor = System.Drawing.Color.ForestGreen;
@@ -5663,9 +5663,9 @@ namespace TorteRix
             // 
             // Test_modem
             // 
-            this.Test_modem.Location = new System.Drawing.Point(220, 10);
+            this.Test_modem.Location = new System.Drawing.Point(215, 10);
             this.Test_modem.Name = "Test_modem";
-            this.Test_modem.Size = new System.Drawing.Size(200, 30);
+            this.Test_modem.Size = new System.Drawing.Size(160, 30);
             this.Test_modem.Text = "TESTER LE MODEM";
             this.Test_modem.UseVisualStyleBackColor = true;
             this.Test_modem.Click += new System.EventHandler(this.SMS_SEND1);
@@ -5704,7 +5704,7 @@ namespace TorteRix
             // 
             this.Rech_ENOI_SMS.Location = new System.Drawing.Point(300, 75);
             this.Rech_ENOI_SMS.Name = "Rech_ENOI_SMS";
-            this.Rech_ENOI_SMS.Size = new System.Drawing.Size(120, 26);
+            this.Rech_ENOI_SMS.Size = new System.Drawing.Size(75, 26);
             this.Rech_ENOI_SMS.Text = "RECHERCHER";
             this.Rech_ENOI_SMS.UseVisualStyleBackColor = true;
             this.Rech_ENOI_SMS.Visible = false;
@@ -5714,7 +5714,7 @@ namespace TorteRix
             // 
             this.Rech_ENOI_SMS_EQ.Location = new System.Drawing.Point(300, 75);
             this.Rech_ENOI_SMS_EQ.Name = "Rech_ENOI_SMS_EQ";
-            this.Rech_ENOI_SMS_EQ.Size = new System.Drawing.Size(120, 26);
+            this.Rech_ENOI_SMS_EQ.Size = new System.Drawing.Size(75, 26);
             this.Rech_ENOI_SMS_EQ.Text = "RECHERCHER";
             this.Rech_ENOI_SMS_EQ.UseVisualStyleBackColor = true;
             this.Rech_ENOI_SMS_EQ.Visible = false;
@@ -5732,7 +5732,7 @@ namespace TorteRix
             // 
             this.Expediteur.Location = new System.Drawing.Point(125, 108);
             this.Expediteur.Name = "Expediteur";
-            this.Expediteur.Size = new System.Drawing.Size(295, 24);
+            this.Expediteur.Size = new System.Drawing.Size(250, 24);
             this.Expediteur.ReadOnly = true;
             this.Expediteur.Visible = false;
             // 
@@ -5748,7 +5748,7 @@ namespace TorteRix
             // 
             this.Destinataire.Location = new System.Drawing.Point(125, 136);
             this.Destinataire.Name = "Destinataire";
-            this.Destinataire.Size = new System.Drawing.Size(295, 50);
+            this.Destinataire.Size = new System.Drawing.Size(250, 50);
             this.Destinataire.Multiline = true;
             this.Destinataire.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.Destinataire.Visible = false;
@@ -5765,7 +5765,7 @@ namespace TorteRix
             // 
             this.Message_contenu.Location = new System.Drawing.Point(125, 190);
             this.Message_contenu.Name = "Message_contenu";
-            this.Message_contenu.Size = new System.Drawing.Size(295, 70);
+            this.Message_contenu.Size = new System.Drawing.Size(250, 70);
             this.Message_contenu.Multiline = true;
             this.Message_contenu.MaxLength = 160;
             this.Message_contenu.Visible = false;
@@ -5775,7 +5775,7 @@ namespace TorteRix
             // 
             this.compte_message.Location = new System.Drawing.Point(125, 262);
             this.compte_message.Name = "compte_message";
-            this.compte_message.Size = new System.Drawing.Size(200, 20);
+            this.compte_message.Size = new System.Drawing.Size(150, 20);
             this.compte_message.Text = "Reste << 160 >> Caractères.";
             this.compte_message.Visible = false;
             // 
@@ -5788,7 +5788,7 @@ namespace TorteRix
             // 
             // Envoi_SMS
             // 
-            this.Envoi_SMS.Location = new System.Drawing.Point(375, 262);
+            this.Envoi_SMS.Location = new System.Drawing.Point(330, 262);
             this.Envoi_SMS.Name = "Envoi_SMS";
             this.Envoi_SMS.Size = new System.Drawing.Size(45, 45);
             this.Envoi_SMS.BackColor = System.Drawing.Color.ForestGreen;
@@ -5799,7 +5799,7 @@ namespace TorteRix
             // 
             // Retour_sms
             // 
-            this.Retour_sms.Location = new System.Drawing.Point(325, 262);
+            this.Retour_sms.Location = new System.Drawing.Point(280, 262);
             this.Retour_sms.Name = "Retour_sms";
             this.Retour_sms.Size = new System.Drawing.Size(45, 45);
             this.Retour_sms.BackColor = System.Drawing.Color.Orange;
@@ -5860,7 +5860,7 @@ namespace TorteRix
             // 
             this.Rech_ENOI_MAIL.Location = new System.Drawing.Point(300, 415);
             this.Rech_ENOI_MAIL.Name = "Rech_ENOI_MAIL";
-            this.Rech_ENOI_MAIL.Size = new System.Drawing.Size(120, 26);
+            this.Rech_ENOI_MAIL.Size = new System.Drawing.Size(75, 26);
             this.Rech_ENOI_MAIL.Text = "RECHERCHER";
             this.Rech_ENOI_MAIL.UseVisualStyleBackColor = true;
             this.Rech_ENOI_MAIL.Visible = false;
@@ -5870,7 +5870,7 @@ namespace TorteRix
             // 
             this.Rech_ENOI_MAIL_EQ.Location = new System.Drawing.Point(300, 415);
             this.Rech_ENOI_MAIL_EQ.Name = "Rech_ENOI_MAIL_EQ";
-            this.Rech_ENOI_MAIL_EQ.Size = new System.Drawing.Size(120, 26);
+            this.Rech_ENOI_MAIL_EQ.Size = new System.Drawing.Size(75, 26);
             this.Rech_ENOI_MAIL_EQ.Text = "RECHERCHER";
             this.Rech_ENOI_MAIL_EQ.UseVisualStyleBackColor = true;
             this.Rech_ENOI_MAIL_EQ.Visible = false;
@@ -5888,7 +5888,7 @@ namespace TorteRix
             // 
             this.Expediteur_mail.Location = new System.Drawing.Point(125, 448);
             this.Expediteur_mail.Name = "Expediteur_mail";
-            this.Expediteur_mail.Size = new System.Drawing.Size(295, 24);
+            this.Expediteur_mail.Size = new System.Drawing.Size(250, 24);
             this.Expediteur_mail.ReadOnly = true;
             this.Expediteur_mail.Visible = false;
             // 
@@ -5904,7 +5904,7 @@ namespace TorteRix
             // 
             this.Destinataire_mail.Location = new System.Drawing.Point(125, 476);
             this.Destinataire_mail.Name = "Destinataire_mail";
-            this.Destinataire_mail.Size = new System.Drawing.Size(295, 50);
+            this.Destinataire_mail.Size = new System.Drawing.Size(250, 50);
             this.Destinataire_mail.Multiline = true;
             this.Destinataire_mail.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.Destinataire_mail.Visible = false;
@@ -5921,13 +5921,13 @@ namespace TorteRix
             // 
             this.Message_contenu_mail.Location = new System.Drawing.Point(125, 530);
             this.Message_contenu_mail.Name = "Message_contenu_mail";
-            this.Message_contenu_mail.Size = new System.Drawing.Size(295, 70);
+            this.Message_contenu_mail.Size = new System.Drawing.Size(250, 70);
             this.Message_contenu_mail.Multiline = true;
             this.Message_contenu_mail.Visible = false;
             // 
             // Envoi_mail
             // 
-            this.Envoi_mail.Location = new System.Drawing.Point(375, 602);
+            this.Envoi_mail.Location = new System.Drawing.Point(330, 602);
             this.Envoi_mail.Name = "Envoi_mail";
             this.Envoi_mail.Size = new System.Drawing.Size(45, 45);
             this.Envoi_mail.BackColor = System.Drawing.Color.ForestGreen;
@@ -5938,7 +5938,7 @@ namespace TorteRix
             // 
             // Retour_mail
             // 
-            this.Retour_mail.Location = new System.Drawing.Point(325, 602);
+            this.Retour_mail.Location = new System.Drawing.Point(280, 602);
             this.Retour_mail.Name = "Retour_mail";
             this.Retour_mail.Size = new System.Drawing.Size(45, 45);
             this.Retour_mail.BackColor = System.Drawing.Color.Orange;
@@ -5976,7 +5976,7 @@ namespace TorteRix
             // 
             this.Historique_SMS.Location = new System.Drawing.Point(10, 45);
             this.Historique_SMS.Name = "Historique_SMS";
-            this.Historique_SMS.Size = new System.Drawing.Size(440, 330);
+            this.Historique_SMS.Size = new System.Drawing.Size(365, 330);
             this.Historique_SMS.Multiline = true;
             this.Historique_SMS.ReadOnly = true;
             this.Historique_SMS.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
@@ -5993,13 +5993,13 @@ namespace TorteRix
             // 
             this.Ajout_mail_box.Location = new System.Drawing.Point(145, 390);
             this.Ajout_mail_box.Name = "Ajout_mail_box";
-            this.Ajout_mail_box.Size = new System.Drawing.Size(180, 24);
+            this.Ajout_mail_box.Size = new System.Drawing.Size(145, 24);
             // 
             // Ajout_mail_click
             // 
-            this.Ajout_mail_click.Location = new System.Drawing.Point(330, 389);
+            this.Ajout_mail_click.Location = new System.Drawing.Point(295, 389);
             this.Ajout_mail_click.Name = "Ajout_mail_click";
-            this.Ajout_mail_click.Size = new System.Drawing.Size(120, 26);
+            this.Ajout_mail_click.Size = new System.Drawing.Size(80, 26);
             this.Ajout_mail_click.Text = "ENREGISTRER";
             this.Ajout_mail_click.UseVisualStyleBackColor = true;
             this.Ajout_mail_click.Click += new System.EventHandler(this.Ajout_mail_pour_sms);
@@ -6015,14 +6015,14 @@ namespace TorteRix
             // 
             this.Ajout_mdp_box.Location = new System.Drawing.Point(145, 420);
             this.Ajout_mdp_box.Name = "Ajout_mdp_box";
-            this.Ajout_mdp_box.Size = new System.Drawing.Size(180, 24);
+            this.Ajout_mdp_box.Size = new System.Drawing.Size(145, 24);
             this.Ajout_mdp_box.PasswordChar = '*';
             // 
             // Ajout_mdp_click
             // 
-            this.Ajout_mdp_click.Location = new System.Drawing.Point(330, 419);
+            this.Ajout_mdp_click.Location = new System.Drawing.Point(295, 419);
             this.Ajout_mdp_click.Name = "Ajout_mdp_click";
-            this.Ajout_mdp_click.Size = new System.Drawing.Size(120, 26);
+            this.Ajout_mdp_click.Size = new System.Drawing.Size(80, 26);
             this.Ajout_mdp_click.Text = "ENREGISTRER";
             this.Ajout_mdp_click.UseVisualStyleBackColor = true;
             this.Ajout_mdp_click.Click += new System.EventHandler(this.Ajout_mdp_pour_sms);
