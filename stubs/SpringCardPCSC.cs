@@ -121,13 +121,22 @@ namespace SpringCardPCSC
 
         private static CardBuffer ProfileAtr()
         {
+            string atr;
+            return ProfileRules().TryGetValue("ATR", out atr) ? new CardBuffer(atr) : null;
+        }
+
+        // The rules of the card profile: key (APDU, ATR, DESFIRE_KEY) without spaces -> value
+        internal static Dictionary<string, string> ProfileRules()
+        {
+            Dictionary<string, string> rules = new Dictionary<string, string>();
             foreach (string raw in File.ReadAllLines(ProfilePath))
             {
                 string line = raw.Split('#')[0].Trim();
-                if (line.StartsWith("ATR:", StringComparison.OrdinalIgnoreCase))
-                    return new CardBuffer(line.Substring(4));
+                int sep = line.IndexOfAny(new char[] { '=', ':' });
+                if (sep >= 0)
+                    rules[line.Substring(0, sep).Replace(" ", "").ToUpperInvariant()] = line.Substring(sep + 1).Trim();
             }
-            return null;
+            return rules;
         }
     }
 
@@ -155,25 +164,16 @@ namespace SpringCardPCSC
         {
             if (!reader.CardPresent)
                 return false;
-            answers = new Dictionary<string, string>();
-            foreach (string raw in File.ReadAllLines(SCardReader.ProfilePath))
-            {
-                string line = raw.Split('#')[0].Trim();
-                int sep = line.IndexOfAny(new char[] { '=', ':' });
-                if (sep < 0)
-                    continue;
-                string key = line.Substring(0, sep).Replace(" ", "").ToUpperInvariant();
-                string value = line.Substring(sep + 1).Trim();
-                if (key == "ATR")
-                    CardAtr = new CardBuffer(value);
-                else if (key != "DESFIRE_KEY")
-                    answers[key] = value;
-            }
-            if (CardAtr == null)
+            answers = SCardReader.ProfileRules();
+            string atr;
+            if (!answers.TryGetValue("ATR", out atr))
             {
                 answers = null;
                 return false;
             }
+            CardAtr = new CardBuffer(atr);
+            answers.Remove("ATR");
+            answers.Remove("DESFIRE_KEY");
             CardHandle = new IntPtr(++lastHandle);
             return true;
         }
