@@ -43,7 +43,8 @@ namespace TorteRix
 					command.CommandText = "CREATE TABLE JALMERA6 (NOM VARCHAR(25) NOT NULL, PRENOM VARCHAR(50) NOT NULL, MATRICULE VARCHAR(50) NOT NULL,PROFESSION VARCHAR(50) NOT NULL, EQUIPE_CLASSE VARCHAR(100) NOT NULL, TELEPHONE INT NOT NULL UNIQUE,MAIL VARCHAR(50) NOT NULL UNIQUE,ADRESSE VARCHAR(100), BATIMENT VARCHAR(50) NOT NULL)";
 					command.ExecuteNonQuery();
 				}
-				catch (OleDbException ex) {if(ex.ErrorCode< 0){command.CommandText = @"INSERT INTO JALMERA6 VALUES (?,?,?,?,?,?,?,?,?)";
+				catch (OleDbException ex) {}
+				{command.CommandText = @"INSERT INTO JALMERA6 VALUES (?,?,?,?,?,?,?,?,?)";
 				command.Parameters.AddWithValue("@NOM", Nom_box.Text);
 				command.Parameters.AddWithValue("@PRENOM", PreNom_box.Text);
 				command.Parameters.AddWithValue("@MATRICULE", Matricule_box.Text);
@@ -109,7 +110,7 @@ namespace TorteRix
 						MessageBox.Show("CE NUMERO DE TELEPHONE EXISTE DEJA DANS NOTRE BASE DE DONNEE !!!", "",MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
 					}
 				}
-				conn.Close();}}
+				conn.Close();}
 				
 			}
 			else

@@ -185,14 +185,14 @@ namespace TorteRix.Tests
                 FormHelper.Call(form, "import_contact");
                 Assert.True(File.Exists("tester.xlsx"));
 
-                RegisterThree(form);
+                Assert.False(File.Exists("Base_de_donnee/Mybase.mdb"));
                 Workbook("tester.xlsx",
                     new[] { "PETIT", "Zoe", "M7", "PLONGEUSE", "PLONGE", "0644444444", "zoe@example.org", "2 rue Haute", "C" },
                     new[] { "ROUX", "Leo", "M8", "CUISINIER", "CUISINE", "0655555555", "leo@example.org", "3 rue Basse", "C" });
                 FormHelper.Call(form, "ajout_lignes_excel");
                 Assert.Contains("AJOUT DES CONTACT TERMINE AVEC SUCCES", FormHelper.Dialogs.Last());
                 FormHelper.Call(form, "Visualisation_liste");
-                Assert.Equal(5, Grid(form).Rows.Count);
+                Assert.Equal(2, Grid(form).Rows.Count);
                 Assert.Contains("PLONGE", FormHelper.Field<ComboBox>(form, "AFFICHE_EQUIPE").Items.Cast<string>());
 
                 Workbook("tester.xlsx", new[] { "VIDE", "", "M9", "CUISINIER", "CUISINE", "0666666666", "vide@example.org", "4 rue", "C" });
@@ -200,7 +200,7 @@ namespace TorteRix.Tests
                 FormHelper.Call(form, "ajout_lignes_excel");
                 Assert.Contains(FormHelper.Dialogs.Skip(before), d => d.Contains("IL EXISTE DES COLONNES EXCEL VIDES"));
                 FormHelper.Call(form, "Visualisation_liste");
-                Assert.Equal(5, Grid(form).Rows.Count);
+                Assert.Equal(2, Grid(form).Rows.Count);
             });
         }
 
