@@ -231,7 +231,7 @@ namespace TorteRix
 
 			histo_createdate.Substring(0,2);histo_createdate.Substring(3,2);histo_createdate.Substring(6,4);
 			
-			int difference_mois = Convert.ToInt32(shoplifter.ToString(System.Globalization.CultureInfo.InvariantCulture).Substring(3,2)) - Convert.ToInt32(histo_createdate.Substring(0,2));
+			int difference_mois = (shoplifter.Year - info.CreationTime.Year) * 12 + shoplifter.Month - info.CreationTime.Month;
 		
 			if(difference_mois > 7 || info_size >= 10240000)
 			{
@@ -268,7 +268,7 @@ namespace TorteRix
 
 			histo_createdate.Substring(0,2);histo_createdate.Substring(3,2);histo_createdate.Substring(6,4);
 			
-			int difference_mois = Convert.ToInt32(shoplifter.ToString(System.Globalization.CultureInfo.InvariantCulture).Substring(3,2)) - Convert.ToInt32(histo_createdate.Substring(0,2));
+			int difference_mois = (shoplifter.Year - info.CreationTime.Year) * 12 + shoplifter.Month - info.CreationTime.Month;
 		
 			if(difference_mois > 7 || info_size >= 10240000)
 			{
@@ -372,7 +372,10 @@ namespace TorteRix
 			sss.Controls.Add(svs);
 			sss.Controls.Add(grev);
 			
-			sss.ShowDialog();
+			if (sss.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
 			
 			System.Data.OleDb.OleDbConnection connexion = new System.Data.OleDb.OleDbConnection(
 				"provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
@@ -490,7 +493,10 @@ namespace TorteRix
 			sss.Controls.Add(svs);
 			sss.Controls.Add(grev);
 			
-			sss.ShowDialog();
+			if (sss.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
 			
 			System.Data.OleDb.OleDbConnection connexion = new System.Data.OleDb.OleDbConnection(
 				"provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
@@ -610,7 +616,10 @@ namespace TorteRix
 			sss.Controls.Add(svs);
 			sss.Controls.Add(grev);
 			
-			sss.ShowDialog();
+			if (sss.ShowDialog() != DialogResult.OK)
+			{
+				return;
+			}
 			
 			System.Data.OleDb.OleDbConnection connexion = new System.Data.OleDb.OleDbConnection(
 				"provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
@@ -641,20 +650,6 @@ namespace TorteRix
 					
 					if (Phone_sup != "")
 					{
-		
-		string [] FileList = File.ReadAllLines("liste_equipe.txt");
-		int YY;
-		for (YY =0;YY < FileList.Length;YY++)
-		{
-			if(FileList[YY] != Supprimer_une_equipe_box.Text)
-			{
-				File.AppendAllText("liste_equipe1.txt", FileList[YY]+"\r\n");
-			}
-		}
-		File.AppendAllText("liste_equipe1.txt", "");
-		File.Delete("liste_equipe.txt");
-		File.Move("liste_equipe1.txt","liste_equipe.txt");
-		
 		
 		if(Supprimer_une_equipe_box.Text == "")
 		{
@@ -690,6 +685,18 @@ namespace TorteRix
 					DataSet dataset1= new DataSet();
 					adapter1.Fill (dataset1,"JALMERA6");
 					MessageBox.Show("SUPPRESSION EFFECTUEE !!!", "",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
+		string [] FileList = File.ReadAllLines("liste_equipe.txt");
+		int YY;
+		for (YY =0;YY < FileList.Length;YY++)
+		{
+			if(FileList[YY] != Supprimer_une_equipe_box.Text)
+			{
+				File.AppendAllText("liste_equipe1.txt", FileList[YY]+"\r\n");
+			}
+		}
+		File.AppendAllText("liste_equipe1.txt", "");
+		File.Delete("liste_equipe.txt");
+		File.Move("liste_equipe1.txt","liste_equipe.txt");
 			//////////////////// HISTORIQUE /////////////////////
 				DateTime ajd =DateTime.Now;
 		

@@ -22,6 +22,7 @@ namespace TorteRix
             if (Ajouter_une_equipe_box.Text == "")
             {
                 MessageBox.Show("VEUILLEZ ENTRER UNE EQUIPE!!", "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
             StreamReader lire_ligne = new StreamReader("liste_equipe.txt");
             while ((message = lire_ligne.ReadLine()) != null)
@@ -262,6 +263,7 @@ namespace TorteRix
             Graphics g_feuille = Graphics.FromImage(bmpout_feuille);
             g_feuille.DrawImage(Image_logo_fini_resize, 0, 0, 100, 100);
             this.choix_logo.Image = bmpout_feuille;
+            Image_logo_fini_resize.Dispose();
 
 
             openConfigDialog.Filter = "Image Files(*.jpg;*.jpeg;*.png)|*.JPG;*.JPEG;*.PNG";
@@ -404,8 +406,8 @@ namespace TorteRix
                     Matricule_mod.Visible = false;
                     choix_equipe_combo_box_mod.Visible = false;
                     choix_equipe_mod.Visible = false;
-                    maConnexion.Close();
                 }
+                maConnexion.Close();
 
             }
             catch (OleDbException) { MessageBox.Show("IMPOSSIBLE DE MODIFIER LE CONTACT !!!", "", MessageBoxButtons.OKCancel, MessageBoxIcon.Error); }

@@ -238,7 +238,7 @@ namespace TorteRix
 			File.AppendAllText("Fichier_Transactions.txt", "");
 			const string myFile = "Fichier_Transactions.txt";
 			FileInfo fi = new FileInfo(myFile);
-			string creation=fi.CreationTime.ToString();
+			string creation=fi.CreationTime.ToString("dd/MM/yyyy HH:mm:ss", CultureInfo.InvariantCulture);
 			string day;
 			string mois;
 			string annee;
@@ -632,10 +632,10 @@ graphics.DrawString("\r\n\r\n\r\n" + "\t" + textbox_commade8.Text , new System.D
 private string RandomNumber(int min, int max)
 {
 string s = "";
+var random = new System.Random();
 for (int i = 0; i <= 13; i++)
 {
-var random = new System.Random();
-var value = random.Next();
+var value = random.Next(min, max + 1);
 s += value.ToString();
 }
 return s;

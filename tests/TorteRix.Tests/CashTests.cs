@@ -68,6 +68,13 @@ namespace TorteRix.Tests
                 Assert.Equal("0", Count(form, "5000"));
                 Assert.Contains("VOTRE TICKET APPARAITRA ICI", ticket.Text);
                 Assert.Contains("VEUILLEZ ENTRER VOTRE NUMERO DE COMPTE", FormHelper.Field<TextBox>(form, "ValueAsciitextBox").Text);
+
+                // on a desktop whose dates are month first, the archive keeps its day-first name
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                DateTime before = DateTime.Now.AddDays(-2);
+                File.SetLastWriteTime("Fichier_Transactions.txt", before);
+                FormHelper.Call(form, "ToucheStop_Click");
+                Assert.Contains("TICKET DU JOUR", File.ReadAllText("archive/FICHIER-DU-" + before.ToString("dd-MM-yyyy") + ".txt"));
             });
         }
 

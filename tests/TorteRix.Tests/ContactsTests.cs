@@ -233,13 +233,19 @@ namespace TorteRix.Tests
 
                 RegisterThree(form);
                 Box(form, "Supprimer_une_equipe_box").Text = "CUISINE";
+                string answer = "No";
                 FormHelper.OnDialog = window =>
                 {
                     TextBox phone = window.Controls.OfType<TextBox>().FirstOrDefault();
                     if (phone != null)
                         phone.Text = "0622222222";
-                    return FormHelper.Click(window, "OK") || FormHelper.Click(window, "Yes");
+                    return FormHelper.Click(window, "OK") || FormHelper.Click(window, answer);
                 };
+                FormHelper.Call(form, "SUPPRIMER_EQUIPE");
+                Assert.Contains("ABANDON DE SUPPRESSION", FormHelper.Dialogs.Last());
+                Assert.Contains("CUISINE", File.ReadAllLines("liste_equipe.txt"));
+
+                answer = "Yes";
                 FormHelper.Call(form, "SUPPRIMER_EQUIPE");
                 FormHelper.OnDialog = null;
                 Assert.Contains(FormHelper.Dialogs, d => d.Contains("SUPPRESSION EFFECTUEE"));

@@ -252,6 +252,12 @@ namespace TorteRix.Tests
                 Assert.Contains("AUTEUR : 0612345678", Box(form, "Historique_SMS").Text);
                 FormHelper.Call(form, "Historique_SMS_fichier");
                 Assert.Contains("IL N'Y A PAS DE SMS RECENT", FormHelper.Dialogs.Last());
+
+                // a history begun more than seven months ago is emptied, whatever the desktop's date format
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                File.SetLastWriteTime("historique_evenement.txt", new DateTime(DateTime.Now.Year - 1, 1, 5));
+                FormHelper.Call(form, "Historique_Evenement_fichier");
+                Assert.Equal("", Box(form, "Historique_SMS").Text);
             });
         }
 
