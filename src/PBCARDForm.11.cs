@@ -40,7 +40,7 @@ namespace TorteRix
             }
 
             if (Cdol1.Contains("9F03"))
-                Cdol1_Temp = Cdol1_Temp + montant_temp;
+                Cdol1_Temp = Cdol1_Temp + "00 00 00 00 00 00 ";
 
             if (Cdol1.Contains("9F1A"))
                 Cdol1_Temp = Cdol1_Temp + " 02 50 ";
@@ -59,9 +59,6 @@ namespace TorteRix
 
             if (Cdol1.Contains("5F2A"))
                 Cdol1_Temp = Cdol1_Temp + " 09 78 ";
-
-            if (Cdol1.Contains("9F1A"))
-                Cdol1_Temp = Cdol1_Temp + "02 50 ";
 
             if (Cdol1.Contains("9A"))
                 Cdol1_Temp = Cdol1_Temp + date1.ToString(CultureInfo.InvariantCulture);
@@ -125,7 +122,7 @@ namespace TorteRix
             }
 
             if (Cdol2.Contains("9F03"))
-                Cdol2_Temp = Cdol2_Temp + montant_temp;
+                Cdol2_Temp = Cdol2_Temp + "00 00 00 00 00 00 ";
 
             if (Cdol2.Contains("9F1A"))
                 Cdol2_Temp = Cdol2_Temp + " 02 50 ";
@@ -144,9 +141,6 @@ namespace TorteRix
 
             if (Cdol2.Contains("5F2A"))
                 Cdol2_Temp = Cdol2_Temp + " 09 78 ";
-
-            if (Cdol2.Contains("9F1A"))
-                Cdol2_Temp = Cdol2_Temp + "02 50 ";
 
             if (Cdol2.Contains("9A"))
                 Cdol2_Temp = Cdol2_Temp + date1.ToString(CultureInfo.InvariantCulture);

@@ -372,27 +372,27 @@ namespace TorteRix
                 }
                 else if (CVM_Condition == "02")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'02'" + ": no Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'02'" + ": no Cash/cashback";
                 }
                 else if (CVM_Condition == "03")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'03'" + ": If terminal supports";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'03'" + ": If terminal supports";
                 }
                 else if (CVM_Condition == "06")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Offline   " + "'06'" + ": under " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'06'" + ": under " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "07")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'07'" + ": Over " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'07'" + ": Over " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "08")
                 {
-                    CVM_Descript = CVM_Methodes + ": Signature  " + "'08'" + ": under " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'08'" + ": under " + Y_Montant + "Value";
                 }
                 else if (CVM_Condition == "09")
                 {
-                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'09'" + ": Over " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'09'" + ": Over " + Y_Montant + "Value";
                 }
 
             }
@@ -400,11 +400,11 @@ namespace TorteRix
             {
                 if (CVM_Condition == "00")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'00'" + ": Always";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'00'" + ": Always";
                 }
                 else if (CVM_Condition == "01")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'01'" + ": Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'01'" + ": Cash/cashback";
                 }
                 else if (CVM_Condition == "02")
                 {
@@ -412,38 +412,38 @@ namespace TorteRix
                 }
                 else if (CVM_Condition == "03")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'03'" + ": If terminal supports";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'03'" + ": If terminal supports";
                 }
                 else if (CVM_Condition == "06")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Offline   " + "'06'" + ": under " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'06'" + ": under " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "07")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'07'" + ": Over " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'07'" + ": Over " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "08")
                 {
-                    CVM_Descript = CVM_Methodes + ": Signature  " + "'08'" + ": under " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'08'" + ": under " + Y_Montant + "Value";
                 }
                 else if (CVM_Condition == "09")
                 {
-                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'09'" + ": Over " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'09'" + ": Over " + Y_Montant + "Value";
                 }
             }
             else if (CVM_Methodes == "000011")
             {
                 if (CVM_Condition == "00")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'00'" + ": Always";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'00'" + ": Always";
                 }
                 else if (CVM_Condition == "01")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'01'" + ": Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'01'" + ": Cash/cashback";
                 }
                 else if (CVM_Condition == "02")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'02'" + ": no Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'02'" + ": no Cash/cashback";
                 }
                 else if (CVM_Condition == "03")
                 {
@@ -451,42 +451,42 @@ namespace TorteRix
                 }
                 else if (CVM_Condition == "06")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Offline   " + "'06'" + ": under " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'06'" + ": under " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "07")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'07'" + ": Over " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'07'" + ": Over " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "08")
                 {
-                    CVM_Descript = CVM_Methodes + ": Signature  " + "'08'" + ": under " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'08'" + ": under " + Y_Montant + "Value";
                 }
                 else if (CVM_Condition == "09")
                 {
-                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'09'" + ": Over " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'09'" + ": Over " + Y_Montant + "Value";
                 }
             }
             else if (CVM_Methodes == "000101")
             {
                 if (CVM_Condition == "00")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'00'" + ": Always";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'00'" + ": Always";
                 }
                 else if (CVM_Condition == "01")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'01'" + ": Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'01'" + ": Cash/cashback";
                 }
                 else if (CVM_Condition == "02")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'02'" + ": no Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'02'" + ": no Cash/cashback";
                 }
                 else if (CVM_Condition == "03")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'03'" + ": If terminal supports";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'03'" + ": If terminal supports";
                 }
                 else if (CVM_Condition == "06")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Offline   " + "'06'" + ": under " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'06'" + ": under " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "07")
                 {
@@ -494,38 +494,38 @@ namespace TorteRix
                 }
                 else if (CVM_Condition == "08")
                 {
-                    CVM_Descript = CVM_Methodes + ": Signature  " + "'08'" + ": under " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'08'" + ": under " + Y_Montant + "Value";
                 }
                 else if (CVM_Condition == "09")
                 {
-                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'09'" + ": Over " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'09'" + ": Over " + Y_Montant + "Value";
                 }
             }
             else if (CVM_Methodes == "011110")
             {
                 if (CVM_Condition == "00")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'00'" + ": Always";
+                    CVM_Descript = CVM_Methodes + ": Signature  " + "'00'" + ": Always";
                 }
                 else if (CVM_Condition == "01")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'01'" + ": Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": Signature  " + "'01'" + ": Cash/cashback";
                 }
                 else if (CVM_Condition == "02")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'02'" + ": no Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": Signature  " + "'02'" + ": no Cash/cashback";
                 }
                 else if (CVM_Condition == "03")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'03'" + ": If terminal supports";
+                    CVM_Descript = CVM_Methodes + ": Signature  " + "'03'" + ": If terminal supports";
                 }
                 else if (CVM_Condition == "06")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Offline   " + "'06'" + ": under " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Signature  " + "'06'" + ": under " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "07")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'07'" + ": Over " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Signature  " + "'07'" + ": Over " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "08")
                 {
@@ -533,38 +533,38 @@ namespace TorteRix
                 }
                 else if (CVM_Condition == "09")
                 {
-                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'09'" + ": Over " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": Signature  " + "'09'" + ": Over " + Y_Montant + "Value";
                 }
             }
             else if (CVM_Methodes == "011111")
             {
                 if (CVM_Condition == "00")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'00'" + ": Always";
+                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'00'" + ": Always";
                 }
                 else if (CVM_Condition == "01")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN Verification   " + "'01'" + ": Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'01'" + ": Cash/cashback";
                 }
                 else if (CVM_Condition == "02")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Online   " + "'02'" + ": no Cash/cashback";
+                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'02'" + ": no Cash/cashback";
                 }
                 else if (CVM_Condition == "03")
                 {
-                    CVM_Descript = CVM_Methodes + ": Plaintext PIN + Signature   " + "'03'" + ": If terminal supports";
+                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'03'" + ": If terminal supports";
                 }
                 else if (CVM_Condition == "06")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN Offline   " + "'06'" + ": under " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'06'" + ": under " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "07")
                 {
-                    CVM_Descript = CVM_Methodes + ": Enciphered PIN + Signature   " + "'07'" + ": Over " + X_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'07'" + ": Over " + X_Montant + "Value";
                 }
                 else if (CVM_Condition == "08")
                 {
-                    CVM_Descript = CVM_Methodes + ": Signature  " + "'08'" + ": under " + Y_Montant + "Value";
+                    CVM_Descript = CVM_Methodes + ": No CVM Required   " + "'08'" + ": under " + Y_Montant + "Value";
                 }
                 else if (CVM_Condition == "09")
                 {

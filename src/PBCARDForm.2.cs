@@ -176,7 +176,6 @@ buttonConnect_Click(this, EventArgs.Empty);
 private void warmRest_CheckedChanged(object sender, EventArgs e)
 {
 warmOrNot = WarmReset.Checked;
-warmOrNot = true;
 }
 
 private void TacDenial1_CheckedChanged(object sender, EventArgs e)

@@ -149,7 +149,7 @@ namespace TorteRix
                         
                         StateCARD = 5;
                     }
-                    else if (CptRecPSE == 0)
+                    else if (CptRecPSE == 1)
                     {
                         if (Tempo == true)
                         {
@@ -229,6 +229,7 @@ namespace TorteRix
                         {
                             CptAID++;
                             CptNodeAID = 0;
+                            StateCARD = 16;
                         }
                     }
                     break;
@@ -245,7 +246,7 @@ namespace TorteRix
                     ResultTextBox.SelectionColor = Color.Black;
                     ResultTextBox.AppendText("\n ACTION : ");
                     ResultTextBox.SelectionColor = Color.Green;
-                    ResultTextBox.AppendText("GET PROCESSING OPTIONS from AID:" + TableauAID[CptAID]);
+                    ResultTextBox.AppendText("GET PROCESSING OPTIONS from AID:" + tag_AID);
                         RunApdu("80A80000028300");
                     StateCARD = 10;
                     break;
@@ -254,7 +255,7 @@ namespace TorteRix
                     ResultTextBox.AppendText("\n ACTION : ");
                     ResultTextBox.SelectionColor = Color.Green;
                     sTempExtractTAG = sTrame.Substring(sTrame.Length - 2, 2);
-                    ResultTextBox.AppendText("GET RESPONSE from GET PROCESSING OPTIONS(" + sTempExtractTAG + ")h bytes from AID:" + TableauAID[CptAID]);
+                    ResultTextBox.AppendText("GET RESPONSE from GET PROCESSING OPTIONS(" + sTempExtractTAG + ")h bytes from AID:" + tag_AID);
                     RunApdu("00C00000" + sTempExtractTAG);
                     StateCARD = 11;
                     break;
@@ -373,8 +374,8 @@ namespace TorteRix
             Step = 0;
             count = 0;
 
-            ReadRecordInstDarray.Initialize();
-            TableauAID.Initialize();
+            Array.Clear(ReadRecordInstDarray, 0, ReadRecordInstDarray.Length);
+            Array.Clear(TableauAID, 0, TableauAID.Length);
         }
         
 		void buttonXMLtest_Click(object sender, EventArgs e)
@@ -734,8 +735,8 @@ namespace TorteRix
                         P2 = P2 - P2 % 8 + 4;
                         SFI = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 8, 2), 16);
                         SFI = (SFI - SFI % 8) / 8;
-                        ptrBeginLec = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 10, 2));
-                        ptrEndLec = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 12, 2));
+                        ptrBeginLec = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 10, 2), 16);
+                        ptrEndLec = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 12, 2), 16);
                         TreeView1.Nodes[0].Nodes[CptNodeAID + PSE_Exist + 1].Nodes.Add("Elementary File - " + SFI.ToString("X2"));
                         for (incr2 = ptrBeginLec; incr2 < ptrEndLec + 1; incr2++)
                         {
@@ -762,8 +763,8 @@ namespace TorteRix
                         P2 = P2 - P2 % 8 + 4;
                         SFI = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 16, 2), 16);
                         SFI = (SFI - SFI % 8) / 8;
-                        ptrBeginLec = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 18, 2));
-                        ptrEndLec = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 20, 2));
+                        ptrBeginLec = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 18, 2), 16);
+                        ptrEndLec = System.Convert.ToInt32(GET_PROCCESSING_OPTIONS_Response.Substring(8 * incr1 + 20, 2), 16);
                         TreeView1.Nodes[0].Nodes[CptNodeAID + PSE_Exist + 1].Nodes.Add(SFI.ToString("X2"));
                         for (incr2 = ptrBeginLec; incr2 < ptrEndLec + 1; incr2++)
                         {

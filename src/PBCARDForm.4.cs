@@ -33,14 +33,10 @@ namespace TorteRix
             else
             { ParentNode.Nodes.Add("NOT Valid for domestic services");} 
             if (AUC_Bin.Substring(5,1).Equals("1"))
-            { ParentNode.Nodes.Add("Valid for domestic services");} 
-            else
-            { ParentNode.Nodes.Add("NOT Valid for domestic services");} 
-            if (AUC_Bin.Substring(6,1).Equals("1"))
             { ParentNode.Nodes.Add("Valid for international services");} 
             else
             { ParentNode.Nodes.Add("NOT Valid for international services");}
-            if (AUC_Bin.Substring(7,1).Equals("1"))
+            if (AUC_Bin.Substring(6,1).Equals("1"))
             { ParentNode.Nodes.Add("Valid at ATMs");} 
             else
             { ParentNode.Nodes.Add("NOT Valid at ATMs");}
@@ -52,7 +48,7 @@ namespace TorteRix
             { ParentNode.Nodes.Add("Domestic cashback allowed");} 
             else
             { ParentNode.Nodes.Add("Domestic cashback NOT allowed");} 
-            if (AUC_Bin.Substring(8,1).Equals("1"))
+            if (AUC_Bin.Substring(9,1).Equals("1"))
             { ParentNode.Nodes.Add("International cashback allowed");} 
             else
             { ParentNode.Nodes.Add("International cashback NOT allowed");} 
@@ -351,25 +347,25 @@ namespace TorteRix
             TreeView1.Nodes[0].Nodes[0].ImageIndex = 1;
             TreeView1.Nodes[0].Nodes[0].SelectedImageIndex = 1;
             string _bin = convHexBin(Msg_cold_ATR.Substring(2,1));
-            switch (_bin.Substring(0,1))		     
+            switch (_bin.Substring(3,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TA1 NOT present");break;
                   case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TA1=  "+Msg_cold_ATR.Substring(4+2*T3_Size,2));T3_Size++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
-            switch (_bin.Substring(1,1))		     
+            switch (_bin.Substring(2,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TB1 NOT present");break;
                   case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TB1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));T3_Size++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
-            switch (_bin.Substring(2,1))		     
+            switch (_bin.Substring(1,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TC1 NOT present");break;
                   case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TC1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));T3_Size++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
-            switch (_bin.Substring(3,1))		     
+            switch (_bin.Substring(0,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TD1 NOT present");break;
                   case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TD1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));T3_Size++;break;
@@ -423,25 +419,25 @@ namespace TorteRix
             TreeView1.Nodes[0].Nodes[0].SelectedImageIndex = 1;
 
             string _bin = convHexBin(Msg_cold_ATR.Substring(2,1));
-            switch (_bin.Substring(0,1))		     
+            switch (_bin.Substring(3,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TA1 NOT present");TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;break;
                   case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TA1=  "+Msg_cold_ATR.Substring(4+2*T3_Size,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;T3_Size++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD");TreeView1.Nodes[0].Nodes[0].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2 ; break;     
             }
-            switch (_bin.Substring(1,1))		     
+            switch (_bin.Substring(2,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TB1 NOT present");TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;break;
                   case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TB1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;T3_Size++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
-            switch (_bin.Substring(2,1))		     
+            switch (_bin.Substring(1,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TC1 NOT present");TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;break;
                   case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TC1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;T3_Size++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD");break;     
             }
-            switch (_bin.Substring(3,1))		     
+            switch (_bin.Substring(0,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TD1 NOT present");TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;break;
                   case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TD1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;T3_Size++;break;

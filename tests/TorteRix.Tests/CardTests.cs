@@ -53,6 +53,53 @@ namespace TorteRix.Tests
                 Assert.Contains("RETURN CODE : 9000", log);
             });
         }
+
+        [Fact]
+        public void ASecondCardIsReadWithItsOwnRecords()
+        {
+            FormHelper.Run(form =>
+            {
+                ReadCard(form);
+                form.DisconnectCard();
+                // a card with fewer records, one of them numbered 0A
+                string profile = Path.GetFullPath("card/second_card.txt");
+                File.WriteAllText(profile, File.ReadAllText("card/sample_card.txt")
+                    .Replace("5C 00 18 01 01 00 10 01 02 00", "5C 00 18 01 01 00 10 0A 0A 00").Replace("00 B2 01 14", "00 B2 0A 14").Replace("00 B2 02 14", "00 B2 0B 14"));
+                Environment.SetEnvironmentVariable("PCSC_CARD", profile);
+                try
+                {
+                    Connect(form);
+                    for (int tick = 0; tick < 40; tick++)
+                    {
+                        FormHelper.Call(form, "TorteRixForm_KeyDown", form, new KeyEventArgs(System.Windows.Forms.Keys.Space));
+                        FormHelper.Call(form, "TimerOntick", form, EventArgs.Empty);
+                    }
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("PCSC_CARD", null);
+                }
+                string log = FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text;
+                Assert.Contains("Sending : 00 B2 0A 14", log);
+                Assert.DoesNotContain("Sending : 00 B2 02 14", log);
+                Assert.Contains("record: A", Tree(FormHelper.Field<TreeView>(form, "TreeView1").Nodes));
+            });
+        }
+
+        [Fact]
+        public void TheUsageControlIsDecodedBitByBit()
+        {
+            FormHelper.Run(form =>
+            {
+                TreeNode auc = new TreeNode();
+                // byte 1: international services, terminals other than ATMs; byte 2: international cashback
+                FormHelper.Call(form, "Add_AUC_Node", auc, "0540");
+                string decoded = Tree(auc.Nodes);
+                Assert.Contains("NOT Valid for domestic services\nValid for international services\nNOT Valid at ATMs\nValid at terminals other than ATMs\n", decoded);
+                Assert.Contains("Domestic cashback NOT allowed\nInternational cashback allowed\n", decoded);
+                Assert.Equal(10, auc.Nodes.Count);
+            });
+        }
     
         static void Type(PBCARDForm form, string keys)
         {
@@ -164,6 +211,9 @@ namespace TorteRix.Tests
                 Assert.Equal(4, FormHelper.Field<TabControl>(form, "tabControlApdu").SelectedIndex);
                 Assert.Contains("1st GENERATE AC\r\n\r\nTC\r\n80 ", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
                 Assert.Contains("00 00 00 00 12 50", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
+                // no other amount, one country code
+                Assert.Contains("12 50 00 00 00 00 00 00  02 50 00 00 00 00 00  09 78 ", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
+                Assert.DoesNotContain("09 78 02 50", FormHelper.Field<TextBox>(form, "ValueFirst_Generate").Text);
                 FormHelper.Field<ComboBox>(form, "comboBox_firstGenerate").SelectedItem = "TC";
                 string ticket = FormHelper.Field<TextBox>(form, "TicketTextBox").Text;
                 Assert.Contains("PAIEMENT ACCEPTE", ticket);
@@ -187,6 +237,8 @@ namespace TorteRix.Tests
                 FormHelper.Field<ComboBox>(form, "comboBox_firstGenerate").SelectedItem = "ARQC";
                 FormHelper.Field<ComboBox>(form, "comboBox_Serveur").SelectedItem = "ACCEPTED";
                 Assert.Contains("2e GENERATE AC\r\n80 ", FormHelper.Field<TextBox>(form, "Value2_Generate").Text);
+                Assert.Contains("00 00 00 00 00 30 00 00 00 00 00 00  02 50 ", FormHelper.Field<TextBox>(form, "Value2_Generate").Text);
+                Assert.DoesNotContain("09 78 02 50", FormHelper.Field<TextBox>(form, "Value2_Generate").Text);
                 Assert.Contains("SECOND GENERATE AC", FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text);
                 TextBox ticket = FormHelper.Field<TextBox>(form, "TicketTextBox");
                 FormHelper.Field<ComboBox>(form, "comboBox_SecondGenerate").SelectedItem = "TC";
@@ -314,12 +366,30 @@ namespace TorteRix.Tests
             {
                 FormHelper.Run(form =>
                 {
-                    Connect(form);
-                    FormHelper.Call(form, "TimerOntick", form, EventArgs.Empty);
+                    // warm reset ticked, then unticked
+                    FormHelper.Field<CheckBox>(form, "WarmReset").Checked = true;
+                    FormHelper.Field<CheckBox>(form, "WarmReset").Checked = false;
+                    // no PSE and none of the listed applications: each is tried once, then the reading stops
+                    ReadCard(form);
                     string bare = Tree(FormHelper.Field<TreeView>(form, "TreeView1").Nodes);
                     Assert.Contains("TA1 NOT present", bare);
                     Assert.Contains("TD1 NOT present", bare);
                     Assert.Contains("(0 bytes)", bare);
+                    Assert.DoesNotContain("WARM RESET", bare);
+                    Assert.Contains("SELECT APPLICATION A0000000250000", FormHelper.Field<RichTextBox>(form, "ResultTextBox").Text);
+                });
+                // TA1 alone (T0 high nibble 1), then 3 historical bytes
+                File.WriteAllText(profile, "ATR: 3B 13 11 AA BB CC\n");
+                FormHelper.Run(form =>
+                {
+                    FormHelper.Field<CheckBox>(form, "WarmReset").Checked = true;
+                    Connect(form);
+                    FormHelper.Call(form, "TimerOntick", form, EventArgs.Empty);
+                    string tree = Tree(FormHelper.Field<TreeView>(form, "TreeView1").Nodes);
+                    Assert.Contains("ATR < < WARM RESET > > : 3B13", tree);
+                    Assert.Equal(2, tree.Split('\n').Count(line => line == "TA1=  11"));
+                    Assert.Equal(2, tree.Split('\n').Count(line => line == "TD1 NOT present"));
+                    Assert.Equal(2, tree.Split('\n').Count(line => line == "Historical bytes present: AABBCC (3 bytes)"));
                 });
             }
             finally
@@ -358,7 +428,10 @@ namespace TorteRix.Tests
                 ReadCard(form);
                 Assert.Equal("42", FormHelper.Field<TextBox>(form, "CVM1").Text);
                 Assert.Equal("03", FormHelper.Field<TextBox>(form, "Cond1").Text);
-                Assert.Equal("011110: Plaintext PIN + Signature   '03': If terminal supports", FormHelper.Field<TextBox>(form, "CVM_Description2").Text);
+                // each rule is described by its own method
+                Assert.Equal("000010: Enciphered PIN Online   '03': If terminal supports", FormHelper.Field<TextBox>(form, "CVM_Description1").Text);
+                Assert.Equal("011110: Signature  '03': If terminal supports", FormHelper.Field<TextBox>(form, "CVM_Description2").Text);
+                Assert.Equal("011111: No CVM Required   '00': Always", FormHelper.Field<TextBox>(form, "CVM_Description3").Text);
                 Assert.Equal(Color.Yellow, FormHelper.Field<TextBox>(form, "AIP_Description2").BackColor);
                 Assert.NotEqual(Color.Yellow, FormHelper.Field<TextBox>(form, "AIP_Description3").BackColor);
                 Assert.Equal(Color.Yellow, FormHelper.Field<TextBox>(form, "AUC_Description8").BackColor);
