@@ -237,6 +237,7 @@ namespace TorteRix
 					B_serialPort.Open();
 				}catch(Exception){
 					MessageBox.Show("impossible d'ouvrir le port","",MessageBoxButtons.OK ,MessageBoxIcon.Error);
+					return;
 				}
 				
 				try{
@@ -260,6 +261,7 @@ namespace TorteRix
 					
 					MessageBox.Show("Modem non connecté","",MessageBoxButtons.OK ,MessageBoxIcon.Error);
 				}
+				B_serialPort.Close();
 			}
 			
 		}
@@ -299,7 +301,14 @@ namespace TorteRix
 				gfx.DrawString(line, font, XBrushes.Black,
 				               new XRect(2, countline, page.Width.Point, page.Height.Point),
 				               XStringFormats.TopLeft);
-				countline+=5;
+				countline+=10;
+				if (countline > page.Height.Point - 10)
+				{
+					gfx.Dispose();
+					page = document.AddPage();
+					gfx = XGraphics.FromPdfPage(page);
+					countline = 0;
+				}
 			}
 			
 			string pdfFilename = "./config/commandes_journalieres.pdf";
@@ -322,7 +331,7 @@ namespace TorteRix
 			FileInfo  getfilename = new FileInfo(@".\\config\\commandes_journalieres.txt");
 			if (File.Exists(@".\\config\\commandes_journalieres.txt"))
 			{
-				if ( getfilename.CreationTime.Day!= date_a_enregistre.Day)
+				if ( getfilename.CreationTime.Date!= date_a_enregistre.Date)
 				{
 					
 					File.Delete(@".\\config\\commandes_journalieres.txt");
@@ -734,22 +743,22 @@ namespace TorteRix
 				port_=port;
 			}
 			SerialPort serialPort = new SerialPort();
-			serialPort.PortName = port_; // on recupére le port
-			serialPort.Open(); //on ouvre le port dis
 			try{
+				serialPort.PortName = port_; // on recupére le port
+				serialPort.Open(); //on ouvre le port dis
 				serialPort.WriteLine(" AT + CMGF = 1");
-				String reponse_AT=serialPort.ReadExisting();
 				Thread.Sleep(500);
+				String reponse_AT=serialPort.ReadExisting();
 				MessageBox.Show(reponse_AT);
 				
 				serialPort.WriteLine(" AT+CMGF=?");
-				String reponse_=serialPort.ReadExisting();
 				Thread.Sleep(500);
+				String reponse_=serialPort.ReadExisting();
 				MessageBox.Show(reponse_);
 				
 				serialPort.WriteLine("AT+CSCA = +33600000000");
-				string receiver=serialPort.ReadExisting();
 				Thread.Sleep(500);
+				string receiver=serialPort.ReadExisting();
 				MessageBox.Show(receiver);
 				
 				
@@ -757,6 +766,8 @@ namespace TorteRix
 				Thread.Sleep(500);
 			}catch (Exception f){
 				MessageBox.Show("ICI "+f.ToString());
+				serialPort.Close();
+				return;
 			}
 			string reponse=serialPort.ReadExisting();
 			MessageBox.Show(reponse);

@@ -251,7 +251,7 @@ namespace TorteRix
 						lecture_sms="-_-_-_-_-_-";
 						if(Entrée_message_sms.Length>10 && !Entrée_message_sms.Contains("ERROR"))
 						{
-							for(int i=0;i<Entrée_message_sms.Length;i++)
+							for(int i=0;i<Entrée_message_sms.Length-1;i++)
 							{
 								
 								if (Entrée_message_sms.Substring(i, 1) == "\"")
@@ -409,10 +409,10 @@ namespace TorteRix
 							mail.Subject = line;
 							mail.IsBodyHtml = false;
 							smtp.Send(mail);
+							compte_sms=compte_sms+1;
 						}
 						
 						System.Windows.Forms.MessageBox.Show("LE SMS A ETE ENVOYE !!!","",MessageBoxButtons.OK,MessageBoxIcon.Information);
-						compte_sms=compte_sms+1;
 						
 						
 						
@@ -433,8 +433,16 @@ namespace TorteRix
 					 */	
 					
 					
+					if (!File.Exists("compteur_sms.txt"))
+					{
+						File.AppendAllText("compteur_sms.txt","");
+					}
 					string compteur_sms_fichier=System.IO.File.ReadAllText("compteur_sms.txt");
 					System.IO.File.Delete("compteur_sms.txt");
+					if(compteur_sms_fichier=="")
+					{
+						compteur_sms_fichier="0";
+					}
 					if(compteur_sms_fichier!="")
 					{
 						
@@ -755,7 +763,10 @@ namespace TorteRix
 			
 			while(textBox2.Text=="")
 			{
-				promptValue.ShowDialog();
+				if (promptValue.ShowDialog() != DialogResult.OK)
+				{
+					return;
+				}
 			}
 			// ********** fin demande de saisie du mot de pass   *********
 			
@@ -776,8 +787,6 @@ namespace TorteRix
 			Retour_mail.Visible=true;
 			using (MailMessage mail = new MailMessage())
 			{
-				mail.From = new MailAddress(emailFrom);
-				mail.To.Add(emailTo);
 				mail.Subject = subject;
 				mail.Body = body;
 				mail.IsBodyHtml = true;
@@ -788,6 +797,8 @@ namespace TorteRix
 					smtp.EnableSsl = enableSSL;
 					try
 					{
+						mail.From = new MailAddress(emailFrom);
+						mail.To.Add(emailTo);
 						smtp.Send(mail);
 						MessageBox.Show("BRAVO ... MESSAGE ENVOYE !","",MessageBoxButtons.OK,MessageBoxIcon.Information);
 						

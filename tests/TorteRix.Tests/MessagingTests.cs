@@ -90,7 +90,7 @@ namespace TorteRix.Tests
                     Assert.All(sent, m => Assert.Equal("restaurant@example.org", m["From"]));
                     Assert.All(sent, m => Assert.Equal("Reunion a 15h", m["Body"].Trim()));
                     Assert.Contains("Reunion a 15h", File.ReadAllText("historique.txt"));
-                    Assert.Equal("1 sms envoyés cette semaine.", FormHelper.Field<Label>(form, "sms_compteur").Text);
+                    Assert.Equal("2 sms envoyés cette semaine.", FormHelper.Field<Label>(form, "sms_compteur").Text);
                     Assert.Equal("", Box(form, "Destinataire").Text);
                 });
         }
@@ -109,8 +109,12 @@ namespace TorteRix.Tests
                     FormHelper.Call(form, "Recherche_Envoi_SMS_EQ");
                     Assert.Equal("0612345678;0633333333;", Box(form, "Destinataire").Text);
                     Box(form, "Message_contenu").Text = "Service du soir";
+                    // the weekly counter, as the history purge leaves it: removed
+                    File.Delete("compteur_sms.txt");
                     FormHelper.Call(form, "SMS_SEND");
                     Assert.Equal(new[] { "0612345678", "0633333333" }, smtp.Messages.Select(m => m["Subject"]));
+                    Assert.Contains("LE SMS A ETE ENVOYE", FormHelper.Dialogs.Last());
+                    Assert.Equal("2", File.ReadAllText("compteur_sms.txt"));
                 });
         }
 
@@ -195,6 +199,14 @@ namespace TorteRix.Tests
                             password.Text = "secret";
                         return FormHelper.Click(window, "OK");
                     };
+                    // a double space typed between two recipients: the address error is shown, nothing sent
+                    TextBox recipients = Box(form, "Destinataire_mail");
+                    string found = recipients.Text;
+                    recipients.Text = found.Replace(" ", "  ");
+                    FormHelper.Call(form, "Envoi_reel_MAIL");
+                    Assert.Empty(smtp.Messages);
+                    Assert.DoesNotContain("BRAVO", FormHelper.Dialogs.Last());
+                    recipients.Text = found;
                     FormHelper.Call(form, "Envoi_reel_MAIL");
                     Assert.Contains("BRAVO ... MESSAGE ENVOYE", FormHelper.Dialogs.Last());
                     var mail = smtp.Messages.Single();

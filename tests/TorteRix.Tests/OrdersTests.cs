@@ -127,6 +127,14 @@ namespace TorteRix.Tests
             }, mainScreen: true);
         }
 
+        static string Output(string command, string arguments)
+        {
+            System.Diagnostics.Process run = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(command, arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+            string output = run.StandardOutput.ReadToEnd();
+            run.WaitForExit();
+            return output;
+        }
+
         [Fact]
         public void TheModemDialogSavesThePortAndTellsIfTheModemAnswers()
         {
@@ -140,6 +148,9 @@ namespace TorteRix.Tests
                     Assert.Equal("115200\r\n" + modem.Port, File.ReadAllText("configtxt/port_param.txt"));
                     Assert.Equal("Modem Conecté!", check.Text);
                     Assert.Equal(Color.ForestGreen, check.BackColor);
+                    // the port is free again for the orders
+                    string pty = Output("readlink", "-f " + modem.Port).Trim();
+                    Assert.DoesNotContain(" -> " + pty + "\n", Output("ls", "-l /proc/" + System.Diagnostics.Process.GetCurrentProcess().Id + "/fd"));
 
                     File.WriteAllText("configtxt/port_param.txt", "115200\r\n" + modem.Folder + "/absent");
                     check.BackColor = Color.Red;
@@ -159,10 +170,17 @@ namespace TorteRix.Tests
                 FormHelper.Pump(500);
                 Assert.Contains(FormHelper.Dialogs, d => d.Contains("Aucune commande"));
 
+                // the orders of the same day number a month ago are not the day's
+                File.WriteAllText(Orders, "COMMANDE DU MOIS DERNIER");
+                File.SetLastWriteTime(Orders, DateTime.Now.AddMonths(-1));
                 FormHelper.SetField(form, "lecture_sms", "Tel Client : +33600000000\r\n1 pizza");
-                FormHelper.Call(form, "Enregistrement_commande");
+                for (int order = 0; order < 10; order++)
+                    FormHelper.Call(form, "Enregistrement_commande");
+                Assert.DoesNotContain("MOIS DERNIER", File.ReadAllText(Orders));
                 FormHelper.Call(form, "nombre_commande_click");
                 Assert.StartsWith("%PDF", File.ReadAllText("config/commandes_journalieres.pdf"));
+                // ten orders do not fit on one page of lines that do not overlap
+                Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(File.ReadAllText("config/commandes_journalieres.pdf"), @"/Type\s*/Page\b").Count);
                 for (int wait = 0; wait < 50 && !File.Exists("opened.txt"); wait++)
                     FormHelper.Pump(100);
                 Assert.Equal(Path.GetFullPath("config/commandes_journalieres.pdf"), Path.GetFullPath(File.ReadAllText("opened.txt").Trim()));
