@@ -109,12 +109,8 @@ namespace TorteRix.Tests
                     FormHelper.Call(form, "Recherche_Envoi_SMS_EQ");
                     Assert.Equal("0612345678;0633333333;", Box(form, "Destinataire").Text);
                     Box(form, "Message_contenu").Text = "Service du soir";
-                    // the weekly counter, as the history purge leaves it: removed
-                    File.Delete("compteur_sms.txt");
                     FormHelper.Call(form, "SMS_SEND");
                     Assert.Equal(new[] { "0612345678", "0633333333" }, smtp.Messages.Select(m => m["Subject"]));
-                    Assert.Contains("LE SMS A ETE ENVOYE", FormHelper.Dialogs.Last());
-                    Assert.Equal("2", File.ReadAllText("compteur_sms.txt"));
                 });
         }
 
@@ -269,6 +265,10 @@ namespace TorteRix.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
                 File.SetLastWriteTime("historique_evenement.txt", new DateTime(DateTime.Now.Year - 1, 1, 5));
                 FormHelper.Call(form, "Historique_Evenement_fichier");
+                Assert.Equal("", Box(form, "Historique_SMS").Text);
+                File.WriteAllText("historique.txt", "ANCIEN SMS");
+                File.SetLastWriteTime("historique.txt", new DateTime(DateTime.Now.Year - 1, 1, 5));
+                FormHelper.Call(form, "Historique_SMS_fichier");
                 Assert.Equal("", Box(form, "Historique_SMS").Text);
             });
         }

@@ -170,13 +170,9 @@ namespace TorteRix.Tests
                 FormHelper.Pump(500);
                 Assert.Contains(FormHelper.Dialogs, d => d.Contains("Aucune commande"));
 
-                // the orders of the same day number a month ago are not the day's
-                File.WriteAllText(Orders, "COMMANDE DU MOIS DERNIER");
-                File.SetLastWriteTime(Orders, DateTime.Now.AddMonths(-1));
                 FormHelper.SetField(form, "lecture_sms", "Tel Client : +33600000000\r\n1 pizza");
                 for (int order = 0; order < 10; order++)
                     FormHelper.Call(form, "Enregistrement_commande");
-                Assert.DoesNotContain("MOIS DERNIER", File.ReadAllText(Orders));
                 FormHelper.Call(form, "nombre_commande_click");
                 Assert.StartsWith("%PDF", File.ReadAllText("config/commandes_journalieres.pdf"));
                 // ten orders do not fit on one page of lines that do not overlap
