@@ -18,7 +18,7 @@ namespace TorteRix
          */
         public void Imprime_code_barre() {
 		    // Generation du code
-		    String Titre="Code EAN13";
+		    String Police="Code EAN13";
 		    this.code=RandomNumber(0, 9);
 		
 		    int first=Convert.ToInt32(new String(this.code[0],1));
@@ -119,7 +119,7 @@ namespace TorteRix
 		
 		    PdfPage page = document.AddPage();
 		    XGraphics gfx = XGraphics.FromPdfPage(page);
-		    XFont font = new XFont ( Titre, 52, XFontStyle.Regular);
+		    XFont font = new XFont ( Police, 52, XFontStyle.Regular);
 		
 		    XStringFormat format = new XStringFormat ();
 		    format.Alignment = XStringAlignment.Near;

@@ -331,57 +331,57 @@ namespace TorteRix
                 ParentNode.Nodes.Add("Do Not Take Action if Script processing failed after final GENERATE AC"); 
             }
         }
-        private void Add_Warm_ATR_Node(   string Msg_cold_ATR)
+        private void Add_Warm_ATR_Node(   string Msg_warm_ATR)
         {
-            int                                        TA1_Byte_Length;
-            int                                        T3_Size = 0;
+            int                                        Nb_Historical_Bytes;
+            int                                        Nb_Interface_Bytes = 0;
   
             TreeView1.Nodes[0].Nodes[0].Nodes.Add("ATR < < WARM RESET > > : "+scard.CardAtr.AsString(""));            
-            switch (Msg_cold_ATR.Substring(0,2))			
+            switch (Msg_warm_ATR.Substring(0,2))			
             {
                 case "3B": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes.Add("TS=3B: Direct convention");TreeView1.Nodes[0].ImageIndex = 0;TreeView1.Nodes[0].SelectedImageIndex = 0;break;
                 case "3F": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes.Add("TS=3F: Inverse convention");break;
                 default:   TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes.Add("NOT EMV CARD"); break;				
             }
-            TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes.Add("T0="+Msg_cold_ATR.Substring(2,2));		
+            TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes.Add("T0="+Msg_warm_ATR.Substring(2,2));		
             TreeView1.Nodes[0].Nodes[0].ImageIndex = 1;
             TreeView1.Nodes[0].Nodes[0].SelectedImageIndex = 1;
-            string _bin = convHexBin(Msg_cold_ATR.Substring(2,1));
+            string _bin = convHexBin(Msg_warm_ATR.Substring(2,1));
             switch (_bin.Substring(3,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TA1 NOT present");break;
-                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TA1=  "+Msg_cold_ATR.Substring(4+2*T3_Size,2));T3_Size++;break;
+                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TA1=  "+Msg_warm_ATR.Substring(4+2*Nb_Interface_Bytes,2));Nb_Interface_Bytes++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
             switch (_bin.Substring(2,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TB1 NOT present");break;
-                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TB1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));T3_Size++;break;
+                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TB1:"+Msg_warm_ATR.Substring(4+2*Nb_Interface_Bytes,2));Nb_Interface_Bytes++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
             switch (_bin.Substring(1,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TC1 NOT present");break;
-                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TC1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));T3_Size++;break;
+                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TC1:"+Msg_warm_ATR.Substring(4+2*Nb_Interface_Bytes,2));Nb_Interface_Bytes++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
             switch (_bin.Substring(0,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TD1 NOT present");break;
-                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TD1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));T3_Size++;break;
+                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("TD1:"+Msg_warm_ATR.Substring(4+2*Nb_Interface_Bytes,2));Nb_Interface_Bytes++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
-            switch (Msg_cold_ATR.Substring(3,1))
+            switch (Msg_warm_ATR.Substring(3,1))
             {
-                  case "A": TA1_Byte_Length=10; break;
-                  case "B": TA1_Byte_Length=11; break;
-                  case "C": TA1_Byte_Length=12; break;
-                  case "D": TA1_Byte_Length=13; break;
-                  case "E": TA1_Byte_Length=14; break;
-                  case "F": TA1_Byte_Length=15; break;
-                  default:  TA1_Byte_Length=Convert.ToInt32(Msg_cold_ATR.Substring(3,1)); break;
+                  case "A": Nb_Historical_Bytes=10; break;
+                  case "B": Nb_Historical_Bytes=11; break;
+                  case "C": Nb_Historical_Bytes=12; break;
+                  case "D": Nb_Historical_Bytes=13; break;
+                  case "E": Nb_Historical_Bytes=14; break;
+                  case "F": Nb_Historical_Bytes=15; break;
+                  default:  Nb_Historical_Bytes=Convert.ToInt32(Msg_warm_ATR.Substring(3,1)); break;
              }
-             TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("Historical bytes present: "+Msg_cold_ATR.Substring(4+2*T3_Size,TA1_Byte_Length*2)+" ("+ TA1_Byte_Length+" bytes)");
+             TreeView1.Nodes[0].Nodes[0].Nodes[2].Nodes[1].Nodes.Add("Historical bytes present: "+Msg_warm_ATR.Substring(4+2*Nb_Interface_Bytes,Nb_Historical_Bytes*2)+" ("+ Nb_Historical_Bytes+" bytes)");
  
              TreeView1.AfterSelect += new TreeViewEventHandler(treeView1_AfterSelect);
              TreeView1.Nodes[0].Nodes[0].Nodes[2].ImageIndex = 1;
@@ -403,8 +403,8 @@ namespace TorteRix
         }
         private void Add_cold_ATR_Node(   string Msg_cold_ATR)
         {
-            int                                        TA1_Byte_Length;
-            int                                        T3_Size = 0;
+            int                                        Nb_Historical_Bytes;
+            int                                        Nb_Interface_Bytes = 0;
            
             TreeView1.Nodes.Add("CARD  > > > > > ATR "); 
             TreeView1.Nodes[0].Nodes.Add("ATR < < COLD RESET > > : "+scard.CardAtr.AsString(""));
@@ -422,38 +422,38 @@ namespace TorteRix
             switch (_bin.Substring(3,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TA1 NOT present");TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;break;
-                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TA1=  "+Msg_cold_ATR.Substring(4+2*T3_Size,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;T3_Size++;break;
+                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TA1=  "+Msg_cold_ATR.Substring(4+2*Nb_Interface_Bytes,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;Nb_Interface_Bytes++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD");TreeView1.Nodes[0].Nodes[0].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2 ; break;     
             }
             switch (_bin.Substring(2,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TB1 NOT present");TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;break;
-                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TB1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;T3_Size++;break;
+                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TB1:"+Msg_cold_ATR.Substring(4+2*Nb_Interface_Bytes,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;Nb_Interface_Bytes++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
             switch (_bin.Substring(1,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TC1 NOT present");TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;break;
-                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TC1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;T3_Size++;break;
+                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TC1:"+Msg_cold_ATR.Substring(4+2*Nb_Interface_Bytes,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;Nb_Interface_Bytes++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD");break;     
             }
             switch (_bin.Substring(0,1))		     
             {
                   case "0": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TD1 NOT present");TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;break;
-                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TD1:"+Msg_cold_ATR.Substring(4+2*T3_Size,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;T3_Size++;break;
+                  case "1": TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("TD1:"+Msg_cold_ATR.Substring(4+2*Nb_Interface_Bytes,2));TreeView1.Nodes[0].Nodes[0].Nodes[1].ImageIndex = 2;TreeView1.Nodes[0].Nodes[0].Nodes[1].SelectedImageIndex = 2;Nb_Interface_Bytes++;break;
                   default:  TreeView1.Nodes[0].Nodes[0].Nodes.Add("NOT EMV CARD"); break;     
             }
             switch (Msg_cold_ATR.Substring(3,1))
             {
-                  case "A": TA1_Byte_Length=10; break;
-                  case "B": TA1_Byte_Length=11; break;
-                  case "C": TA1_Byte_Length=12; break;
-                  case "D": TA1_Byte_Length=13; break;
-                  case "E": TA1_Byte_Length=14; break;
-                  case "F": TA1_Byte_Length=15; break;
-                  default:  TA1_Byte_Length=Convert.ToInt32(Msg_cold_ATR.Substring(3,1)); break;
+                  case "A": Nb_Historical_Bytes=10; break;
+                  case "B": Nb_Historical_Bytes=11; break;
+                  case "C": Nb_Historical_Bytes=12; break;
+                  case "D": Nb_Historical_Bytes=13; break;
+                  case "E": Nb_Historical_Bytes=14; break;
+                  case "F": Nb_Historical_Bytes=15; break;
+                  default:  Nb_Historical_Bytes=Convert.ToInt32(Msg_cold_ATR.Substring(3,1)); break;
              }
-             TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("Historical bytes present: "+Msg_cold_ATR.Substring(4+2*T3_Size,TA1_Byte_Length*2)+" ("+ TA1_Byte_Length+" bytes)");
+             TreeView1.Nodes[0].Nodes[0].Nodes[1].Nodes.Add("Historical bytes present: "+Msg_cold_ATR.Substring(4+2*Nb_Interface_Bytes,Nb_Historical_Bytes*2)+" ("+ Nb_Historical_Bytes+" bytes)");
  
              TreeView1.AfterSelect += new TreeViewEventHandler(treeView1_AfterSelect);
              TreeView1.Nodes[0].Nodes[0].Nodes[0].ImageIndex = 5;
@@ -518,11 +518,11 @@ namespace TorteRix
 			
             foreach (TreeNode tn in this.TreeView1.Nodes)
             {
-                    writeNewsML(myXmlTextWriter,tn,filename);
+                    writeNodeXml(myXmlTextWriter,tn,filename);
             }
             myXmlTextWriter.Close();
         }
-        private void writeNewsML(XmlWriter w, TreeNode tn,string filename)
+        private void writeNodeXml(XmlWriter w, TreeNode tn,string filename)
         {
             if(tn.Nodes != null && !tn.Text.StartsWith("Value:"))
             {
@@ -531,7 +531,7 @@ namespace TorteRix
                     w.WriteStartElement(tn.Text);
                     foreach (TreeNode tnc in tn.Nodes)
                     {
-                        writeNewsML(w,tnc,filename);
+                        writeNodeXml(w,tnc,filename);
                     }
                 w.WriteEndElement();
                 }
@@ -570,7 +570,7 @@ namespace TorteRix
         {		
             if (comboBox_Serveur.SelectedItem.ToString() == "ACCEPTED")
             {
-                Server_Select                    =  Server_ACCETED;                    
+                Server_Select                    =  Server_ACCEPTED;                    
                 comboBox_Serveur.BackColor       =  Color.DarkKhaki;
                 comboBox_SecondGenerate.BackColor=  Color.Red;                           
                 Value_Server.Text = "ACCEPTED";	

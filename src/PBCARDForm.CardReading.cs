@@ -35,7 +35,7 @@ namespace TorteRix
         #region AutomateLecture
         private void TimerOntick(object obj, EventArgs ea)
         {
-            int aa;
+            int i;
            
             string sTempExtractTAG, sTrame;
             ImageList imglist = new ImageList();
@@ -178,12 +178,12 @@ namespace TorteRix
                     EMVAIDFile.Load("./AIDList.xml");
                     XPathNavigator nav = EMVAIDFile.CreateNavigator();
                     XPathNodeIterator _AID = nav.Select("/AIDList/Application");
-                    aa = 0;
+                    i = 0;
                     while (_AID.MoveNext())
                     {
                         _AID.Current.MoveToAttribute("AID", "");
-                        TableauAID[aa] = _AID.Current.Value;
-                        aa = aa + 1;
+                        TableauAID[i] = _AID.Current.Value;
+                        i = i + 1;
                     }
                     CptAID = 0;
                     StateCARD = 7;

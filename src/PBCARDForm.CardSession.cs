@@ -121,8 +121,8 @@ for (byte cla = 0x00; cla <= 0xFE; cla++)
 
 private void buttonDisco_Click(object sender, EventArgs e)
 {
-DiscoForm DiscoUl = new DiscoForm(this);
-DiscoUl.ShowDialog();
+DiscoForm discoForm = new DiscoForm(this);
+discoForm.ShowDialog();
 }
 
 private void Auth_Desfire()
@@ -173,7 +173,7 @@ buttonConnect_Click(this, EventArgs.Empty);
 });
 }
 
-private void warmRest_CheckedChanged(object sender, EventArgs e)
+private void WarmReset_CheckedChanged(object sender, EventArgs e)
 {
 warmOrNot = WarmReset.Checked;
 }
@@ -900,8 +900,8 @@ this.TacOnline40.TabIndex = 1;
 
 private void enterANewDesfireKeyToolStripMenuItem_Click(object sender, EventArgs e)
 {
-DesfKeyForm desfkFroDef = new DesfKeyForm(this);
-desfkFroDef.Show();
+DesfKeyForm desfKeyForm = new DesfKeyForm(this);
+desfKeyForm.Show();
 }
 public void setDesfKey(string nkey)
 {

@@ -8,7 +8,7 @@ namespace TorteRix
 
     public partial class PBCARDForm : System.Windows.Forms.Form
     {
-    private void InitializeComponent_()
+    private void InitializeComponent()
     {
         System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(PBCARDForm));
 
@@ -1263,7 +1263,7 @@ namespace TorteRix
             this.WarmReset.Location = new System.Drawing.Point(280, 10);
             this.WarmReset.Size = new System.Drawing.Size(95, 22);
             this.WarmReset.Text = "Warm reset";
-            this.WarmReset.CheckedChanged += new System.EventHandler(this.warmRest_CheckedChanged);
+            this.WarmReset.CheckedChanged += new System.EventHandler(this.WarmReset_CheckedChanged);
             // 
             // buttonStepByStepNow
             // 

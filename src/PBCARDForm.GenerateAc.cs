@@ -267,19 +267,19 @@ namespace TorteRix
             CVM1.Text = CVM_1;
             Cond1.Text = Cond_1;
 
-            string CVM = Convert.ToString(Convert.ToInt32("F" + CVM1.Text, 16), 2);
-            CVM = CVM.Remove(0, 4);
+            string CVM1_bits = Convert.ToString(Convert.ToInt32("F" + CVM1.Text, 16), 2);
+            CVM1_bits = CVM1_bits.Remove(0, 4);
 
             CVR1_bit1.Text = "0";
-            CVR1_bit2.Text = CVM.Substring(1, 1);
-            CVR1_bit3.Text = CVM.Substring(2, 1);
-            CVR1_bit4.Text = CVM.Substring(3, 1);
-            CVR1_bit5.Text = CVM.Substring(4, 1);
-            CVR1_bit6.Text = CVM.Substring(5, 1);
-            CVR1_bit7.Text = CVM.Substring(6, 1);
-            CVR1_bit8.Text = CVM.Substring(7, 1);
+            CVR1_bit2.Text = CVM1_bits.Substring(1, 1);
+            CVR1_bit3.Text = CVM1_bits.Substring(2, 1);
+            CVR1_bit4.Text = CVM1_bits.Substring(3, 1);
+            CVR1_bit5.Text = CVM1_bits.Substring(4, 1);
+            CVR1_bit6.Text = CVM1_bits.Substring(5, 1);
+            CVR1_bit7.Text = CVM1_bits.Substring(6, 1);
+            CVR1_bit8.Text = CVM1_bits.Substring(7, 1);
             CVR1.Text = Cond1.Text;
-            Verification_CVM(CVM.Substring(2, 6), CVR1.Text);
+            Verification_CVM(CVM1_bits.Substring(2, 6), CVR1.Text);
             CVM_Description1.Text = CVM_Descript;
 
             if (Cvm_list.Length > 21)
@@ -290,20 +290,20 @@ namespace TorteRix
                 CVM2.Text = CVM_2;
                 Cond2.Text = Cond_2;
 
-                string CVMs = Convert.ToString(Convert.ToInt32("F" + CVM2.Text, 16), 2);
-                CVMs = CVMs.Remove(0, 4);
+                string CVM2_bits = Convert.ToString(Convert.ToInt32("F" + CVM2.Text, 16), 2);
+                CVM2_bits = CVM2_bits.Remove(0, 4);
 
                 CVR2_bit1.Text = "0";
-                CVR2_bit2.Text = CVMs.Substring(1, 1);
-                CVR2_bit3.Text = CVMs.Substring(2, 1);
-                CVR2_bit4.Text = CVMs.Substring(3, 1);
-                CVR2_bit5.Text = CVMs.Substring(4, 1);
-                CVR2_bit6.Text = CVMs.Substring(5, 1);
-                CVR2_bit7.Text = CVMs.Substring(6, 1);
-                CVR2_bit8.Text = CVMs.Substring(7, 1);
+                CVR2_bit2.Text = CVM2_bits.Substring(1, 1);
+                CVR2_bit3.Text = CVM2_bits.Substring(2, 1);
+                CVR2_bit4.Text = CVM2_bits.Substring(3, 1);
+                CVR2_bit5.Text = CVM2_bits.Substring(4, 1);
+                CVR2_bit6.Text = CVM2_bits.Substring(5, 1);
+                CVR2_bit7.Text = CVM2_bits.Substring(6, 1);
+                CVR2_bit8.Text = CVM2_bits.Substring(7, 1);
                 CVR2.Text = Cond2.Text;
 
-                Verification_CVM(CVMs.Substring(2, 6), CVR2.Text);
+                Verification_CVM(CVM2_bits.Substring(2, 6), CVR2.Text);
                 CVM_Description2.Text = CVM_Descript;
             }
             
@@ -315,20 +315,20 @@ namespace TorteRix
                 CVM3.Text = CVM_3;
                 Cond3.Text = Cond_3;
 
-                string CVMd = Convert.ToString(Convert.ToInt32("F" + CVM3.Text, 16), 2);
-                CVMd = CVMd.Remove(0, 4);
+                string CVM3_bits = Convert.ToString(Convert.ToInt32("F" + CVM3.Text, 16), 2);
+                CVM3_bits = CVM3_bits.Remove(0, 4);
 
                 CVR3_bit1.Text = "0";
-                CVR3_bit2.Text = CVMd.Substring(1, 1);
-                CVR3_bit3.Text = CVMd.Substring(2, 1);
-                CVR3_bit4.Text = CVMd.Substring(3, 1);
-                CVR3_bit5.Text = CVMd.Substring(4, 1);
-                CVR3_bit6.Text = CVMd.Substring(5, 1);
-                CVR3_bit7.Text = CVMd.Substring(6, 1);
-                CVR3_bit8.Text = CVMd.Substring(7, 1);
+                CVR3_bit2.Text = CVM3_bits.Substring(1, 1);
+                CVR3_bit3.Text = CVM3_bits.Substring(2, 1);
+                CVR3_bit4.Text = CVM3_bits.Substring(3, 1);
+                CVR3_bit5.Text = CVM3_bits.Substring(4, 1);
+                CVR3_bit6.Text = CVM3_bits.Substring(5, 1);
+                CVR3_bit7.Text = CVM3_bits.Substring(6, 1);
+                CVR3_bit8.Text = CVM3_bits.Substring(7, 1);
                 CVR3.Text = Cond3.Text;
 
-                Verification_CVM(CVMd.Substring(2, 6), CVR3.Text);
+                Verification_CVM(CVM3_bits.Substring(2, 6), CVR3.Text);
                 CVM_Description3.Text = CVM_Descript;
             }
             
@@ -340,20 +340,20 @@ namespace TorteRix
                 CVM4.Text = CVM_4;
                 Cond4.Text = Cond_4;
 
-                string CVMq = Convert.ToString(Convert.ToInt32("F" + CVM4.Text, 16), 2);
-                CVMq = CVMq.Remove(0, 4);
+                string CVM4_bits = Convert.ToString(Convert.ToInt32("F" + CVM4.Text, 16), 2);
+                CVM4_bits = CVM4_bits.Remove(0, 4);
 
                 CVR4_bit1.Text = "0";
-                CVR4_bit2.Text = CVMq.Substring(1, 1);
-                CVR4_bit3.Text = CVMq.Substring(2, 1);
-                CVR4_bit4.Text = CVMq.Substring(3, 1);
-                CVR4_bit5.Text = CVMq.Substring(4, 1);
-                CVR4_bit6.Text = CVMq.Substring(5, 1);
-                CVR4_bit7.Text = CVMq.Substring(6, 1);
-                CVR4_bit8.Text = CVMq.Substring(7, 1);
+                CVR4_bit2.Text = CVM4_bits.Substring(1, 1);
+                CVR4_bit3.Text = CVM4_bits.Substring(2, 1);
+                CVR4_bit4.Text = CVM4_bits.Substring(3, 1);
+                CVR4_bit5.Text = CVM4_bits.Substring(4, 1);
+                CVR4_bit6.Text = CVM4_bits.Substring(5, 1);
+                CVR4_bit7.Text = CVM4_bits.Substring(6, 1);
+                CVR4_bit8.Text = CVM4_bits.Substring(7, 1);
                 CVR4.Text = Cond4.Text;
 
-                Verification_CVM(CVMq.Substring(2, 6), CVR4.Text);
+                Verification_CVM(CVM4_bits.Substring(2, 6), CVR4.Text);
                 CVM_Description4.Text = CVM_Descript;
             }
             
@@ -365,20 +365,20 @@ namespace TorteRix
                 CVM5.Text = CVM_5;
                 Cond5.Text = Cond_5;
 
-                string CVMx = Convert.ToString(Convert.ToInt32("F" + CVM5.Text, 16), 2);
-                CVMx = CVMx.Remove(0, 4);
+                string CVM5_bits = Convert.ToString(Convert.ToInt32("F" + CVM5.Text, 16), 2);
+                CVM5_bits = CVM5_bits.Remove(0, 4);
 
                 CVR5_bit1.Text = "0";
-                CVR5_bit2.Text = CVMx.Substring(1, 1);
-                CVR5_bit3.Text = CVMx.Substring(2, 1);
-                CVR5_bit4.Text = CVMx.Substring(3, 1);
-                CVR5_bit5.Text = CVMx.Substring(4, 1);
-                CVR5_bit6.Text = CVMx.Substring(5, 1);
-                CVR5_bit7.Text = CVMx.Substring(6, 1);
-                CVR5_bit8.Text = CVMx.Substring(7, 1);
+                CVR5_bit2.Text = CVM5_bits.Substring(1, 1);
+                CVR5_bit3.Text = CVM5_bits.Substring(2, 1);
+                CVR5_bit4.Text = CVM5_bits.Substring(3, 1);
+                CVR5_bit5.Text = CVM5_bits.Substring(4, 1);
+                CVR5_bit6.Text = CVM5_bits.Substring(5, 1);
+                CVR5_bit7.Text = CVM5_bits.Substring(6, 1);
+                CVR5_bit8.Text = CVM5_bits.Substring(7, 1);
                 CVR5.Text = Cond5.Text;
 
-                Verification_CVM(CVMx.Substring(2, 6), CVR5.Text);
+                Verification_CVM(CVM5_bits.Substring(2, 6), CVR5.Text);
                 CVM_Description5.Text = CVM_Descript;
             }
         }

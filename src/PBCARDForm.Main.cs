@@ -20,7 +20,7 @@ namespace TorteRix
 		// Choix du ticket et reponse du serveur
 		private const int TICKET_CHOICE_APPROUVED = 0;
 		private const int TICKET_CHOICE_DENIED = 1;
-		private const int Server_ACCETED = 0;
+		private const int Server_ACCEPTED = 0;
 		private const int Server_DENIED = 1;
 
 		private const string PAS_DE_COMMANDE = "-_-_-_-_-_-";
@@ -64,7 +64,7 @@ namespace TorteRix
 
 		public PBCARDForm()
 		{
-			InitializeComponent_();
+			InitializeComponent();
 			remplissage_combobox_equipe();
 		}
 

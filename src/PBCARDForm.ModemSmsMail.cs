@@ -484,10 +484,10 @@ namespace TorteRix
 				command.Connection = conn;
 				
 				string requete="SELECT * FROM JALMERA6 WHERE TELEPHONE = CDbl(?)"; // REQETE SQL
-				OleDbDataAdapter souris = new OleDbDataAdapter(requete, conn);
-				souris.SelectCommand.Parameters.AddWithValue("@TELEPHONE", telephone_box_mod.Text);
+				OleDbDataAdapter adapteur = new OleDbDataAdapter(requete, conn);
+				adapteur.SelectCommand.Parameters.AddWithValue("@TELEPHONE", telephone_box_mod.Text);
 				DataSet jeu = new DataSet();
-				souris.Fill(jeu, "JALMERA6");
+				adapteur.Fill(jeu, "JALMERA6");
 				
 				for(int i=0;i < jeu.Tables[0].Rows.Count;i++)
 				{
@@ -556,11 +556,11 @@ namespace TorteRix
 				if(AFFICHE_EQUIPE.Text!="")
 				{
 					string requete="SELECT * FROM JALMERA6 WHERE EQUIPE_CLASSE = ?"; // REQETE SQL
-					OleDbDataAdapter souris = new OleDbDataAdapter(requete, conn);
-					souris.SelectCommand.Parameters.AddWithValue("@EQUIPE_CLASSE", AFFICHE_EQUIPE.Text);
+					OleDbDataAdapter adapteur = new OleDbDataAdapter(requete, conn);
+					adapteur.SelectCommand.Parameters.AddWithValue("@EQUIPE_CLASSE", AFFICHE_EQUIPE.Text);
 					DataSet jeu = new DataSet();
 					
-					souris.Fill(jeu, "JALMERA6");
+					adapteur.Fill(jeu, "JALMERA6");
 					conn.Close();
 					dataGrid_base.DataSource=jeu;
 					dataGrid_base.DataMember="JALMERA6";
@@ -589,7 +589,7 @@ namespace TorteRix
 		
 		void Remplissage_MAIL()
 		{
-			string egalité="mail";
+			string condition="mail";
 			Catalog	catalog = new Catalog();
 			OleDbConnection conn = new OleDbConnection(@"provider=microsoft.jet.oledb.4.0;data source=.\\Base_de_donnee\\Mybase.mdb;Persist Security Info=False"); // connection à la base
 			OleDbCommand command = new OleDbCommand(); // SQL transaction
@@ -598,10 +598,10 @@ namespace TorteRix
 				conn.Open();
 				command.Connection = conn;
 				
-				string requete="SELECT * FROM JALMERA6 WHERE " +egalité;
-				OleDbDataAdapter souris = new OleDbDataAdapter(requete, conn);
+				string requete="SELECT * FROM JALMERA6 WHERE " +condition;
+				OleDbDataAdapter adapteur = new OleDbDataAdapter(requete, conn);
 				DataSet jeu = new DataSet();
-				souris.Fill(jeu,"JALMERA6");
+				adapteur.Fill(jeu,"JALMERA6");
 				for(int i=0;i < jeu.Tables[0].Rows.Count;i++)
 				{
 					
@@ -646,10 +646,10 @@ namespace TorteRix
 				string requete="SELECT * FROM JALMERA6 WHERE MAIL = ?";
 				
 				
-				OleDbDataAdapter souris = new OleDbDataAdapter(requete, conn);
-				souris.SelectCommand.Parameters.AddWithValue("@MAIL", telephone_box_MAIL.Text);
+				OleDbDataAdapter adapteur = new OleDbDataAdapter(requete, conn);
+				adapteur.SelectCommand.Parameters.AddWithValue("@MAIL", telephone_box_MAIL.Text);
 				DataSet jeu = new DataSet();
-				souris.Fill(jeu, "JALMERA6");
+				adapteur.Fill(jeu, "JALMERA6");
 				
 				for(int i=0;i < jeu.Tables[0].Rows.Count;i++)
 				{
@@ -836,7 +836,7 @@ namespace TorteRix
 		
 		void Remplissage_SMS_EQ()
 		{
-			string egalité="EQUIPE_CLASSE=?";
+			string condition="EQUIPE_CLASSE=?";
 			Catalog	catalog = new Catalog();
 			OleDbConnection conn = new OleDbConnection(@"provider=microsoft.jet.oledb.4.0;data source=.\\Base_de_donnee\\Mybase.mdb;Persist Security Info=False"); // connection à la base
 			OleDbCommand command = new OleDbCommand(); // SQL transaction
@@ -845,11 +845,11 @@ namespace TorteRix
 				conn.Open();
 				command.Connection = conn;
 				
-				string requete="SELECT * FROM JALMERA6 WHERE TELEPHONE AND "+egalité;
-				OleDbDataAdapter souris = new OleDbDataAdapter(requete, conn);
-				souris.SelectCommand.Parameters.AddWithValue("@EQUIPE_CLASSE", A_une_equipe.Text);
+				string requete="SELECT * FROM JALMERA6 WHERE TELEPHONE AND "+condition;
+				OleDbDataAdapter adapteur = new OleDbDataAdapter(requete, conn);
+				adapteur.SelectCommand.Parameters.AddWithValue("@EQUIPE_CLASSE", A_une_equipe.Text);
 				DataSet jeu = new DataSet();
-				souris.Fill(jeu,"JALMERA6");
+				adapteur.Fill(jeu,"JALMERA6");
 				Retour_sms.Visible=true;
 				for(int i=0;i < jeu.Tables[0].Rows.Count;i++)
 				{

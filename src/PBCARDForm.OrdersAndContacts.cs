@@ -421,11 +421,11 @@ namespace TorteRix
 			if (File.Exists(@".\\Base_de_donnee\\Mybase.mdb")){
 				
 				OleDbConnection MaConnection = new OleDbConnection("provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
-				OleDbCommand monetudiant=new OleDbCommand();
+				OleDbCommand commande=new OleDbCommand();
 				
 				try{
 					MaConnection.Open();
-					monetudiant.Connection=MaConnection;
+					commande.Connection=MaConnection;
 					if (choix_de_recherche ==1){
 						
 						if (Recherche_box.Text!="")

@@ -34,11 +34,11 @@ namespace TorteRix
 				adapter.Fill (dataset,"JALMERA6");
 				Retour_sms.Visible = true;
 				
-				for (int caca = 0; caca < dataset.Tables["JALMERA6"].Rows.Count; caca++)
+				for (int i = 0; i < dataset.Tables["JALMERA6"].Rows.Count; i++)
 				{	
 					
 					
-					Destinataire_mail.AppendText(dataset.Tables["JALMERA6"].Rows[caca]["MAIL"].ToString()+" ");
+					Destinataire_mail.AppendText(dataset.Tables["JALMERA6"].Rows[i]["MAIL"].ToString()+" ");
 					Expediteur_mail.Text = telephone_box_MAIL.Text;
 				}
 					if (Destinataire_mail.Text.Contains(telephone_box_MAIL.Text))
@@ -95,13 +95,13 @@ namespace TorteRix
 				adapter.Fill (dataset,"JALMERA6");
 				Retour_sms.Visible = true;
 				
-				for (int caca = 0; caca < dataset.Tables["JALMERA6"].Rows.Count; caca++)
+				for (int i = 0; i < dataset.Tables["JALMERA6"].Rows.Count; i++)
 				{	
 					
 					
-					Destinataire.AppendText("0"+dataset.Tables["JALMERA6"].Rows[caca]["TELEPHONE"].ToString()+";");
+					Destinataire.AppendText("0"+dataset.Tables["JALMERA6"].Rows[i]["TELEPHONE"].ToString()+";");
 					Expediteur.Text = telephone_box_SMS.Text;
-					Nombre_contact_SMS = caca + 1;
+					Nombre_contact_SMS = i + 1;
 					
 					Nombre_sms.Text = Nombre_contact_SMS.ToString() + " Contacts ";
 				}
@@ -221,7 +221,7 @@ namespace TorteRix
 		{
 
 			
-			DateTime shoplifter = DateTime.Now;
+			DateTime maintenant = DateTime.Now;
 			File.AppendAllText("historique_evenement.txt","");
 			FileInfo info = new FileInfo("historique_evenement.txt");
 			string histo_createdate = info.CreationTime.ToString();
@@ -231,7 +231,7 @@ namespace TorteRix
 
 			histo_createdate.Substring(0,2);histo_createdate.Substring(3,2);histo_createdate.Substring(6,4);
 			
-			int difference_mois = (shoplifter.Year - info.CreationTime.Year) * 12 + shoplifter.Month - info.CreationTime.Month;
+			int difference_mois = (maintenant.Year - info.CreationTime.Year) * 12 + maintenant.Month - info.CreationTime.Month;
 		
 			if(difference_mois > 7 || info_size >= 10240000)
 			{
@@ -242,7 +242,7 @@ namespace TorteRix
 			if(!File.Exists("historique_evenement.txt"))
 			{
 				File.AppendAllText("historique_evenement.txt","");
-				File.SetCreationTime("historique_evenement.txt",shoplifter);
+				File.SetCreationTime("historique_evenement.txt",maintenant);
 			}	
 			string mydata=File.ReadAllText("historique_evenement.txt");
 			Historique_SMS.Clear();
@@ -258,7 +258,7 @@ namespace TorteRix
 		private void Historique_SMS_fichier(object sender, System.EventArgs e)
 		{
 
-			DateTime shoplifter = DateTime.Now;
+			DateTime maintenant = DateTime.Now;
 			File.AppendAllText("historique.txt","");
 			FileInfo info = new FileInfo("historique.txt");
 			string histo_createdate = info.CreationTime.ToString();
@@ -268,7 +268,7 @@ namespace TorteRix
 
 			histo_createdate.Substring(0,2);histo_createdate.Substring(3,2);histo_createdate.Substring(6,4);
 			
-			int difference_mois = (shoplifter.Year - info.CreationTime.Year) * 12 + shoplifter.Month - info.CreationTime.Month;
+			int difference_mois = (maintenant.Year - info.CreationTime.Year) * 12 + maintenant.Month - info.CreationTime.Month;
 		
 			if(difference_mois > 7 || info_size >= 10240000)
 			{
@@ -279,7 +279,7 @@ namespace TorteRix
 			if(!File.Exists("historique.txt"))
 			{
 				File.AppendAllText("historique.txt","");
-				File.SetCreationTime("historique.txt",shoplifter);
+				File.SetCreationTime("historique.txt",maintenant);
 			}	
 			string mydata=File.ReadAllText("historique.txt");
 			Historique_SMS.BackColor = Color.ForestGreen;
@@ -325,24 +325,24 @@ namespace TorteRix
 		
 		
 					// Ajouter le mail qui va recevoir les sms de particuliers == radio AJOUTER UN MAIL POUR ENVOI SMS
-			System.Windows.Forms.Form sss = new System.Windows.Forms.Form();
-			sss.Size = new Size(500,200);
-			sss.StartPosition = FormStartPosition.CenterScreen;
-			sss.ShowIcon=true;
-			sss.ShowInTaskbar= false;
-			sss.FormBorderStyle= FormBorderStyle.FixedDialog;
-			sss.MinimizeBox=false;
-			sss.MaximizeBox=false;
+			System.Windows.Forms.Form fenetre = new System.Windows.Forms.Form();
+			fenetre.Size = new Size(500,200);
+			fenetre.StartPosition = FormStartPosition.CenterScreen;
+			fenetre.ShowIcon=true;
+			fenetre.ShowInTaskbar= false;
+			fenetre.FormBorderStyle= FormBorderStyle.FixedDialog;
+			fenetre.MinimizeBox=false;
+			fenetre.MaximizeBox=false;
 			
 			System.Windows.Forms.Label svi= new Label();
 			svi.Size = new Size(170,28);svi.Location = new Point(15,22); 
 			svi.Text ="VOTRE TELEPHONE : " ;
 			svi.Font = new Font("Bodonit",10,FontStyle.Bold);
 			
-			System.Windows.Forms.Label svs= new Label();
-			svs.Size = new Size(170,28);svs.Location = new Point(10,52); 
-			svs.Text ="VOTRE TELEPHONE: " ;
-			svs.Font = new Font("Bodonit",10,FontStyle.Bold);
+			System.Windows.Forms.Label label_telephone= new Label();
+			label_telephone.Size = new Size(170,28);label_telephone.Location = new Point(10,52); 
+			label_telephone.Text ="VOTRE TELEPHONE: " ;
+			label_telephone.Font = new Font("Bodonit",10,FontStyle.Bold);
 			
 			
 			System.Windows.Forms.TextBox t= new System.Windows.Forms.TextBox();
@@ -351,28 +351,28 @@ namespace TorteRix
 			t.ReadOnly = true;
 			t.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
-			System.Windows.Forms.TextBox ttt= new System.Windows.Forms.TextBox();
-			ttt.Size = new Size(250,28); ttt.Location = new Point(180,50);
-			ttt.Font = new Font("Bodonit",12,FontStyle.Bold);
+			System.Windows.Forms.TextBox box_telephone= new System.Windows.Forms.TextBox();
+			box_telephone.Size = new Size(250,28); box_telephone.Location = new Point(180,50);
+			box_telephone.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
-			System.Windows.Forms.Label grev = new System.Windows.Forms.Label();
-			grev.Size = new Size (200,28);
-			grev.Location = new Point(95,100);
+			System.Windows.Forms.Label label_info = new System.Windows.Forms.Label();
+			label_info.Size = new Size (200,28);
+			label_info.Location = new Point(95,100);
 			
-			System.Windows.Forms.Button b = new System.Windows.Forms.Button();
-			b.Text = "OK";
-			b.Size = new Size(150,40);
-			b.Location = new Point(210,100);
-			b.BackColor = Color.ForestGreen;
-			b.DialogResult = DialogResult.OK;
-			b.Font = new Font("Bodonit",12,FontStyle.Bold);
+			System.Windows.Forms.Button bouton_ok = new System.Windows.Forms.Button();
+			bouton_ok.Text = "OK";
+			bouton_ok.Size = new Size(150,40);
+			bouton_ok.Location = new Point(210,100);
+			bouton_ok.BackColor = Color.ForestGreen;
+			bouton_ok.DialogResult = DialogResult.OK;
+			bouton_ok.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
-			sss.Controls.Add(b);
-			sss.Controls.Add(ttt);
-			sss.Controls.Add(svs);
-			sss.Controls.Add(grev);
+			fenetre.Controls.Add(bouton_ok);
+			fenetre.Controls.Add(box_telephone);
+			fenetre.Controls.Add(label_telephone);
+			fenetre.Controls.Add(label_info);
 			
-			if (sss.ShowDialog() != DialogResult.OK)
+			if (fenetre.ShowDialog() != DialogResult.OK)
 			{
 				return;
 			}
@@ -390,13 +390,13 @@ namespace TorteRix
 					
 					string requete ="SELECT * FROM JALMERA6 WHERE TELEPHONE =?";
 					System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(requete,connexion);
-					adapter.SelectCommand.Parameters.AddWithValue("?", ttt.Text);
+					adapter.SelectCommand.Parameters.AddWithValue("?", box_telephone.Text);
 					DataSet dataset= new DataSet();
 					adapter.Fill (dataset,"JALMERA6");
 					
-					for (int min = 0; min < dataset.Tables["JALMERA6"].Rows.Count; min++)
+					for (int i = 0; i < dataset.Tables["JALMERA6"].Rows.Count; i++)
 					{	
-						Phone_sup = dataset.Tables["JALMERA6"].Rows[min]["TELEPHONE"].ToString();
+						Phone_sup = dataset.Tables["JALMERA6"].Rows[i]["TELEPHONE"].ToString();
 					}
 					connexion.Close();
 				}
@@ -426,7 +426,7 @@ namespace TorteRix
 			//////////////////// HISTORIQUE /////////////////////
 								DateTime ajd =DateTime.Now;
 					
-						File.AppendAllText("historique_evenement.txt", "\r\n____________ NOUVEL EVENEMENT  ____________ \r\nAUTEUR : "+ttt.Text+" \r\nDATE DE MODIFICATION : "+ajd+"\r\n\r\nACTION : \r\n==============\r\nMODIFICATION DU MAIL POUR ENVOI SMS\r\n==============\r\n\r\n___________________FIN SMS__________________________\r\n\r\n");
+						File.AppendAllText("historique_evenement.txt", "\r\n____________ NOUVEL EVENEMENT  ____________ \r\nAUTEUR : "+box_telephone.Text+" \r\nDATE DE MODIFICATION : "+ajd+"\r\n\r\nACTION : \r\n==============\r\nMODIFICATION DU MAIL POUR ENVOI SMS\r\n==============\r\n\r\n___________________FIN SMS__________________________\r\n\r\n");
 								
 						FileInfo info = new FileInfo("historique_evenement.txt");
 								
@@ -446,24 +446,24 @@ namespace TorteRix
 		
 			
 								// Ajouter le mdp d'envoi sms
-			System.Windows.Forms.Form sss = new System.Windows.Forms.Form();
-			sss.Size = new Size(500,200);
-			sss.StartPosition = FormStartPosition.CenterScreen;
-			sss.ShowIcon=true;
-			sss.ShowInTaskbar= false;
-			sss.FormBorderStyle= FormBorderStyle.FixedDialog;
-			sss.MinimizeBox=false;
-			sss.MaximizeBox=false;
+			System.Windows.Forms.Form fenetre = new System.Windows.Forms.Form();
+			fenetre.Size = new Size(500,200);
+			fenetre.StartPosition = FormStartPosition.CenterScreen;
+			fenetre.ShowIcon=true;
+			fenetre.ShowInTaskbar= false;
+			fenetre.FormBorderStyle= FormBorderStyle.FixedDialog;
+			fenetre.MinimizeBox=false;
+			fenetre.MaximizeBox=false;
 			
 			System.Windows.Forms.Label svi= new Label();
 			svi.Size = new Size(170,28);svi.Location = new Point(15,22); 
 			svi.Text ="VOTRE TELEPHONE : " ;
 			svi.Font = new Font("Bodonit",10,FontStyle.Bold);
 			
-			System.Windows.Forms.Label svs= new Label();
-			svs.Size = new Size(170,28);svs.Location = new Point(10,52); 
-			svs.Text ="VOTRE TELEPHONE: " ;
-			svs.Font = new Font("Bodonit",10,FontStyle.Bold);
+			System.Windows.Forms.Label label_telephone= new Label();
+			label_telephone.Size = new Size(170,28);label_telephone.Location = new Point(10,52); 
+			label_telephone.Text ="VOTRE TELEPHONE: " ;
+			label_telephone.Font = new Font("Bodonit",10,FontStyle.Bold);
 			
 			
 			System.Windows.Forms.TextBox t= new System.Windows.Forms.TextBox();
@@ -472,28 +472,28 @@ namespace TorteRix
 			t.ReadOnly = true;
 			t.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
-			System.Windows.Forms.TextBox ttt= new System.Windows.Forms.TextBox();
-			ttt.Size = new Size(250,28); ttt.Location = new Point(180,50);
-			ttt.Font = new Font("Bodonit",12,FontStyle.Bold);
+			System.Windows.Forms.TextBox box_telephone= new System.Windows.Forms.TextBox();
+			box_telephone.Size = new Size(250,28); box_telephone.Location = new Point(180,50);
+			box_telephone.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
-			System.Windows.Forms.Label grev = new System.Windows.Forms.Label();
-			grev.Size = new Size (200,28);
-			grev.Location = new Point(95,100);
+			System.Windows.Forms.Label label_info = new System.Windows.Forms.Label();
+			label_info.Size = new Size (200,28);
+			label_info.Location = new Point(95,100);
 			
-			System.Windows.Forms.Button b = new System.Windows.Forms.Button();
-			b.Text = "OK";
-			b.Size = new Size(150,40);
-			b.Location = new Point(210,100);
-			b.BackColor = Color.ForestGreen;
-			b.DialogResult = DialogResult.OK;
-			b.Font = new Font("Bodonit",12,FontStyle.Bold);
+			System.Windows.Forms.Button bouton_ok = new System.Windows.Forms.Button();
+			bouton_ok.Text = "OK";
+			bouton_ok.Size = new Size(150,40);
+			bouton_ok.Location = new Point(210,100);
+			bouton_ok.BackColor = Color.ForestGreen;
+			bouton_ok.DialogResult = DialogResult.OK;
+			bouton_ok.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
-			sss.Controls.Add(b);
-			sss.Controls.Add(ttt);
-			sss.Controls.Add(svs);
-			sss.Controls.Add(grev);
+			fenetre.Controls.Add(bouton_ok);
+			fenetre.Controls.Add(box_telephone);
+			fenetre.Controls.Add(label_telephone);
+			fenetre.Controls.Add(label_info);
 			
-			if (sss.ShowDialog() != DialogResult.OK)
+			if (fenetre.ShowDialog() != DialogResult.OK)
 			{
 				return;
 			}
@@ -511,13 +511,13 @@ namespace TorteRix
 					
 					string requete ="SELECT * FROM JALMERA6 WHERE TELEPHONE =?";
 					System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(requete,connexion);
-					adapter.SelectCommand.Parameters.AddWithValue("?", ttt.Text);
+					adapter.SelectCommand.Parameters.AddWithValue("?", box_telephone.Text);
 					DataSet dataset= new DataSet();
 					adapter.Fill (dataset,"JALMERA6");
 					
-					for (int min = 0; min < dataset.Tables["JALMERA6"].Rows.Count; min++)
+					for (int i = 0; i < dataset.Tables["JALMERA6"].Rows.Count; i++)
 					{	
-						Phone_sup = dataset.Tables["JALMERA6"].Rows[min]["TELEPHONE"].ToString();
+						Phone_sup = dataset.Tables["JALMERA6"].Rows[i]["TELEPHONE"].ToString();
 					}
 					connexion.Close();
 				}
@@ -549,7 +549,7 @@ namespace TorteRix
 	//////////////////// HISTORIQUE /////////////////////
 			DateTime ajd =DateTime.Now;
 		
-		File.AppendAllText("historique_evenement.txt", "\r\n____________ NOUVEL EVENEMENT  ____________ \r\nAUTEUR : "+ttt.Text+" \r\nDATE DE MODIFICATION : "+ajd+"\r\n\r\nACTION : \r\n==============\r\nMODIFICATION DU MOT DE PASS POUR ENVOI SMS\r\n==============\r\n\r\n___________________FIN SMS__________________________\r\n\r\n");
+		File.AppendAllText("historique_evenement.txt", "\r\n____________ NOUVEL EVENEMENT  ____________ \r\nAUTEUR : "+box_telephone.Text+" \r\nDATE DE MODIFICATION : "+ajd+"\r\n\r\nACTION : \r\n==============\r\nMODIFICATION DU MOT DE PASS POUR ENVOI SMS\r\n==============\r\n\r\n___________________FIN SMS__________________________\r\n\r\n");
 				
 		FileInfo info = new FileInfo("historique_evenement.txt");
 				
@@ -569,24 +569,24 @@ namespace TorteRix
 		{
 			
 		/////////      RADIO /////////      Supprimer une équipe
-			System.Windows.Forms.Form sss = new System.Windows.Forms.Form();
-			sss.Size = new Size(500,200);
-			sss.StartPosition = FormStartPosition.CenterScreen;
-			sss.ShowIcon=true;
-			sss.ShowInTaskbar= false;
-			sss.FormBorderStyle= FormBorderStyle.FixedDialog;
-			sss.MinimizeBox=false;
-			sss.MaximizeBox=false;
+			System.Windows.Forms.Form fenetre = new System.Windows.Forms.Form();
+			fenetre.Size = new Size(500,200);
+			fenetre.StartPosition = FormStartPosition.CenterScreen;
+			fenetre.ShowIcon=true;
+			fenetre.ShowInTaskbar= false;
+			fenetre.FormBorderStyle= FormBorderStyle.FixedDialog;
+			fenetre.MinimizeBox=false;
+			fenetre.MaximizeBox=false;
 			
 			System.Windows.Forms.Label svi= new Label();
 			svi.Size = new Size(170,28);svi.Location = new Point(15,22); 
 			svi.Text ="VOTRE TELEPHONE : " ;
 			svi.Font = new Font("Bodonit",10,FontStyle.Bold);
 			
-			System.Windows.Forms.Label svs= new Label();
-			svs.Size = new Size(170,28);svs.Location = new Point(10,52); 
-			svs.Text ="VOTRE TELEPHONE: " ;
-			svs.Font = new Font("Bodonit",10,FontStyle.Bold);
+			System.Windows.Forms.Label label_telephone= new Label();
+			label_telephone.Size = new Size(170,28);label_telephone.Location = new Point(10,52); 
+			label_telephone.Text ="VOTRE TELEPHONE: " ;
+			label_telephone.Font = new Font("Bodonit",10,FontStyle.Bold);
 			
 			
 			System.Windows.Forms.TextBox t= new System.Windows.Forms.TextBox();
@@ -595,28 +595,28 @@ namespace TorteRix
 			t.ReadOnly = true;
 			t.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
-			System.Windows.Forms.TextBox ttt= new System.Windows.Forms.TextBox();
-			ttt.Size = new Size(250,28); ttt.Location = new Point(180,50);
-			ttt.Font = new Font("Bodonit",12,FontStyle.Bold);
+			System.Windows.Forms.TextBox box_telephone= new System.Windows.Forms.TextBox();
+			box_telephone.Size = new Size(250,28); box_telephone.Location = new Point(180,50);
+			box_telephone.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
-			System.Windows.Forms.Label grev = new System.Windows.Forms.Label();
-			grev.Size = new Size (200,28);
-			grev.Location = new Point(95,100);
+			System.Windows.Forms.Label label_info = new System.Windows.Forms.Label();
+			label_info.Size = new Size (200,28);
+			label_info.Location = new Point(95,100);
 			
-			System.Windows.Forms.Button b = new System.Windows.Forms.Button();
-			b.Text = "OK";
-			b.Size = new Size(150,40);
-			b.Location = new Point(210,100);
-			b.BackColor = Color.ForestGreen;
-			b.DialogResult = DialogResult.OK;
-			b.Font = new Font("Bodonit",12,FontStyle.Bold);
+			System.Windows.Forms.Button bouton_ok = new System.Windows.Forms.Button();
+			bouton_ok.Text = "OK";
+			bouton_ok.Size = new Size(150,40);
+			bouton_ok.Location = new Point(210,100);
+			bouton_ok.BackColor = Color.ForestGreen;
+			bouton_ok.DialogResult = DialogResult.OK;
+			bouton_ok.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
-			sss.Controls.Add(b);
-			sss.Controls.Add(ttt);
-			sss.Controls.Add(svs);
-			sss.Controls.Add(grev);
+			fenetre.Controls.Add(bouton_ok);
+			fenetre.Controls.Add(box_telephone);
+			fenetre.Controls.Add(label_telephone);
+			fenetre.Controls.Add(label_info);
 			
-			if (sss.ShowDialog() != DialogResult.OK)
+			if (fenetre.ShowDialog() != DialogResult.OK)
 			{
 				return;
 			}
@@ -633,13 +633,13 @@ namespace TorteRix
 					
 					string requete ="SELECT * FROM JALMERA6 WHERE TELEPHONE =?";
 					System.Data.OleDb.OleDbDataAdapter adapter = new System.Data.OleDb.OleDbDataAdapter(requete,connexion);
-					adapter.SelectCommand.Parameters.AddWithValue("?", ttt.Text);
+					adapter.SelectCommand.Parameters.AddWithValue("?", box_telephone.Text);
 					DataSet dataset= new DataSet();
 					adapter.Fill (dataset,"JALMERA6");
 					
-					for (int min = 0; min < dataset.Tables["JALMERA6"].Rows.Count; min++)
+					for (int i = 0; i < dataset.Tables["JALMERA6"].Rows.Count; i++)
 					{	
-						Phone_sup = dataset.Tables["JALMERA6"].Rows[min]["TELEPHONE"].ToString();
+						Phone_sup = dataset.Tables["JALMERA6"].Rows[i]["TELEPHONE"].ToString();
 					}
 					connexion.Close();
 				}
@@ -668,9 +668,9 @@ namespace TorteRix
 		}
 					
 		try{
-				DialogResult xc = MessageBox.Show("ATTENTION !! LA SUPPRESSION DE L'EQUIPE << "+Supprimer_une_equipe_box.Text+" >> ENTRAINERA LA SUPPRESSION DES CONTACTS LIES A CETTE EQUIPE","",MessageBoxButtons.YesNo,MessageBoxIcon.Stop);
+				DialogResult reponse = MessageBox.Show("ATTENTION !! LA SUPPRESSION DE L'EQUIPE << "+Supprimer_une_equipe_box.Text+" >> ENTRAINERA LA SUPPRESSION DES CONTACTS LIES A CETTE EQUIPE","",MessageBoxButtons.YesNo,MessageBoxIcon.Stop);
 				
-				if (xc == DialogResult.Yes)
+				if (reponse == DialogResult.Yes)
 				{	
 				
 					connexion.Open();
@@ -686,12 +686,12 @@ namespace TorteRix
 					adapter1.Fill (dataset1,"JALMERA6");
 					MessageBox.Show("SUPPRESSION EFFECTUEE !!!", "",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
 		string [] FileList = File.ReadAllLines("liste_equipe.txt");
-		int YY;
-		for (YY =0;YY < FileList.Length;YY++)
+		int i;
+		for (i =0;i < FileList.Length;i++)
 		{
-			if(FileList[YY] != Supprimer_une_equipe_box.Text)
+			if(FileList[i] != Supprimer_une_equipe_box.Text)
 			{
-				File.AppendAllText("liste_equipe1.txt", FileList[YY]+"\r\n");
+				File.AppendAllText("liste_equipe1.txt", FileList[i]+"\r\n");
 			}
 		}
 		File.AppendAllText("liste_equipe1.txt", "");
@@ -700,7 +700,7 @@ namespace TorteRix
 			//////////////////// HISTORIQUE /////////////////////
 				DateTime ajd =DateTime.Now;
 		
-		File.AppendAllText("historique_evenement.txt", "\r\n____________ NOUVEL EVENEMENT  ____________ \r\nAUTEUR : "+ttt.Text+" \r\nDATE DE SUPPRESSION : "+ajd+"\r\n\r\nEQUIPE SUPPRIMEE : \r\n==============\r\n"+Supprimer_une_equipe_box.Text+"\r\n==============\r\n\r\n___________________FIN EVENEMENT__________________________\r\n\r\n");
+		File.AppendAllText("historique_evenement.txt", "\r\n____________ NOUVEL EVENEMENT  ____________ \r\nAUTEUR : "+box_telephone.Text+" \r\nDATE DE SUPPRESSION : "+ajd+"\r\n\r\nEQUIPE SUPPRIMEE : \r\n==============\r\n"+Supprimer_une_equipe_box.Text+"\r\n==============\r\n\r\n___________________FIN EVENEMENT__________________________\r\n\r\n");
 				
 		FileInfo info = new FileInfo("historique_evenement.txt");
 		

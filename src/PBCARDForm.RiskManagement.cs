@@ -334,8 +334,8 @@ namespace TorteRix
                 TVRterminal40.TabIndex = 1;
             }
 
-            bool page;
-            page = false;
+            bool refus;
+            refus = false;
 
             if (((TacDenial1.TabIndex == 1) && (byte.Parse(binaryIac_Denial.Substring(1 - 1, 1)) == 1)) ||
                 ((TacDenial2.TabIndex == 1) && (byte.Parse(binaryIac_Denial.Substring(2 - 1, 1)) == 1)) ||
@@ -378,7 +378,7 @@ namespace TorteRix
                 ((TacDenial39.TabIndex == 1) && (byte.Parse(binaryIac_Denial.Substring(39 - 1, 1)) == 1)) ||
                 ((TacDenial40.TabIndex == 1) && (byte.Parse(binaryIac_Denial.Substring(40 - 1, 1)) == 1)))
             {
-                page = true;
+                refus = true;
 
                 First_GenerateAC(AAC_Crypto);
                 Found_Cdol1(AAC_Crypto);
@@ -426,7 +426,7 @@ namespace TorteRix
                 ((TacOnline39.TabIndex == 1) && (byte.Parse(binaryIac_Online.Substring(39 - 1, 1)) == 1)) ||
                 ((TacOnline40.TabIndex == 1) && (byte.Parse(binaryIac_Online.Substring(40 - 1, 1)) == 1)))
             {
-                if (page == false)
+                if (refus == false)
                 {
                     First_GenerateAC(ARQC_Crypto);
                     Found_Cdol1(ARQC_Crypto);
