@@ -125,7 +125,7 @@ namespace TorteRix
 		    format.Alignment = XStringAlignment.Near;
 		    format.LineAlignment = XLineAlignment.Near;
 		
-		    gfx.DrawString ( Convert.ToString (this.resultat), font, XBrushes.Black, new XRect ( 0, 0, 15, 30), format);
+		    gfx.DrawString ( this.resultat, font, XBrushes.Black, new XRect ( 0, 0, 15, 30), format);
 
 		    String Savepath = "EAN.pdf";
 		    document.Save( Savepath );

@@ -504,8 +504,7 @@ namespace TorteRix
                 iPos = iPos1+1;	
                 for (iPos = iPos;iPos < NodeCour.Length ;++iPos)
                 {
-                    string _NodeCour = NodeCour[iPos].ToString();
-                    LentextBox.AppendText(_NodeCour); 				
+                    LentextBox.AppendText(NodeCour[iPos].ToString()); 				
                 }					
             }			
         }
@@ -563,9 +562,9 @@ namespace TorteRix
                 }
             }    
         }
-        /// <sommary>
+        /// <summary>
         ///    Emul Cmd Server
-        /// </sommary>
+        /// </summary>
         private void SelectServer_Click(object sender, System.EventArgs e)
         {		
             if (comboBox_Serveur.SelectedItem.ToString() == "ACCEPTED")
@@ -590,9 +589,9 @@ namespace TorteRix
                 Value2_Generate.Text   = "2e GENERATE AC\r\n80 "+L_Cdol2 +Cdol2_Temp;                 
             }				
         }		
-        /// <sommary>
+        /// <summary>
         ///    Emul FirstGenerate
-        /// </sommary>
+        /// </summary>
         private void SelectFirstGenerate_Click(object sender, System.EventArgs e)
         {			
             if (comboBox_firstGenerate.SelectedItem.ToString() == "AAC") 	
@@ -621,9 +620,9 @@ namespace TorteRix
                 comboBox_Serveur.BackColor       = Color.Red;				
             }			
         }
-        /// <sommary>
+        /// <summary>
         ///    Emul SecondGenerate
-        /// </sommary>
+        /// </summary>
         private void SelectSecondGenerate_Click(object sender, System.EventArgs e)
         {
             if (comboBox_SecondGenerate.SelectedItem.ToString() == "AAC")

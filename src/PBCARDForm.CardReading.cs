@@ -496,10 +496,9 @@ namespace TorteRix
                         }
 
                         str = sTLV.Substring(0, CptDivStringTLV);
-                        string str1 = str;
                         if (str != null)
                         {
-                            if (str1 == "70")
+                            if (str == "70")
                             {
                                 if (!(sTLV.Substring(2, 2).Equals("81")))
                                 {
@@ -595,8 +594,7 @@ namespace TorteRix
             ExtractTAG[0] = GetTLVData(SubStringTLV);
             while (!ExtractTAG[CptDivStringTLV].sStringNonInterprete.Equals("", StringComparison.Ordinal))
             {
-                ref TLV r = ref ExtractTAG[CptDivStringTLV + 1];
-                r = GetTLVData(ExtractTAG[CptDivStringTLV].sStringNonInterprete);
+                ExtractTAG[CptDivStringTLV + 1] = GetTLVData(ExtractTAG[CptDivStringTLV].sStringNonInterprete);
                 CptDivStringTLV++;
             }
             CptDivStringTLV = 0;
@@ -697,8 +695,7 @@ namespace TorteRix
                     {
 
                         string str = (ExtractTAG[CptDivStringTLV].sTAG).Substring(0, 2);
-                        string str4 = str;
-                        if (str == null || !(str4 == "8C") && !(str4 == "8D"))
+                        if (str != "8C" && str != "8D")
                         {
                             AddTAGAndNode(tempTreeNode, ExtractTAG[CptDivStringTLV].sValue);
                             ParentNode.ImageIndex = 2;

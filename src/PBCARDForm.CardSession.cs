@@ -54,10 +54,10 @@ String[] lines = script.Split(delimiterline);
                 }
                 else if (line.Trim().StartsWith("RET"))
                 {
-                    streamWriter.WriteLine(line.ToString()+"\n"+" ----------------------------------------------------------------------------------------------------------- \n"+" \n"+" -----------------------------------------------------------------------------------------------------------");
+                    streamWriter.WriteLine(line+"\n"+" ----------------------------------------------------------------------------------------------------------- \n"+" \n"+" -----------------------------------------------------------------------------------------------------------");
                 }
 else if (line.Trim().Length != 0)
-streamWriter.WriteLine(line.Insert(0, ""));
+streamWriter.WriteLine(line);
             }
             streamWriter.Close();
             writeFileStream.Close();
@@ -141,7 +141,7 @@ if (keyAuthDesf == null)
             ResultTextBox.AppendText("\n" + "Received : ");
             ResultTextBox.SelectionColor = Color.Red;
 
-if (((long)pcscAuth((Int32)scard.CardHandle, 1, keyAuthDesf)) != 0)
+if (pcscAuth((Int32)scard.CardHandle, 1, keyAuthDesf) != 0)
                 ResultTextBox.AppendText("Desfire authenticate failed");
             else
                 ResultTextBox.AppendText("Desfire authenticate succeeded");

@@ -37,7 +37,6 @@ namespace TorteRix
             this.button1 = new System.Windows.Forms.Button();
             this.Touche1 = new System.Windows.Forms.Button();
             this.Touche2 = new System.Windows.Forms.Button();
-            this.Touche2 = new System.Windows.Forms.Button();
             this.Touche3 = new System.Windows.Forms.Button();
             this.Touche4 = new System.Windows.Forms.Button();
             this.Touche5 = new System.Windows.Forms.Button();

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ADOX;
 using System.Drawing;
 using System.Threading;
 using System.IO.Ports;
@@ -117,7 +116,6 @@ namespace TorteRix
 			int position_du_point_virgule_final=0, position_des_points_virgules_debut_de_mesage=0, compte_double1_point=0, position_du_premier_double_point=0,position_du_deuxieme_double_point=0,position_du_premier_guillemet=0,position_du_deuxieme_guillemet=0, numero1=0;
 			int save_compte_caractere=0;
 			
-			string[] ports = SerialPort.GetPortNames();
 			PortSerie port = new PortSerie();
 
 			configuration_du_port  = System.IO.File.ReadAllLines(@".\configtxt\port_param.txt");
@@ -248,7 +246,7 @@ namespace TorteRix
 							
 							index_message=0;
 						}
-						lecture_sms="-_-_-_-_-_-";
+						lecture_sms=PAS_DE_COMMANDE;
 						if(Entrée_message_sms.Length>10 && !Entrée_message_sms.Contains("ERROR"))
 						{
 							for(int i=0;i<Entrée_message_sms.Length-1;i++)
@@ -266,7 +264,7 @@ namespace TorteRix
 										position_du_deuxieme_guillemet=i;
 									}
 								}
-								if(Entrée_message_sms.Substring(i, 1) == "+" && Entrée_message_sms.Substring(i, 1) == "+" && Entrée_message_sms.Substring(i+3, 1) == "\"")
+								if(Entrée_message_sms.Substring(i, 1) == "+" && Entrée_message_sms.Substring(i+3, 1) == "\"")
 								{
 									position_des_points_virgules_debut_de_mesage=i;
 									
@@ -286,7 +284,7 @@ namespace TorteRix
 									System.Threading.Thread.Sleep(150);
 									
 									string envoi_sms_reponse=File.ReadAllText(@".\\config\\accuse_reception.txt");
-									port.WriteLine(envoi_sms_reponse+ (char)(char)26);
+									port.WriteLine(envoi_sms_reponse+ (char)26);
 									port.ReadExisting();
 									System.Threading.Thread.Sleep(150);
 									port.ReadExisting();
@@ -323,7 +321,7 @@ namespace TorteRix
 						
 						else
 						{
-							lecture_sms="-_-_-_-_-_-";
+							lecture_sms=PAS_DE_COMMANDE;
 						}
 						
 					}
@@ -421,7 +419,6 @@ namespace TorteRix
 						string fichier="historique.txt";
 						File.AppendAllText(fichier,"\r\n"+"____________ NOUVEAU SMS  ____________"+" \r\n"+"EXPEDITEUR : 0"+Expediteur.Text +" \r\n"+"DATE D'ENVOI : "+now+"\r\n\r\n"+"MESSAGE : \r\n"+"==============\r\n"+Message_contenu.Text+"\r\n==============\r\n\r\n"+"___________________FIN SMS__________________________"+"\r\n\r\n");
 						
-						FileInfo info_fichier = new FileInfo("historique.txt");
 						Retour_texto(sender, e);
 					}
 					
@@ -464,7 +461,7 @@ namespace TorteRix
 				if (mail != null)
 				{
 					
-					((IDisposable)mail).Dispose();
+					mail.Dispose();
 				}
 			}
 			
@@ -473,7 +470,6 @@ namespace TorteRix
 		void Recherche_envoi_sms(object sender, EventArgs e)
 		{
 			
-			Catalog	catalog = new Catalog();
 			OleDbConnection conn = new OleDbConnection(@"provider=microsoft.jet.oledb.4.0;data source=.\\Base_de_donnee\\Mybase.mdb;Persist Security Info=False"); // connection à la base
 			
 			OleDbCommand command = new OleDbCommand(); // SQL transaction
@@ -544,7 +540,6 @@ namespace TorteRix
 		
 		void Affiche_une_partie_table(object sender, EventArgs e)
 		{
-			Catalog	catalog = new Catalog();
 			OleDbConnection conn = new OleDbConnection(@"provider=microsoft.jet.oledb.4.0;data source=.\\Base_de_donnee\\Mybase.mdb;Persist Security Info=False"); // connection à la base
 			int Nombre_contact=0;
 			OleDbCommand command = new OleDbCommand(); // SQL transaction
@@ -590,7 +585,6 @@ namespace TorteRix
 		void Remplissage_MAIL()
 		{
 			string condition="mail";
-			Catalog	catalog = new Catalog();
 			OleDbConnection conn = new OleDbConnection(@"provider=microsoft.jet.oledb.4.0;data source=.\\Base_de_donnee\\Mybase.mdb;Persist Security Info=False"); // connection à la base
 			OleDbCommand command = new OleDbCommand(); // SQL transaction
 			try
@@ -633,7 +627,6 @@ namespace TorteRix
 		void Recherche_Envoi_MAIL(object sender, EventArgs e)
 		{
 			
-			Catalog	catalog = new Catalog();
 			OleDbConnection conn = new OleDbConnection(@"provider=microsoft.jet.oledb.4.0;data source=.\\Base_de_donnee\\Mybase.mdb;Persist Security Info=False"); // connection à la base
 			
 			OleDbCommand command = new OleDbCommand(); // SQL transaction
@@ -837,7 +830,6 @@ namespace TorteRix
 		void Remplissage_SMS_EQ()
 		{
 			string condition="EQUIPE_CLASSE=?";
-			Catalog	catalog = new Catalog();
 			OleDbConnection conn = new OleDbConnection(@"provider=microsoft.jet.oledb.4.0;data source=.\\Base_de_donnee\\Mybase.mdb;Persist Security Info=False"); // connection à la base
 			OleDbCommand command = new OleDbCommand(); // SQL transaction
 			try

@@ -416,7 +416,6 @@ namespace TorteRix
 		{
 			int i=0;
 			
-			Catalog cat=new Catalog();
 			
 			if (File.Exists(@".\\Base_de_donnee\\Mybase.mdb")){
 				
@@ -498,8 +497,6 @@ namespace TorteRix
 					}
 					
 					if (choix_de_recherche ==4){
-						string requete1 = "SELECT * FROM JALMERA6";
-						OleDbDataAdapter exec1=new OleDbDataAdapter(requete1,MaConnection);
 						
 						string requete = "SELECT NOM, PRENOM ,MATRICULE ,PROFESSION ,EQUIPE_CLASSE ,TELEPHONE ,MAIL , ADRESSE ,BATIMENT FROM JALMERA6 ORDER BY NOM ASC,PRENOM ASC";
 						OleDbDataAdapter exec=new OleDbDataAdapter(requete,MaConnection);

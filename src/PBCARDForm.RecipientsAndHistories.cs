@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.OleDb;
 using System.IO;
-using ADOX;
 using System.Globalization;
 using System.Drawing.Imaging;
 using System.Net.Mail;
@@ -17,7 +16,6 @@ namespace TorteRix
 		
 		private void Remplissage_MAIL_EQ()
 		{
-			ADOX.Catalog catalog = new ADOX.Catalog();
 			System.Data.OleDb.OleDbConnection connexion = new System.Data.OleDb.OleDbConnection(
 				"provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
 			
@@ -79,7 +77,6 @@ namespace TorteRix
 		
 		private void Remplissage_SMS()
 		{
-			ADOX.Catalog catalog = new ADOX.Catalog();
 			System.Data.OleDb.OleDbConnection connexion = new System.Data.OleDb.OleDbConnection(
 				"provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
 			
@@ -224,12 +221,9 @@ namespace TorteRix
 			DateTime maintenant = DateTime.Now;
 			File.AppendAllText("historique_evenement.txt","");
 			FileInfo info = new FileInfo("historique_evenement.txt");
-			string histo_createdate = info.CreationTime.ToString();
 			
-			FileInfo info2 = new FileInfo("historique_evenement.txt");
-			long info_size = info2.Length;
+			long info_size = info.Length;
 
-			histo_createdate.Substring(0,2);histo_createdate.Substring(3,2);histo_createdate.Substring(6,4);
 			
 			int difference_mois = (maintenant.Year - info.CreationTime.Year) * 12 + maintenant.Month - info.CreationTime.Month;
 		
@@ -261,12 +255,9 @@ namespace TorteRix
 			DateTime maintenant = DateTime.Now;
 			File.AppendAllText("historique.txt","");
 			FileInfo info = new FileInfo("historique.txt");
-			string histo_createdate = info.CreationTime.ToString();
 			
-			FileInfo info2 = new FileInfo("historique.txt");
-			long info_size = info2.Length;
+			long info_size = info.Length;
 
-			histo_createdate.Substring(0,2);histo_createdate.Substring(3,2);histo_createdate.Substring(6,4);
 			
 			int difference_mois = (maintenant.Year - info.CreationTime.Year) * 12 + maintenant.Month - info.CreationTime.Month;
 		
@@ -334,22 +325,11 @@ namespace TorteRix
 			fenetre.MinimizeBox=false;
 			fenetre.MaximizeBox=false;
 			
-			System.Windows.Forms.Label svi= new Label();
-			svi.Size = new Size(170,28);svi.Location = new Point(15,22); 
-			svi.Text ="VOTRE TELEPHONE : " ;
-			svi.Font = new Font("Bodonit",10,FontStyle.Bold);
-			
 			System.Windows.Forms.Label label_telephone= new Label();
 			label_telephone.Size = new Size(170,28);label_telephone.Location = new Point(10,52); 
 			label_telephone.Text ="VOTRE TELEPHONE: " ;
 			label_telephone.Font = new Font("Bodonit",10,FontStyle.Bold);
 			
-			
-			System.Windows.Forms.TextBox t= new System.Windows.Forms.TextBox();
-			t.Size = new Size(330,28); t.Location = new Point(130,20);
-			t.Text = Expediteur_mail.Text;
-			t.ReadOnly = true;
-			t.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
 			System.Windows.Forms.TextBox box_telephone= new System.Windows.Forms.TextBox();
 			box_telephone.Size = new Size(250,28); box_telephone.Location = new Point(180,50);
@@ -428,7 +408,6 @@ namespace TorteRix
 					
 						File.AppendAllText("historique_evenement.txt", "\r\n____________ NOUVEL EVENEMENT  ____________ \r\nAUTEUR : "+box_telephone.Text+" \r\nDATE DE MODIFICATION : "+ajd+"\r\n\r\nACTION : \r\n==============\r\nMODIFICATION DU MAIL POUR ENVOI SMS\r\n==============\r\n\r\n___________________FIN SMS__________________________\r\n\r\n");
 								
-						FileInfo info = new FileInfo("historique_evenement.txt");
 								
 						Phone_sup= "";
 						
@@ -455,22 +434,11 @@ namespace TorteRix
 			fenetre.MinimizeBox=false;
 			fenetre.MaximizeBox=false;
 			
-			System.Windows.Forms.Label svi= new Label();
-			svi.Size = new Size(170,28);svi.Location = new Point(15,22); 
-			svi.Text ="VOTRE TELEPHONE : " ;
-			svi.Font = new Font("Bodonit",10,FontStyle.Bold);
-			
 			System.Windows.Forms.Label label_telephone= new Label();
 			label_telephone.Size = new Size(170,28);label_telephone.Location = new Point(10,52); 
 			label_telephone.Text ="VOTRE TELEPHONE: " ;
 			label_telephone.Font = new Font("Bodonit",10,FontStyle.Bold);
 			
-			
-			System.Windows.Forms.TextBox t= new System.Windows.Forms.TextBox();
-			t.Size = new Size(330,28); t.Location = new Point(130,20);
-			t.Text = Expediteur_mail.Text;
-			t.ReadOnly = true;
-			t.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
 			System.Windows.Forms.TextBox box_telephone= new System.Windows.Forms.TextBox();
 			box_telephone.Size = new Size(250,28); box_telephone.Location = new Point(180,50);
@@ -551,7 +519,6 @@ namespace TorteRix
 		
 		File.AppendAllText("historique_evenement.txt", "\r\n____________ NOUVEL EVENEMENT  ____________ \r\nAUTEUR : "+box_telephone.Text+" \r\nDATE DE MODIFICATION : "+ajd+"\r\n\r\nACTION : \r\n==============\r\nMODIFICATION DU MOT DE PASS POUR ENVOI SMS\r\n==============\r\n\r\n___________________FIN SMS__________________________\r\n\r\n");
 				
-		FileInfo info = new FileInfo("historique_evenement.txt");
 				
 					Phone_sup= "";
 						
@@ -578,22 +545,11 @@ namespace TorteRix
 			fenetre.MinimizeBox=false;
 			fenetre.MaximizeBox=false;
 			
-			System.Windows.Forms.Label svi= new Label();
-			svi.Size = new Size(170,28);svi.Location = new Point(15,22); 
-			svi.Text ="VOTRE TELEPHONE : " ;
-			svi.Font = new Font("Bodonit",10,FontStyle.Bold);
-			
 			System.Windows.Forms.Label label_telephone= new Label();
 			label_telephone.Size = new Size(170,28);label_telephone.Location = new Point(10,52); 
 			label_telephone.Text ="VOTRE TELEPHONE: " ;
 			label_telephone.Font = new Font("Bodonit",10,FontStyle.Bold);
 			
-			
-			System.Windows.Forms.TextBox t= new System.Windows.Forms.TextBox();
-			t.Size = new Size(330,28); t.Location = new Point(130,20);
-			t.Text = Expediteur_mail.Text;
-			t.ReadOnly = true;
-			t.Font = new Font("Bodonit",12,FontStyle.Bold);
 			
 			System.Windows.Forms.TextBox box_telephone= new System.Windows.Forms.TextBox();
 			box_telephone.Size = new Size(250,28); box_telephone.Location = new Point(180,50);
@@ -702,7 +658,6 @@ namespace TorteRix
 		
 		File.AppendAllText("historique_evenement.txt", "\r\n____________ NOUVEL EVENEMENT  ____________ \r\nAUTEUR : "+box_telephone.Text+" \r\nDATE DE SUPPRESSION : "+ajd+"\r\n\r\nEQUIPE SUPPRIMEE : \r\n==============\r\n"+Supprimer_une_equipe_box.Text+"\r\n==============\r\n\r\n___________________FIN EVENEMENT__________________________\r\n\r\n");
 				
-		FileInfo info = new FileInfo("historique_evenement.txt");
 		
 					aiguillage = 0;
 					remplissage_combobox_equipe();

@@ -197,7 +197,6 @@ namespace TorteRix
 		}
 		public void Visualisation_liste()
 		{
-			ADOX.Catalog cat = new ADOX.Catalog();
 			
 			if (File.Exists(@".\Base_de_donnee\Mybase.mdb"))
 			{
@@ -208,8 +207,6 @@ namespace TorteRix
 				{
 					conn.Open();
 					command.Connection = conn;
-					string strCnn = "SELECT * FROM JALMERA6";
-					OleDbDataAdapter myDataAdapter = new OleDbDataAdapter(strCnn, conn);
 					// Créé la chaine SQL (requête) qui retourne la lecture de la table
 					string strSQL = " SELECT NOM, PRENOM ,MATRICULE ,PROFESSION ,EQUIPE_CLASSE ,TELEPHONE ,MAIL , ADRESSE ,BATIMENT FROM JALMERA6 ORDER BY NOM ASC, PRENOM ASC";
 					OleDbDataAdapter Data_adapter = new OleDbDataAdapter(strSQL, conn);
@@ -275,7 +272,6 @@ namespace TorteRix
 			
 			File.AppendAllText("Fichier_Transactions.txt", "\r\n\r\n" + "____________ NOUVELLE TRANSACTION ____________ " + "\r\n " + "\tTICKET COMMERCANT" + "\r\n" + TicketTextBox.Text + "\r\n" +"___________________________________________________\r\n\r\n");
 			
-			FileInfo fi1 = new FileInfo(myFile);
 			
 			buttonHome.Enabled = true;
 			ValueAsciitextBox.Clear();
@@ -587,12 +583,9 @@ textbox_commade8.Text = lecture_sms;
 print();
 }
 
-public void print() {;
-PrintDocument pdoc = null;
+public void print() {
 PrintDialog pd = new PrintDialog();
-pdoc = new PrintDocument();
-PrinterSettings ps = new PrinterSettings();
-System.Drawing.Font printFont = new System.Drawing.Font("Arial", 15);
+PrintDocument pdoc = new PrintDocument();
 PaperSize psize = new PaperSize("Custom", 100, 200);
 pd.Document = pdoc;
 pd.Document.DefaultPageSettings.PaperSize = psize;
@@ -614,8 +607,6 @@ pdoc.Print();
 
 private void pdoc_PrintPage(object sender, PrintPageEventArgs e) {
 Graphics graphics = e.Graphics;
-System.Drawing.Font font = new System.Drawing.Font("Courier New", 10);
-float fontHeight = font.GetHeight();
 int startX = 15;
 int startY = 10;
 int Offset = 20;

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ADOX;
 using System.Data.OleDb;
 using System.Data;
 using System.IO;
@@ -64,7 +63,6 @@ namespace TorteRix
 
         void Recherche_Envoi_SMS_EQ(object sender, System.EventArgs e)
         {
-            ADOX.Catalog monCatalog = new ADOX.Catalog();
             OleDbConnection maConnexion = new OleDbConnection("provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
             OleDbCommand commande = new OleDbCommand();
             try
@@ -124,7 +122,6 @@ namespace TorteRix
 
         void Recherche_Envoi_MAIL_EQ(object sender, System.EventArgs e)
         {
-            ADOX.Catalog monCatalog = new ADOX.Catalog();
             OleDbConnection maConnexion = new OleDbConnection("provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
             OleDbCommand commande = new OleDbCommand();
             try
@@ -183,7 +180,6 @@ namespace TorteRix
 
         void Recherche_Envoi_SMS(object sender, System.EventArgs e)
         {
-            ADOX.Catalog monCatalog = new ADOX.Catalog();
             OleDbConnection maConnexion = new OleDbConnection("provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
             OleDbCommand commande = new OleDbCommand();
             try
@@ -284,7 +280,6 @@ namespace TorteRix
 
         void Recherche_suppression(object sender, System.EventArgs e)
         {
-            ADOX.Catalog monCatalog = new ADOX.Catalog();
             OleDbConnection maConnexion = new OleDbConnection("provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
             OleDbCommand commande = new OleDbCommand();
             try
@@ -348,7 +343,6 @@ namespace TorteRix
         void Modifier_resident(object sender, System.EventArgs e)
         {
             
-            ADOX.Catalog monCatalog = new ADOX.Catalog();
             OleDbConnection maConnexion = new OleDbConnection("provider=microsoft.jet.oledb.4.0;data source=.\\\\Base_de_donnee\\\\Mybase.mdb;Persist Security Info=False");
             OleDbCommand commande = new OleDbCommand();
             try
