@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TorteRix.Tests
 {
-    /// <summary>Jobs J13 to J22: the card reader stand-in and the EMV terminal.</summary>
+    /// <summary>The card reader stand-in and the EMV terminal.</summary>
     public class CardTests
     {
         static string Tree(TreeNodeCollection nodes)

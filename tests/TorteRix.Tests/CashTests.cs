@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TorteRix.Tests
 {
-    /// <summary>Jobs J23 to J26: the terminal's cash functions, the receipt and the EAN-13 bar code.</summary>
+    /// <summary>The terminal's cash functions, the receipt and the EAN-13 bar code.</summary>
     public class CashTests
     {
         static string Count(PBCARDForm form, string bill)

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TorteRix.Tests
 {
-    /// <summary>Jobs J27 to J32: the contacts base, its teams and the Excel import.</summary>
+    /// <summary>The contacts base, its teams and the Excel import.</summary>
     public class ContactsTests
     {
         static TextBox Box(PBCARDForm form, string name)

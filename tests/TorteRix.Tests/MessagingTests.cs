@@ -52,7 +52,7 @@ namespace TorteRix.Tests
         }
     }
 
-    /// <summary>Jobs J33 to J37: SMS and mail to the contacts, the gateway account, the histories.</summary>
+    /// <summary>SMS and mail to the contacts, the gateway account, the histories.</summary>
     public class MessagingTests
     {
         static TextBox Box(PBCARDForm form, string name)
@@ -254,7 +254,7 @@ namespace TorteRix.Tests
                 Assert.Equal("motdepasse", File.ReadAllText("fichier_mdp.txt"));
                 Assert.Contains("MODIFICATION DU MAIL POUR ENVOI SMS", File.ReadAllText("historique_evenement.txt"));
 
-                // J36: the histories on the page
+                // the histories on the page
                 FormHelper.OnDialog = null;
                 FormHelper.Call(form, "Historique_Evenement_fichier");
                 Assert.Contains("AUTEUR : 0612345678", Box(form, "Historique_SMS").Text);

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace TorteRix.Tests
 {
-    /// <summary>Jobs J2 to J12: the SMS orders on the main screen, with the modem stand-in.</summary>
+    /// <summary>The SMS orders on the main screen, with the modem stand-in.</summary>
     public class OrdersTests
     {
         const string Orders = "config/commandes_journalieres.txt";
@@ -43,7 +43,7 @@ namespace TorteRix.Tests
                     Assert.Contains("2 pizzas", Box(form, 1).Text);
                     Assert.Equal("", Box(form, 2).Text);
 
-                    // J3: by hand, the boxes move up and the next order comes in
+                    // by hand, the boxes move up and the next order comes in
                     FormHelper.Call(form, "bouton_avance_click");
                     Assert.Contains("2 pizzas", Box(form, 2).Text);
                     Assert.Contains("1 salade", Box(form, 1).Text);
