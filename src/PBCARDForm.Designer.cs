@@ -415,7 +415,6 @@ namespace TorteRix
             this.TacDenial18 = new System.Windows.Forms.CheckBox();
             this.TacDenial19 = new System.Windows.Forms.CheckBox();
             this.TacDenial20 = new System.Windows.Forms.CheckBox();
-            this.TacDenial20 = new System.Windows.Forms.CheckBox();
             this.TacDenial21 = new System.Windows.Forms.CheckBox();
             this.TacDenial22 = new System.Windows.Forms.CheckBox();
             this.TacDenial23 = new System.Windows.Forms.CheckBox();
@@ -535,7 +534,6 @@ namespace TorteRix
             this.IacDenial17 = new System.Windows.Forms.CheckBox();
             this.IacDenial18 = new System.Windows.Forms.CheckBox();
             this.IacDenial19 = new System.Windows.Forms.CheckBox();
-            this.IacDenial20 = new System.Windows.Forms.CheckBox();
             this.IacDenial20 = new System.Windows.Forms.CheckBox();
             this.IacDenial21 = new System.Windows.Forms.CheckBox();
             this.IacDenial22 = new System.Windows.Forms.CheckBox();
@@ -716,7 +714,6 @@ namespace TorteRix
             this.pictureBoxAbs = new System.Windows.Forms.PictureBox();
             this.pictureBoxP = new System.Windows.Forms.PictureBox();
             this.pictureBoxC = new System.Windows.Forms.PictureBox();
-            this.pictureBox_logo = new System.Windows.Forms.PictureBox();
         this.menuStrip1.SuspendLayout();
         this.statusStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer3)).BeginInit();
